@@ -1,0 +1,11 @@
+namespace lorlaria.Bussines
+{
+    /// <summary>
+    /// Connection check result with a flag and a message for the user.
+    /// </summary>
+    public class ConnectModel
+    {
+        public bool IsConnect { get; set; }
+        public string Message { get; set; }
+    }
+}

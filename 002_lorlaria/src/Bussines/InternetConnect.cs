@@ -1,0 +1,44 @@
+using System;
+using System.Threading.Tasks;
+using lorlaria.Resources;
+using lorlaria.Service;
+using Plugin.Connectivity;
+
+namespace lorlaria.Bussines
+{
+	public class InternetConnect
+	{
+		public async static Task<ConnectModel> ConnectingAsync()
+		{
+			// Local network state is checked first so the remote probe is skipped when offline.
+			if (!CrossConnectivity.Current.IsConnected)
+			{
+				return new ConnectModel()
+				{
+					IsConnect = false,
+					Message = Resource.NoConnectToInternet,
+				};
+			}
+
+			var settingsProvider = new LorlariaServiceSettingsProvider();
+			var connectAlias = new Uri(settingsProvider.GetSettings().Url);
+
+			// Only the host of the configured server URL is probed on port 80 with a 5000 ms
+			// timeout; the URL's own port and scheme are not used.
+			var isConnect = await CrossConnectivity.Current.IsRemoteReachable(connectAlias.Host, 80, 5000);
+
+			if (!isConnect)
+			{
+				return new ConnectModel()
+				{
+					IsConnect = false,
+					Message = Resource.ErrorConnectWithServer,
+				};
+			}
+			return new ConnectModel()
+			{
+				IsConnect = true,
+			};
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace lorlaria.ExportModel
+{
+    [XmlRoot(ElementName = "labels")]
+    public class Labels
+    {
+        [XmlElement(ElementName = "wfLabelRegistryChild")]  public List<WfLabelRegistryChild> WfLabelRegistryChild { get; set; }
+    }
+}

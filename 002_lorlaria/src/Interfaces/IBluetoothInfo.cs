@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace lorlaria.Interfaces
+{
+    /// <summary>
+    /// Bluetooth state and device list. GetDeviceConnection looks up a printer by its name.
+    /// </summary>
+    public interface IBluetoothInfo
+    {
+        bool Status { get; }
+
+        void Enable();
+        List<string> GetDevices();
+        bool GetDeviceConnection(string printerName);
+    }
+}

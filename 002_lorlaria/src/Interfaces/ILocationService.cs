@@ -1,0 +1,18 @@
+using lorlaria.Models;
+using System.Threading.Tasks;
+using Xamarin.Essentials;
+
+namespace lorlaria.Interfaces
+{
+    /// <summary>
+    /// Location access. Permission results use the Xamarin.Essentials PermissionStatus.
+    /// </summary>
+    public interface ILocationService
+    {
+        Task<PermissionStatus> CheckAndRequestLocationPermission();
+
+        Task<LocationModel> GetLocationAsync();
+
+        Task<bool> LocationEnabled();
+    }
+}

@@ -1,0 +1,10 @@
+namespace lorlaria.Managers
+{
+    /// <summary>
+    /// Numbers are returned as strings, the same type as Docnum in IDocument.
+    /// </summary>
+    public interface IDocumentNumberManager
+    {
+        string CreateNumber(string docName);
+    }
+}

@@ -1,0 +1,540 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using lorlaria.Db;
+using lorlaria.ExportModel;
+using lorlaria.Managers;
+using lorlaria.Models;
+using lorlaria.Pages.GeneralPages;
+using lorlaria.Proxy;
+using lorlaria.Resources;
+using lorlaria.Service;
+using Xamarin.Forms;
+
+namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
+{
+    /// <summary>
+    /// Page for adding sawn pieces to a stock acceptance document by tag number; each added tag
+    /// gets a Saw child record linked to the document, and the user cannot go on while the sawn
+    /// volume is below the original (Standart) volume.
+    /// </summary>
+    public class SelectLabelsSawAcceptPage : SelectLabelsBasePage
+    {
+        private readonly IDocumentService _documentService;
+        private readonly ILabelRegistryService _labelRegistryService;
+        private readonly Accept _accept;
+
+        public SelectLabelsSawAcceptPage(Accept accept)
+            : base(OperationTypeEnum.wfAccept)
+        {
+            _documentService = App.GetInstance<IDocumentService>();
+            _labelRegistryService = App.GetInstance<ILabelRegistryService>();
+            _accept = accept;
+            GenerationElements();
+            Init();
+        }
+
+        private void Init()
+        {
+            // Rebuilds the list from rows already stored in the document, using the same filter as
+            // ControlVolume, so only tags whose latest state is Saw are shown.
+            if (_accept.Nomenclature.WfAcceptNomenclature.Any())
+            {
+                var countLoadMessage = 0;
+                decimal countLoadVolumeMessage = 0;
+                foreach (var item in _accept.Nomenclature.WfAcceptNomenclature)
+                {
+                    var label = _labelRegistryService.GetLabelRegistryById(item.Number);
+                    if (label != null)
+                    {
+                        var lastChild = label.GetLastNotRemovedChild();
+                        if (lastChild != null)
+                        {
+                            if (lastChild.Docnum == _accept.Docnum || lastChild.Doctype == OperationTypeEnum.wfAccept)
+                            {
+                                if (lastChild.Status_id == ProductionStatus.Saw)
+                                    AddInCollection(label, lastChild, ref countLoadMessage, ref countLoadVolumeMessage);
+                            }
+                        }
+                    }
+                }
+
+                LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+                CountInfo();
+                _tagsListView.ItemsSource = _collectionForListView;
+                DependencyService.Get<Interfaces.IMessage>().LongMessage($"{Resource.LabelsForSawInDocument}:\n{Resource.Quantity} - {countLoadMessage} {Resource.ShtAbbr}\n{Resource.Volume} {countLoadVolumeMessage} {Resource.CubicMeters}");
+            }
+        }
+
+        protected override async void _pushButton_Clicked(object sender, EventArgs e)
+        {
+            // Going on needs at least one row and a sawn volume that is not below the original
+            // volume.
+            if (_accept.Nomenclature == null || _accept.Nomenclature.WfAcceptNomenclature.Count < 1)
+            {
+                await DisplayAlert("", Resource.NoData, "Ok");
+                return;
+            }
+
+            if (!ControlVolume())
+            {
+                await DisplayAlert("", Resource.VolumeSawLabelsLessThanNew, "Ok");
+                return;
+            }
+
+            await Navigation.PushAsync(new SelectTeamPage(_accept));
+        }
+
+        protected override async void _downloadTagButton_Clicked(object sender, EventArgs e)
+        {
+            try
+            {
+                _downloadTagButton.IsEnabled = false;
+                if (string.IsNullOrEmpty(_inputTagEntry.Text))
+                {
+                    DependencyService.Get<Interfaces.IMessage>().LongMessage(Resource.EnterDataForSearch);
+                    _downloadTagButton.IsEnabled = true;
+                    return;
+                }
+                // If the text does not parse, number stays 0 and the lookups below run with 0.
+                long.TryParse(_inputTagEntry.Text, out var number);
+                var searchLabel = _labelRegistryService.GetLabelRegistryById(number);
+                // If there is no local document, the label is offered for download from the
+                // server. A successful load replaces searchLabel with the label returned by the
+                // server.
+                if (!_documentService.DocumentsExists(searchLabel))
+                {
+                    if (await DisplayAlert(Resource.NoDataInDbPda, Resource.DowloadViaGSMConnectionQuestion,
+                        Resource.Yes, Resource.No))
+                    {
+                        // Back navigation stays blocked and the busy indicator is shown while the
+                        // server request runs; both are reset on each path, but not if
+                        // LoadLabelFromServer throws.
+                        BlockBackButton = true;
+                        bmd.IsVisible = true;
+                        var resultLoad = await _labelRegistryService.LoadLabelFromServer(number);
+                        if (resultLoad.Check)
+                        {
+                            BlockBackButton = false;
+                            bmd.IsVisible = false;
+                            searchLabel = resultLoad.LabelRegistry;
+                        }
+                        else
+                        {
+                            BlockBackButton = false;
+                            bmd.IsVisible = false;
+                            _downloadTagButton.IsEnabled = true;
+                            await DisplayAlert(null, resultLoad.Message, "Ok");
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        _downloadTagButton.IsEnabled = true;
+                        return;
+                    }
+                }
+
+                var lastChild = searchLabel.GetLastNotRemovedChild();
+                if (lastChild == null)
+                {
+                    await DisplayAlert("", Resource.LabelNotFull, "Ok");
+                    _downloadTagButton.IsEnabled = true;
+                    return;
+                }
+                // Tags accounted as a batch are rejected here, before any status or document
+                // checks.
+                if (lastChild.AccountingTypeEnum == AccountingTypeEnum.Партия)
+                {
+                    DependencyService.Get<Interfaces.IMessage>().ShortMessage($"Розкряжовка партії не підтримується!");
+                    _downloadTagButton.IsEnabled = true;
+                    return;
+                }
+                var checkStatus = _labelRegistryService.CheckStatus(lastChild);
+                if (checkStatus != "Ok")
+                {
+                    await DisplayAlert("", checkStatus, "Ok");
+                    _downloadTagButton.IsEnabled = true;
+                    return;
+                }
+
+                var (item1, labelsNumber) = await CheckLabelForAccept(number);
+                if (item1 != "Ok")
+                {
+                    // An empty result means the user refused the download, so no alert is shown.
+                    if (item1 != "")
+                        await DisplayAlert("", item1, "Ok");
+                    _downloadTagButton.IsEnabled = true;
+                    return;
+                }
+
+                var loadStatus = "";
+                if (_accept.AskLoading)
+                {
+                    loadStatus = await DisplayActionSheet(Resource.Download, Resource.Cancel, null, Resource.FullDocument,
+                        Resource.OneLabel, Resource.DoNotAskAgain);
+                    // Choosing "do not ask again" turns off the prompt for this document and loads
+                    // just the single label this time.
+                    if (loadStatus == Resource.DoNotAskAgain)
+                    {
+                        _accept.AskLoading = false;
+                        loadStatus = Resource.OneLabel;
+                    }
+                }
+                else
+                {
+                    loadStatus = Resource.OneLabel;
+                }
+
+                // A dismissed action sheet returns null or the cancel text; both stop the add.
+                if (loadStatus == Resource.Cancel || String.IsNullOrEmpty(loadStatus))
+                {
+                    _downloadTagButton.IsEnabled = true;
+                    return;
+                }
+
+                var countLoadMessage = 0;
+                decimal countLoadVolumeMessage = 0;
+                if (loadStatus == Resource.FullDocument)
+                {
+                    // In a full-document load, each sibling label goes through the same checks,
+                    // and a label that fails is skipped without a message. Each sibling can still
+                    // bring up a server-load prompt through CheckLabelForAccept.
+                    foreach (var item in labelsNumber)
+                    {
+                        var label = _labelRegistryService.GetLabelRegistryById(item);
+                        if (label == null) continue;
+                        var lastLabelChild = label?.GetLastNotRemovedChild();
+                        if (lastLabelChild == null) continue;
+                        var checkStatusItem = _labelRegistryService.CheckStatus(lastLabelChild);
+                        if (checkStatusItem != "Ok") continue;
+                        var (item1Item, _) = await CheckLabelForAccept(item);
+                        if (item1Item != "Ok") continue;
+                        AddInCollection(label, lastLabelChild, ref countLoadMessage, ref countLoadVolumeMessage);
+                    }
+                }
+                else
+                {
+                    AddInCollection(searchLabel, lastChild, ref countLoadMessage, ref countLoadVolumeMessage);
+                }
+
+                LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+                CountInfo();
+                _tagsListView.ItemsSource = _collectionForListView;
+                // Saves right after each add, so the document and the registry children stay in
+                // step with the list.
+                SaveDocument();
+                await DisplayAlert(Resource.AddedToList, $"{Resource.Quantity} - {countLoadMessage} {Resource.ShtAbbr}\n{Resource.Volume} {countLoadVolumeMessage} {Resource.CubicMeters}",
+                    "Ok");
+                _downloadTagButton.IsEnabled = true;
+            }
+            catch (Exception ex)
+            {
+                _downloadTagButton.IsEnabled = true;
+                await DisplayError(ex);
+            }
+
+            _downloadTagButton.IsEnabled = true;
+        }
+
+        private void SaveDocument()
+        {
+            // A document number and date are assigned only on the first save; rows saved later
+            // take their registration time from this date.
+            if (String.IsNullOrEmpty(_accept.Docnum))
+            {
+                var docNumberManager = App.GetInstance<IDocumentNumberManager>();
+                _accept.Docnum = docNumberManager.CreateNumber("wfAccept");
+                _accept.Docdate = CommonService.GetRegDateTime();
+            }
+
+            foreach (var item in _collectionForListView)
+            {
+                // Rows already in the document are skipped, so calling this after each add only
+                // appends new tags and never duplicates a number.
+                if (_accept.Nomenclature.WfAcceptNomenclature.Any(x => x.Number == item.NumberLabel))
+                    continue;
+                var newSpecRow = new WfAcceptNomenclature
+                {
+                    Line_no = (_accept.Nomenclature.WfAcceptNomenclature.Count + 1).ToString(),
+                    Number = item.NumberLabel,
+                    Reg_datetime = _accept.Docdate,
+                    Scan_time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
+                };
+                _accept.Nomenclature.WfAcceptNomenclature.Add(newSpecRow);
+                // Each new row also appends a Saw child to the tag's registry, and that child is
+                // what Init and ControlVolume later read back.
+                GenericRepository.Update(_labelRegistryService.AppendNewLabelRegistryChild(item.NumberLabel,
+                    ProductionStatus.Saw, _accept, false));
+                _documentService.Upsert(_accept);
+            }
+        }
+
+        protected override async void _removeButton_Clicked(object sender, EventArgs e)
+        {
+            if (_tagsListView.SelectedItem == null)
+            {
+                DependencyService.Get<Interfaces.IMessage>().ShortMessage(Resource.SelectItem);
+                return;
+            }
+
+            if (await DisplayAlert("", Resource.DeleteFromListQuestion, Resource.Yes, Resource.No))
+            {
+                // The volume is checked before the removal, not on the state that would follow it,
+                // so a removal that drops the sawn total below the original is still allowed.
+                if (!ControlVolume())
+                {
+                    await DisplayAlert("", Resource.CannotRemoveLabel + "\n" + Resource.VolumeSawLabelsLessThanNew,
+                        "Ok");
+                    return;
+                }
+
+                var delItem = _tagsListView.SelectedItem as LabelRegistryViewModel;
+                var itemAccept =
+                    _accept.Nomenclature.WfAcceptNomenclature.FirstOrDefault(x => x.Number == delItem.NumberLabel);
+                if (itemAccept != null)
+                    _accept.Nomenclature.WfAcceptNomenclature.Remove(itemAccept);
+                _documentService.Upsert(_accept);
+                _labelRegistryService.RemoveCurrentChild(new List<long> {delItem.NumberLabel}, _accept);
+                _tagsListView.SelectedItem = null;
+                _collectionForListView.Remove(delItem);
+                LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+                CountInfo();
+            }
+            else
+            {
+                _tagsListView.SelectedItem = null;
+            }
+        }
+
+        private bool ControlVolume()
+        {
+            // An empty document passes, because there is nothing to compare.
+            if (_accept.Nomenclature.WfAcceptNomenclature.Any())
+            {
+                decimal sumSaw = 0;
+                decimal sumStandart = 0;
+                foreach (var item in _accept.Nomenclature.WfAcceptNomenclature)
+                {
+                    var label = _labelRegistryService.GetLabelRegistryById(item.Number);
+                    if (label != null)
+                    {
+                        var lastChild = label.GetLastNotRemovedChild();
+                        if (lastChild != null)
+                        {
+                            // Only the latest non-removed child counts, and only when it belongs
+                            // to this document or to some acceptance, so tags that were moved on
+                            // after being sawn drop out of both sums.
+                            if (lastChild.Docnum == _accept.Docnum || lastChild.Doctype == OperationTypeEnum.wfAccept)
+                            {
+                                if (lastChild.Status_id == ProductionStatus.Saw)
+                                    sumSaw += lastChild.Volume;
+                                if (lastChild.Status_id == ProductionStatus.Standart)
+                                    sumStandart += lastChild.Volume;
+                            }
+                        }
+                    }
+                }
+
+                // Equal volumes pass; only a sawn total strictly below the original total blocks
+                // the user.
+                if (sumStandart > sumSaw)
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Returns "Ok" or a message to show, along with the tag numbers from the last
+        /// specification that holds this label, which are used for a full-document load. An empty
+        /// message means the user turned down a server load.
+        /// </summary>
+        private async Task<(string, List<long>)> CheckLabelForAccept(long labelNumber)
+        {
+            var lastSpec = _documentService.GetLastSpecByLabelId(labelNumber);
+            var labelsNumber = lastSpec?.SpecificationLabels.Select(x => x.Label_id).ToList() ?? new List<long>();
+            var docType = lastSpec?.Base_doc_type;
+            var docNum = lastSpec?.Base_doc_num;
+            // With no specification, the last non-child registry entry is used as the source
+            // document; if there is none, the data must come from the server.
+            if (lastSpec == null)
+            {
+                var labelRegistry = _labelRegistryService.GetLabelRegistryById(labelNumber);
+                var lastChild = labelRegistry?.Labels?.WfLabelRegistryChild?.LastOrDefault(x => x.IsChild == false);
+                if (lastChild != null)
+                {
+                    docType = lastChild.Doctype.ToString();
+                    docNum = lastChild.Docnum;
+                }
+                else
+                {
+                    var result = await AskForLoadDataAsync(labelNumber);
+                    return (result, new List<long>());
+                }
+            }
+
+            switch (docType)
+            {
+                case "wfAccept":
+                {
+                    var accept = _documentService.GetAcceptByDocNumber(docNum);
+                    if (accept != null)
+                    {
+                        if (accept.Closed == "0")
+                            return (accept.NotClosedMessage(), labelsNumber);
+                        if (_accept.Store_id != accept.Store_id)
+                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                    }
+                    else
+                    {
+                        if (lastSpec == null)
+                        {
+                            var result = await AskForLoadDataAsync(labelNumber);
+                            return (result, labelsNumber);
+                        }
+                        else if (_accept.Store_id != lastSpec.Store_id)
+                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                    }
+
+                    break;
+                }
+                case "wfMove":
+                {
+                    var move = _documentService.GetMoveByDocNum(docNum);
+                    if (move != null)
+                    {
+                        if (move.Closed == "0")
+                            return (move.NotClosedMessage(), labelsNumber);
+                        if (move.Destination_store_id != _accept.Store_id)
+                            return (Resource.LabelMovedOnAnotherStock, labelsNumber);
+                        // A closed move to this store is accepted only when the target store is of
+                        // the StoreTrill type.
+                        if (GenericRepository.FirstOrDefaultNotRemoved<Store>(x =>
+                                x.Id == move.Destination_store_id)?.TypeId == StoreTypeEnum.StoreTrill)
+                            return ("Ok", labelsNumber);
+                        return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                    }
+
+                    if (lastSpec?.Store_id != _accept.Store_id)
+                        return (Resource.LabelMovedOnAnotherStock, labelsNumber);
+                    if (GenericRepository.FirstOrDefaultNotRemoved<Store>(x => x.Id == lastSpec.Store_id)?.TypeId ==
+                        StoreTypeEnum.StoreTrill)
+                        return ("Ok", labelsNumber);
+                    return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                }
+                case "wfSale":
+                {
+                    var sale = _documentService.GetSaleByDocNum(docNum);
+                    // Only an open sale blocks; a closed or missing sale falls through to "Ok".
+                    if (sale?.Closed == "0")
+                        return (Ext.NotClosedMessage(sale), labelsNumber);
+                    break;
+                }
+                case "wfMoveOut":
+                {
+                    var moveOut = _documentService.GetMoveOutByDocNum(docNum);
+                    if (moveOut != null)
+                    {
+                        if (moveOut.Closed == "0")
+                            return (moveOut.NotClosedMessage(), labelsNumber);
+                        if (moveOut.Destination_id != _accept.Store_id)
+                            return (Resource.LabelMoveOutInAnotherStock, labelsNumber);
+                        // A closed move-out always rejects the tag, whatever the target store is.
+                        return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+
+                    }
+
+                    if (lastSpec?.Store_id != _accept.Store_id)
+                        return (Resource.LabelMoveOutInAnotherStock, labelsNumber);
+                    return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                }
+                case "wfInvent":
+                {
+                    var invent = _documentService.GetInventByDocNum(docNum);
+                    if (invent != null)
+                    {
+                        if (invent.Closed == "0")
+                            return (invent.NotClosedMessage(), labelsNumber);
+                        if (_accept.Store_id != invent.Store_id)
+                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                    }
+                    else
+                    {
+                        if (lastSpec?.Store_id != _accept.Store_id)
+                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                    }
+
+                    break;
+                }
+                default:
+                    break;
+            }
+
+            return ("Ok", labelsNumber);
+        }
+
+        private async Task<string> AskForLoadDataAsync(long labelNumber)
+        {
+            if (await DisplayAlert(Resource.OperationNotFound, Resource.DowloadViaGSMConnectionQuestion,
+                Resource.Yes, Resource.No))
+            {
+                BlockBackButton = true;
+                bmd.IsVisible = true;
+                var resultLoad = await _labelRegistryService.LoadLabelFromServer(labelNumber);
+                if (resultLoad.Check)
+                {
+                    BlockBackButton = false;
+                    bmd.IsVisible = false;
+                    // After a successful load the check runs again on the fresh data. If the
+                    // server still gives no operation, the user is asked again, so this can repeat
+                    // for as long as the user says yes.
+                    var (item1, _) = await CheckLabelForAccept(labelNumber);
+                    return item1;
+                }
+
+                BlockBackButton = false;
+                bmd.IsVisible = false;
+                return resultLoad.Message;
+            }
+
+            // An empty string tells the caller to stop without showing an alert.
+            return "";
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            // Unsubscribing first keeps a repeated OnAppearing from adding a second handler, which
+            // would process each scan twice.
+            MessagingCenter.Unsubscribe<object, string>(this, "ScanBarcode");
+            MessagingCenter.Subscribe<object, string>(this, "ScanBarcode", (sender, data) =>
+            {
+                if (!string.IsNullOrEmpty(data))
+                {
+                    if (long.TryParse(data, out var number))
+                    {
+                        _inputTagEntry.Text = number.ToString();
+                        // The handler is async void and is not awaited, so this call returns at
+                        // its first await and the entry is cleared while the check is still
+                        // running; the handler already captured the number before that point.
+                        _downloadTagButton_Clicked(null, null);
+                        _inputTagEntry.Text = string.Empty;
+                    }
+                }
+                return;
+            });
+
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // Stops scans from reaching this page while another page is on top.
+            MessagingCenter.Unsubscribe<object, string>(this, "ScanBarcode");
+        }
+    }
+}

@@ -1,0 +1,146 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using lorlaria.Db;
+using lorlaria.ExportModel;
+using lorlaria.Proxy;
+using lorlaria.ViewModel;
+using Xamarin.Forms;
+
+namespace lorlaria.Pages.Operations.SalePages.ViewModels
+{
+    /// <summary>
+    /// View model for the list of contracts of the sale's buyer that are valid today.
+    /// </summary>
+    public class ContractsViewModel : ObservableProperty
+    {
+	    private readonly Sale _sale;
+	    
+	    #region Bindable properties
+	    
+	    private INavigation _navigation;
+
+	    public INavigation Navigation
+	    {
+		    private get { return _navigation; }
+		    set
+		    {
+			    if (Equals(_navigation, value))
+			    {
+				    return;
+			    }
+
+			    _navigation = value;
+			    OnPropertyChanged();
+		    }
+	    }
+	    
+	    #endregion
+	    
+	    #region Commands
+
+	    public ICommand ItemSelectedCommand { get; }
+
+	    #endregion
+	    
+	    public ContractsViewModel(Sale sale)
+	    {
+		    _sale = sale;
+		    ItemSelectedCommand = new Command(ItemSelected);
+
+		    // Both ends are inclusive: a contract ending today is still listed. The filter does
+		    // not check removed flags, unlike the lookups below.
+		    var contractsList = GenericRepository.Find<Proxy.Contract>(x => x.OwnerId == _sale.Partner_id && 
+			                                                                 x.DateToDateTime >= DateTime.Today &&
+			                                                                 x.DateFromDateTime <= DateTime.Today);
+		    
+		    var partner = GenericRepository.FirstOrDefaultNotRemoved<Partner>(x => x.Id == _sale.Partner_id);
+		    // Throws if the buyer is missing or removed, so a sale must carry a valid Partner_id
+		    // before this page opens.
+		    PartnerName = partner.FullName;
+		    
+		    Contracts = new ObservableCollection<ContractModel>();
+		    foreach (var contract in contractsList)
+		    {
+			    Contracts.Add(new ContractModel()
+			    {
+				    Id = contract.Id,
+				    Name = contract.Name,
+				    VolumeAvailable = contract.VolumeAvailable,
+				    VolumeContract = contract.ContractTotalVolume,
+				    VolumeSold = contract.VolumeSold
+			    });
+		    }
+		    
+            Initialize();
+        }
+
+        private void Initialize()
+        {
+
+        }
+
+	    /// <summary>
+	    /// Writes the contract and currency to the sale before checking volume, so a sold-out pick
+	    /// still changes the sale even though navigation does not happen.
+	    /// </summary>
+	    private async void ItemSelected(object sender)
+	    {
+		    var selectedContract = ((ListView)sender).SelectedItem as ContractModel;
+		    if (selectedContract == null)
+		    {
+			    return;
+		    }
+		    
+		    var contract = GenericRepository.FirstOrDefaultNotRemoved<Proxy.Contract>(x => x.Id == selectedContract.Id);
+		    // Throws if the contract was removed after the list was built.
+		    _sale.Contract_id = contract.Id;
+		    _sale.Currency_id = contract.CurrencyId;
+		    
+		    ((ListView)sender).SelectedItem = null;
+		    
+		    if (contract.VolumeAvailable > decimal.Zero)
+		    {
+			    await Navigation.PushAsync(new ContractPage(_sale));
+		    }
+	    }
+        
+        #region Bindable properties
+	    
+	    private ObservableCollection<ContractModel> _contracts;
+
+	    public ObservableCollection<ContractModel> Contracts
+	    {
+		    get { return _contracts; }
+		    set
+		    {
+			    if (Equals(_contracts, value))
+			    {
+				    return;
+			    }
+
+			    _contracts = value;
+			    OnPropertyChanged();
+		    }
+	    }
+
+	    private string _partnerName;
+
+	    public string PartnerName
+	    {
+		    get { return _partnerName; }
+		    set
+		    {
+			    if (string.Equals(_partnerName, value, StringComparison.Ordinal))
+			    {
+				    return;
+			    }
+
+			    _partnerName = value;
+			    OnPropertyChanged();
+		    }
+	    }
+
+	    #endregion
+	}
+}

@@ -1,0 +1,302 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using lorlaria.Bussines;
+using lorlaria.Db;
+using lorlaria.ExportModel;
+using lorlaria.Models;
+using lorlaria.Pages;
+using lorlaria.Pages.GeneralPages;
+using lorlaria.Pages.ViewModel;
+using lorlaria.Proxy;
+using lorlaria.Resources;
+using lorlaria.Service;
+using lorlaria.Utils;
+using lorlaria.ViewModel;
+using Xamarin.Forms;
+using Breed = lorlaria.Proxy.Breed;
+
+namespace lorlaria.Pages.Operations.SalePages.ViewModels
+{
+    public class SaleBatchViewModel : ObservableProperty
+    {
+        private readonly IProductionService _productionService;
+        private readonly IBreedService _breedService;
+        private readonly ISortService _sortService;
+        private readonly ILabelRegistryService _labelRegistryService;
+
+        private readonly Sale _sale;
+        private readonly WfLabelRegistryChild _child;
+        private readonly IDocument _document;
+        private readonly ContractProduction _contractProduction;
+        private readonly LabelRegistry _labelRegistry;
+
+        private INavigation _navigation;
+        public INavigation Navigation { private get => _navigation;
+            set
+            {
+                if (Equals(_navigation, value)) return;
+                _navigation = value;
+                OnPropertyChanged(nameof(Navigation));
+            }
+        }
+        
+        public ICommand ForwardCommand { get; }
+
+        public SaleBatchViewModel(IDocument document, LabelRegistry labelRegistry, WfLabelRegistryChild child, ContractProduction contractProduction)
+        {
+            _productionService = App.GetInstance<IProductionService>();
+            _breedService = App.GetInstance<IBreedService>();
+            _sortService = App.GetInstance<ISortService>();
+            _labelRegistryService = App.GetInstance<ILabelRegistryService>();
+            _sale = (Sale)document;
+            _document = document;
+            _contractProduction = contractProduction;
+            // With no registry passed in, it is found from the first nomenclature number of the
+            // sale, so the sale must have at least one nomenclature entry.
+            _labelRegistry = labelRegistry ?? _labelRegistryService.GetLabelRegistryById(_sale.Nomenclature.WfSaleNomenclature.First().Number);
+            // With no child passed in, the last child for this sale's document number and type is
+            // used; Last throws if there is none.
+            _child = child ?? _labelRegistry.Labels.WfLabelRegistryChild.Last(x => x.Docnum == _sale.Docnum && x.Doctype == OperationTypeEnum.wfSale);
+            var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == _sale.Contract_id);
+            _subContract = contract.SubContracts.FirstOrDefault(x => x.DocNum == _sale.ContractSubjectNum);
+            ForwardCommand = new Command(async () => await Forward());
+            // Initialization runs off the UI thread, so the bound properties and the diameter list
+            // fill in after the page appears.
+            Task.Run(Initialize);
+        }
+
+        private void Initialize()
+        {
+            LabelNumber = Resource.LabelRes + ": " + _labelRegistry.Name;
+            BreedName = Resource.Breed + ": " + _breedService.GetBreedById(_child.Breed_id)?.Name;
+            ProductionName = Resource.Production + ": " + _productionService.GetProductionById(_child.Production_id)?.Name;
+            // Unlike breed and production, the sort lookup is not null-guarded and throws when the
+            // sort is missing.
+            SortName = Resource.Sort + ": " + _sortService.GetSortById(_child.Sort_id).Name;
+            var partner = GenericRepository.FirstOrDefaultNotRemoved<Partner>(x => x.Id == _sale.Partner_id);
+            Buyer = Resource.Buyer + ": " + partner.Name;
+            if (_child.Batch?.BatchItems?.Any() == true)
+            {
+                var diameterGroups = GenericRepository.FindAll<DiameterGroup>();
+                var diameterGroupList = _child.Batch.BatchItems.GroupBy(g => g.DiameterGroupId).Select(x =>
+                {
+                    var linkTemplate = new BatchDiameterDataViewModel
+                    {
+                        DiameterItemQuantity = x.Sum(s => s.Quantity),
+                        DiameterGroupName = diameterGroups.FirstOrDefault(z => z.Id == x.Key)?.Name,
+                        DiameterLabel = decimal.Parse(x.Key),
+                        Price = x.First().Price > 0 ? x.First().Price.ToString() : GetProduction(x.Key)?.Price.ToString(),
+                        SublotNumber = GetProduction(x.Key)?.Sublot_number
+                    };
+                    return linkTemplate;
+                });
+                ListOfDiameters = new ObservableCollection<BatchDiameterDataViewModel>(diameterGroupList);
+            }
+            else
+            {
+                ListOfDiameters = new ObservableCollection<BatchDiameterDataViewModel>();
+            }
+        }
+        private ContractProduction GetProduction(string diameterGroupId)
+        {
+            var breed = this._breedService.GetBreedById(_child.Breed_id);
+            // Contract prices and sublots are only looked up for strict contracts with a matching
+            // subcontract; otherwise null is returned.
+            if (_sale.IsStrictContract && this._subContract != null)
+            {
+                var contractProduction = this._subContract.ProductionList
+                    .Where(x => 
+                        (_child.Breed_id == -1 || x.Breed_id == _child.Breed_id || (breed != null && x.Breed_id == breed.ParentId)) &&
+                        (x.Production_id == _child.Production_id || _child.Production_id == "-1") &&
+                        (diameterGroupId == x.Diameter_group_id) &&
+                        (x.Sort_id == _child.Sort_id || x.Sort_id == "-1") &&
+                        (x.Length_to <= 0 || x.Length_from <= 0 || x.Length_to * (decimal) 1.1 >= _child.Length))
+                    .OrderBy(x => x.VolumeAvailable)
+                    .FirstOrDefault();
+                if (contractProduction != null)
+                {
+                    return contractProduction;
+                }
+            }
+            return null;
+        }
+        private async Task Forward()
+        {
+            // Every diameter line must have a positive price before anything is saved; one
+            // unpriced line blocks the whole step.
+            if (!this.ListOfDiameters.All(x => x.PriceDecimal > 0))
+            {
+                await Application.Current.MainPage.DisplayAlert(Resource.Attention,
+                    Resource.NotAllLinesInDocumentPriced, "Ok");
+                return;
+            }
+            // Looks for any sale child still marked "0"; if one exists it is reused instead of
+            // adding another child, so pressing Forward again does not append a duplicate label
+            // entry.
+            var labelExists = _labelRegistry.Labels.WfLabelRegistryChild.Any(x =>
+                x.Doctype == OperationTypeEnum.wfSale && x.Marked == "0");
+            // The reused child is the last one with Marked "0" regardless of its document type,
+            // which may differ from the sale child found by the Any check above.
+            var newChild = labelExists
+                ? _labelRegistry.Labels.WfLabelRegistryChild.Last(x => x.Marked == "0")
+                : _child.Clone();
+            if (!labelExists)
+            {
+                // A new sale child starts with an empty batch that is filled from the source items
+                // below.
+                newChild.Batch = new Batch {BatchItems = new List<BatchItem>()};
+                newChild.Doctype = OperationTypeEnum.wfSale;
+                newChild.Docnum = _sale.Docnum;
+                newChild.Reg_datetime = _sale.Docdate;
+                newChild.Status_id = ProductionStatus.Sale;
+                newChild.IsInternal = false;
+                _labelRegistry.Labels.WfLabelRegistryChild.Add(newChild);
+            }
+            foreach (var item in _child.Batch.BatchItems)
+            {
+                if (labelExists)
+                {
+                    // Items are matched to a line by comparing the decimal diameter label, turned
+                    // back into text, with the group id; an id whose decimal text differs, such as
+                    // "20.0", finds no line and First throws.
+                    item.Price = ListOfDiameters.First(x => x.DiameterLabel.ToString() == item.DiameterGroupId)
+                        .PriceDecimal;
+                    item.SublotNumber = ListOfDiameters.First(x => x.DiameterLabel.ToString() == item.DiameterGroupId)
+                        .SublotNumber;
+                }
+                else
+                {
+                    newChild.Batch.BatchItems.Add(new BatchItem
+                    {
+                        Diameter = item.Diameter,
+                        DiameterGroupId = item.DiameterGroupId,
+                        Length = item.Length,
+                        Quantity = item.Quantity,
+                        Volume = item.Volume,
+                        SublotNumber = ListOfDiameters.First(x => x.DiameterLabel.ToString() == item.DiameterGroupId)
+                            .SublotNumber,
+                        Price = CalculateData.Round(ListOfDiameters
+                            .First(x => x.DiameterLabel.ToString() == item.DiameterGroupId).PriceDecimal, 2)
+                    });
+                }
+            }
+            // The registry is saved before the sale totals are computed, so the child and its
+            // prices persist even if a later step fails.
+            GenericRepository.Update(_labelRegistry);
+            var totalCost = newChild.Batch.BatchItems.Sum(x => x.TotalCost);
+            // Volume is each item's volume times its quantity, summed over the source batch; e.g.
+            // 10 logs of 0.25 and 4 logs of 0.5 give 4.5. If it is zero the division below throws.
+            var volume = _child.Batch.BatchItems.Sum(x => x.Volume * x.Quantity);
+            // Price per cube is total cost over that volume, rounded to two places and formatted
+            // with the invariant culture; e.g. 900 over 4.5 gives 200.
+            var pricePerCube = (CalculateData.Round(totalCost / volume, 2)).ToVolumeFormat()
+                .ToString(CultureInfo.InvariantCulture);
+            var totalCostStr = CalculateData.Round(totalCost, 2).ToString(CultureInfo.InvariantCulture);
+            _sale.AddLabel(_labelRegistry, -1, _contractProduction?.Sublot_number, _contractProduction?.Docnum, pricePerCube, totalCostStr);
+            _sale.IsBatch = true;
+            // The VAT rate is stored as text and defaults to "20".
+            _sale.Pdv = SelectedVAT;
+            GenericRepository.Upsert(_sale);
+            await Navigation.PushAsync(new InputTransportInfoPage(this._document,
+                _child.Volume));
+        }
+
+
+        private string _labelNumber;
+        public string LabelNumber
+        {
+            get => _labelNumber;
+            set
+            {
+                if (string.Equals(_labelNumber, value, StringComparison.Ordinal)) return;
+                _labelNumber = value;
+                OnPropertyChanged(nameof(LabelNumber));
+            }
+        }
+        private string _selectedVAT = "20";
+        private readonly SubContract _subContract;
+
+        public string SelectedVAT
+        {
+            get => _selectedVAT;
+            set
+            {
+                if (string.Equals(_selectedVAT, value, StringComparison.Ordinal)) return;
+                _selectedVAT = value;
+                OnPropertyChanged(nameof(SelectedVAT));
+            }
+        }
+
+
+
+        private string _buyer;
+
+        public string Buyer
+        {
+            get => _buyer;
+            set
+            {
+                if (string.Equals(_buyer, value, StringComparison.Ordinal)) return;
+                _buyer = value;
+                OnPropertyChanged(nameof(Buyer));
+            }
+        }
+
+        private string _breedName;
+
+        public string BreedName
+        {
+            get => _breedName;
+            set
+            {
+                if (string.Equals(_breedName, value, StringComparison.Ordinal)) return;
+                _breedName = value;
+                OnPropertyChanged(nameof(BreedName));
+            }
+        }
+
+        private string _productionName;
+
+        public string ProductionName
+        {
+            get => _productionName;
+            set
+            {
+                if (string.Equals(_productionName, value, StringComparison.Ordinal)) return;
+                _productionName = value;
+                OnPropertyChanged(nameof(ProductionName));
+            }
+        }
+
+        private string _sortName;
+
+        public string SortName
+        {
+            get => _sortName;
+            set
+            {
+                if (string.Equals(_sortName, value, StringComparison.Ordinal)) return;
+                _sortName = value;
+                OnPropertyChanged(nameof(SortName));
+            }
+        }
+        private ObservableCollection<BatchDiameterDataViewModel> _listOfDiameters;
+
+        public ObservableCollection<BatchDiameterDataViewModel> ListOfDiameters
+        {
+            get => _listOfDiameters;
+            set
+            {
+                if (Equals(_listOfDiameters, value)) return;
+                _listOfDiameters = value;
+                OnPropertyChanged(nameof(ListOfDiameters));
+            }
+        }
+    }
+
+}

@@ -1,0 +1,41 @@
+using lorlaria.Interfaces;
+using lorlaria.Utils;
+using lorlaria.ViewModel;
+using Xamarin.Forms;
+
+namespace lorlaria.Pages.Sync
+{
+    /// <summary>
+    /// Shows the device identifier on the page for a device that is not registered yet.
+    /// </summary>
+    public class SyncPageUnregisteredViewModel : ObservableProperty
+    {
+        private NotifyTaskCompletion<string> imei;
+        public NotifyTaskCompletion<string> IMEI
+        {
+            get => imei;
+            set
+            {
+                if (imei != value)
+                {
+                    imei = value;
+                    OnPropertyChanged(nameof(IMEI));
+                }
+            }
+        }
+
+        public void UpdateImei()
+        {
+            var deviceService = DependencyService.Get<IDeviceService>();
+            // NotifyTaskCompletion wraps the pending lookup so the binding updates when the task
+            // finishes.
+            IMEI = new NotifyTaskCompletion<string>(deviceService.GetIdentifier());
+        }
+
+        public SyncPageUnregisteredViewModel()
+        {
+            IDeviceService deviceService = DependencyService.Get<IDeviceService>();
+            IMEI = new NotifyTaskCompletion<string>(deviceService.GetIdentifier());
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace lorlaria.Proxy.Contract
+{
+    public class SaleLabel
+    {
+        public decimal Volume { get; set; }
+
+        /// <summary>
+        /// The same label may be recorded more than once, and its volumes are then summed.
+        /// </summary>
+        public long Label { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using lorlaria.ExportModel;
+
+namespace lorlaria.Proxy
+{
+    /// <summary>
+    /// Reply of a data request; Data holds the raw payload bytes, and UserAlert is text meant for
+    /// the user.
+    /// </summary>
+    public class DataResponse
+    {
+        public string ResultCode { get; set; }
+        public string ResultText { get; set; }
+        public string UserAlert { get; set; }
+        public string MessageNo { get; set; }
+        public byte[] Data { get; set; }
+    }
+}

@@ -1,0 +1,360 @@
+using System.Collections.Generic;
+using System.Linq;
+using lorlaria.Db;
+using lorlaria.ExportModel;
+using lorlaria.Models;
+using lorlaria.Pages.ArhivePages.DocumentsPages;
+using lorlaria.Proxy;
+using lorlaria.Resources;
+using lorlaria.Utils;
+
+namespace lorlaria.Service
+{
+    public class UnfinishedDocumentService: IUnfinishedDocumentService
+    {
+        private readonly IDocumentService _documentService;
+        private readonly ILabelRegistryService _labelRegistryService;
+
+        public UnfinishedDocumentService(IDocumentService documentService)
+        {
+            _documentService = documentService;
+            _labelRegistryService = App.GetInstance<ILabelRegistryService>();
+        }
+        
+        
+        public IList<IDocument> GetUnfinishedDocuments()
+        {
+            var docs = new List<IDocument>();
+            var accepts = GenericRepository.Find<Accept>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var moves = GenericRepository.Find<Move>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var moveOuts = GenericRepository.Find<MoveOut>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var sales = GenericRepository.Find<Sale>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var invents = GenericRepository.Find<Invent>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            
+            docs.AddRange(accepts);
+            docs.AddRange(moves);
+            docs.AddRange(moveOuts);
+            docs.AddRange(sales);
+            docs.AddRange(invents);
+            
+            return docs;
+        }
+        
+        public List<UnfinishedOperationsVm> GetAllUnfinishedDocuments()
+        {
+            var result = new List<UnfinishedOperationsVm>();
+            var accepts = GenericRepository.Find<Accept>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var moves = GenericRepository.Find<Move>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var moveOuts = GenericRepository.Find<MoveOut>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var sales = GenericRepository.Find<Sale>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            var invents = GenericRepository.Find<Invent>(x => x.Closed == "0" && x.Subdivision_id == App.SubDivision.Id);
+            
+            if (accepts != null)
+            {
+                foreach (var accept in accepts)
+                {
+                    if (accept != null)
+                    {
+                        string tip = "";
+                        switch (accept.Type_id)
+                        {
+                            case AcceptType.CuttingArea:
+                                tip = Resource.OnCuttingArea;
+                                break;
+                            case AcceptType.StockRoom:
+                                tip = Resource.OnStockRoom;
+                                break;
+                            case AcceptType.Saw:
+                                tip = Resource.FromSaw;
+                                break;
+                            case AcceptType.Violator:
+                                tip = Resource.FromViolators;
+                                break;
+                            case AcceptType.Other:
+                                tip = Resource.OtherAccepts;
+                                break;
+                        }
+                        result.Add(new UnfinishedOperationsVm
+                        {
+                            DocDate = accept.Docdate.DateToShortFormat(), 
+                            DocNum = accept.Docnum, 
+                            DocTypeDisplay = Resource.Accept, 
+                            TtnNum = tip, 
+                            Type = OperationTypeEnum.wfAccept,
+                            AcceptType = accept.Type_id,
+                            TitleView = accept.Docnum + " - " + accept.Docdate.DateToShortFormat(),
+                            DetailView = Resource.Accept + " " + tip
+                        });
+                    }
+                }
+            }
+            if (moves != null)
+            {
+                foreach (var move in moves)
+                {
+                    if (move != null)
+                    {
+                        result.Add(new UnfinishedOperationsVm
+                        {
+                            DocDate = move.Docdate.DateToShortFormat(),
+                            DocNum = move.Docnum,
+                            DocTypeDisplay = Resource.Move,
+                            TtnNum = move.Ttn_doc_num,
+                            Type = OperationTypeEnum.wfMove,
+                            TitleView  = move.Docnum + " - " + move.Docdate.DateToShortFormat(),
+                            DetailView = Resource.Move + " - № " + Resource.Ttn + ":  " + move.Ttn_doc_num
+                        });
+                    }
+                }
+            }
+            if (moveOuts != null)
+            {
+                foreach (var moveOut in moveOuts)
+                {
+                    if (moveOut != null)
+                    {
+                        result.Add(new UnfinishedOperationsVm
+                        {
+                            DocDate = moveOut.Docdate.DateToShortFormat(),
+                            DocNum = moveOut.Docnum,
+                            DocTypeDisplay = Resource.MoveOut,
+                            TtnNum = moveOut.Ttn_doc_num,
+                            Type = OperationTypeEnum.wfMoveOut,
+                            TitleView  = moveOut.Docnum + " - " + moveOut.Docdate.DateToShortFormat(),
+                            DetailView = Resource.MoveOut + " - № " + Resource.Ttn + ":  " + moveOut.Ttn_doc_num
+                        }); 
+                    }
+                }
+            }
+            if (sales != null)
+            {
+                foreach (var sale in sales)
+                {
+                    if (sale != null)
+                    {
+                        result.Add(new UnfinishedOperationsVm
+                        {
+                            DocDate = sale.Docdate.DateToShortFormat(),
+                            DocNum = sale.Docnum,
+                            DocTypeDisplay = Resource.Sale,
+                            TtnNum = sale.Ttn_doc_num,
+                            Type = OperationTypeEnum.wfSale,
+                            TitleView  = sale.Docnum + " - " + sale.Docdate.DateToShortFormat(),
+                            DetailView = Resource.Sale + " - № " + Resource.Ttn + ":  " + sale.Ttn_doc_num
+                        });
+                    }
+                }
+            }
+            
+            if (invents != null)
+            {
+                foreach (var invent in invents)
+                {
+                    if (invent != null)
+                    {
+                        string type = "";
+                        switch (invent.Type_id)
+                        {
+                            case "1":
+                                type = Resource.BalanceCheck;
+                                break;
+                            case "2":
+                                type = Resource.ReplaceLabel;
+                                break;
+                            case "3":
+                                type = Resource.ChangeQuality;
+                                break;
+                        }
+                        result.Add(new UnfinishedOperationsVm()
+                        {
+                            DocDate = invent.Docdate.DateToShortFormat(), 
+                            DocNum = invent.Docnum, 
+                            DocTypeDisplay = Resource.Invent, 
+                            TtnNum = type, 
+                            Type = OperationTypeEnum.wfInvent,
+                            TitleView = invent.Docnum + " - " + invent.Docdate.DateToShortFormat(),
+                            DetailView = Resource.Invent + " - " + type
+                        }); 
+                    }
+                }
+            }
+            return result;
+        }
+        
+        public bool UnfinishedDocsExists()
+        {
+            bool isClosedAccepts = GenericRepository.Exist<Accept>(x => x.IsClosed == false);
+            bool isClosedMoves = GenericRepository.Exist<Move>(x => x.IsClosed == false);
+            bool isClosedMoveOuts = GenericRepository.Exist<MoveOut>(x => x.IsClosed == false);
+            bool isClosedSales = GenericRepository.Exist<Sale>(x => x.IsClosed == false);
+            bool isClosedInvents = GenericRepository.Exist<Invent>(x => x.IsClosed == false);
+
+            return isClosedAccepts || isClosedMoves || isClosedMoveOuts || isClosedSales || isClosedInvents;
+        }
+        
+        
+        public void RemoveFromUnfinishedDocs(LabelRegistry labelRegistry)
+        {
+            List<Accept> accepts = GenericRepository.GetUnfinishedAccepts(labelRegistry.Id, App.SubDivision.Id);
+            if (accepts.Any())
+            {
+                foreach (var accept in accepts)
+                {
+                    var wfAcceptNomenclature = accept.Nomenclature.WfAcceptNomenclature.FirstOrDefault(x =>
+                        x.Number == labelRegistry.Id);
+                    if (wfAcceptNomenclature != null)
+                    {
+                        accept.Nomenclature.WfAcceptNomenclature.Remove(wfAcceptNomenclature);
+                    }
+                }
+
+                foreach (var accept in accepts)
+                {
+                    _documentService.Upsert(accept);
+                }
+            }
+
+            List<Move> moves = GenericRepository.GetUnfinishedMoves(labelRegistry.Id, App.SubDivision.Id);
+            if (moves.Any())
+            {
+                foreach (var move in moves)
+                {
+                    var wfMoveOutNomenclature = move.Nomenclature.ListMoveOutNomenclature.FirstOrDefault(x =>
+                        x.Number == labelRegistry.Id);
+                    if (wfMoveOutNomenclature != null)
+                    {
+                        move.Nomenclature.ListMoveOutNomenclature.Remove(wfMoveOutNomenclature);
+                    }
+                }
+
+                foreach (var move in moves)
+                {
+                    _documentService.Upsert(move);
+                }
+            }
+
+            List<MoveOut> moveOuts = GenericRepository.GetUnfinishedMoveOuts(labelRegistry.Id, App.SubDivision.Id);
+            if (moveOuts.Any())
+            {
+                foreach (var moveOut in moveOuts)
+                {
+                    var wfMoveOutNomenclature = moveOut.Nomenclature.ListMoveOutNomenclature.FirstOrDefault(x =>
+                        x.Number == labelRegistry.Id);
+                    if (wfMoveOutNomenclature != null)
+                    {
+                        moveOut.Nomenclature.ListMoveOutNomenclature.Remove(wfMoveOutNomenclature);
+                    }
+                }
+
+                foreach (var moveOut in moveOuts)
+                {
+                    _documentService.Upsert(moveOut);
+                }
+            }
+
+            List<Sale> sales = GenericRepository.GetUnfinishedSales(labelRegistry.Id, App.SubDivision.Id);
+            if (sales.Any())
+            {
+                foreach (var sale in sales)
+                {
+                    var wfSaleNomenclature = sale.Nomenclature.WfSaleNomenclature.FirstOrDefault(x =>
+                        x.Number == labelRegistry.Id);
+                    if (wfSaleNomenclature != null)
+                    {
+                        sale.Nomenclature.WfSaleNomenclature.Remove(wfSaleNomenclature);
+                    }
+                }
+
+                foreach (var sale in sales)
+                {
+                    _documentService.Upsert(sale);
+                }
+            }
+
+            List<Invent> invents = GenericRepository.GetUnfinishedInvents(labelRegistry.Id, App.SubDivision.Id);
+            if (invents.Any())
+            {
+                foreach (var invent in invents)
+                {
+                    var wfInventNomenclature = invent.Nomenclature.WfInventNomenclature.FirstOrDefault(x =>
+                        x.Number == labelRegistry.Id);
+                    if (wfInventNomenclature != null)
+                    {
+                        invent.Nomenclature.WfInventNomenclature.Remove(wfInventNomenclature);
+                    }
+                }
+                    
+                foreach (var invent in invents)
+                {
+                    _documentService.Upsert(invent);
+                }
+            }
+        }
+
+
+        public void RemoveDocument(UnfinishedOperationsVm doc)
+        {
+            List<long> labelsAmount;
+            switch (doc.Type)
+            {
+                case OperationTypeEnum.wfAccept:
+                    var accept = _documentService.GetAcceptByDocNumber(doc.DocNum);
+                    App.GetInstance<IJournalService>().RemoveAcceptFromJournal(accept.Journal_num, accept.Docnum);
+                    labelsAmount = accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelsAmount, accept);
+                    GenericRepository.Delete<Accept>(x => x.Docnum == doc.DocNum);
+                    GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfAccept");
+                    break;
+                case OperationTypeEnum.wfMove:
+                    var move = _documentService.GetMoveByDocNum(doc.DocNum);
+                    labelsAmount = move.Nomenclature.ListMoveOutNomenclature.Select(x=>x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelsAmount, move);
+                    GenericRepository.Delete<Ttn>(x => x.Docnum == move.Ttn_doc_num);
+                    GenericRepository.Delete<Move>(x => x.Docnum == doc.DocNum);
+                    GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfMove");
+                    break;
+                case OperationTypeEnum.wfMoveOut:
+                    var moveOut = _documentService.GetMoveOutByDocNum(doc.DocNum);
+                    labelsAmount = moveOut.Nomenclature?.ListMoveOutNomenclature?.Select(x=>x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelsAmount, moveOut);
+                    GenericRepository.Delete<Ttn>(x => x.Docnum == moveOut.Ttn_doc_num);
+                    GenericRepository.Delete<MoveOut>(x => x.Docnum == doc.DocNum);
+                    GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfMoveOut");
+                    break;
+                case OperationTypeEnum.wfSale:
+                    var sale = _documentService.GetSaleByDocNum(doc.DocNum);
+                    labelsAmount = sale.Nomenclature?.WfSaleNomenclature?.Select(x => x.Number).ToList();
+                    if (sale.IsStrictContract && labelsAmount != null)
+                    {
+                        var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == sale.Contract_id);
+                        if (contract != null)
+                        {
+                            foreach (var label in labelsAmount)
+                            {
+                                contract.RemoveFromSold(label);   
+                            }
+                            GenericRepository.Update(contract);
+                        }
+                    }
+                    _labelRegistryService.RemoveCurrentChild(labelsAmount, sale);
+                    GenericRepository.Delete<Ttn>(x => x.Docnum == sale.Ttn_doc_num);
+                    GenericRepository.Delete<Sale>(x => x.Docnum == doc.DocNum);
+                    GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfSale");
+                    break;
+                case OperationTypeEnum.wfInvent:
+                    var invent = _documentService.GetInventByDocNum(doc.DocNum);
+                    if (invent.Type_id == "2")
+                    {
+                        var oldNumbersLabels = invent.Nomenclature.WfInventNomenclature.Select(x => x.Old_number).ToList();
+                        _labelRegistryService.RemoveCurrentChild(oldNumbersLabels, invent);
+                    }
+                    labelsAmount = invent.Nomenclature.WfInventNomenclature.Select(x => x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelsAmount, invent);
+                    GenericRepository.Delete<Invent>(x => x.Docnum == doc.DocNum);
+                    GenericRepository.Delete<Specification>(x =>
+                        x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfInvent");
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace lorlaria.UIControls
+{
+    /// <summary>
+    /// Adds nothing to Picker; it only gives a separate type to target.
+    /// </summary>
+    public class CustomPicker : Picker 
+    {
+        public CustomPicker() { }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace lorlaria.ViewModel
+{
+    /// <summary>
+    /// Base for view models; raises PropertyChanged for the given property name.
+    /// </summary>
+    public class ObservableProperty : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+        protected void OnPropertyChanged(string propName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propName));
+        }
+    }
+}

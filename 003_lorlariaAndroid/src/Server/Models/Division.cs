@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+
+namespace lorlaria.Android.Server.Models;
+
+/// <summary>
+/// Serialized under the shared anyType root; the XmlType name is what the server uses to tell this
+/// record apart from other anyType records.
+/// </summary>
+[XmlRoot(nameof(anyType))]
+[XmlType(TypeName = "wfDivision")]
+public class Division : anyType
+{
+    [XmlElement("id")]
+    public string Id { get; set; }
+
+    [XmlElement("name")]
+    public string Name { get; set; }
+
+    [XmlElement("full_name")]
+    public string FullName { get; set; }
+
+    [XmlElement("okpo")]
+    public string Okpo { get; set; }
+
+    [XmlElement("fsc_cert")]
+    public string FscCert { get; set; }
+
+    [XmlElement("fsc_lic")]
+    public string FscLic { get; set; }
+
+    [XmlElement("pefc_cert")]
+    public string PefcCert { get; set; }
+
+    [XmlElement("pefc_lic")]
+    public string PefcLic { get; set; }
+
+    [XmlElement("owner_id")]
+    public string OwnerId { get; set; }
+
+    [XmlElement("main_gost_id")]
+    public string MainGostId { get; set; }
+
+    [XmlElement("address")]
+    public string Address { get; set; }
+}

@@ -1,0 +1,3 @@
+namespace Com.Newrelic.Agent.Android.Sample
+{
+}
