@@ -218,7 +218,10 @@ namespace Android.Runtime
 			var o = Get (objectOrClass);
 			if (o != null && o.Fields.TryGetValue (name, out var v))
 				return v;
-			return sig != null && (sig [0] == 'L' || sig [0] == '[') ? (object) IntPtr.Zero : DefaultOf (sig ?? "I");
+			if (o == null || sig == null || sig == "Ljava/lang/String;")
+				return sig != null && (sig [0] == 'L' || sig [0] == '[') ? (object) IntPtr.Zero : DefaultOf (sig ?? "I");
+			// an unset field keeps the default it was first read with, so a static object field (a Java enum constant) stays one object
+			return o.Fields.GetOrAdd (name, _ => DefaultOf (sig));
 		}
 
 		public static void SetField (IntPtr objectOrClass, IntPtr fieldId, object value)
