@@ -1,8 +1,7 @@
-using Xamarin.Forms;
-using Xamarin.Essentials;
+using Microsoft.Maui.Controls;
 using System;
 
-namespace lorlaria.Pages
+namespace lorlaria.Android.Pages
 {
     /// <summary>
     /// Кастомный page для добавления кнопки backbutton на форме андроид

@@ -1,12 +1,14 @@
 using System.Linq;
-using lorlaria.Db;
-using lorlaria.Printing;
-using lorlaria.Proxy;
-using lorlaria.Service;
-using Xamarin.Essentials;
-using Xamarin.Forms;
+using lorlaria.Android.Db;
+using lorlaria.Android.Pages.Sync;
+using lorlaria.Android.Printing;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 
-namespace lorlaria.Pages
+namespace lorlaria.Android.Pages
 {
   /// <summary>
   /// Base screen with home and sign-out menu items, a busy overlay and an info banner.
@@ -36,23 +38,23 @@ namespace lorlaria.Pages
     {
       infoNumberLabel = new Label
       {
-        TextColor = Color.Black,
+        TextColor = Colors.Black,
         FontSize = Device.GetNamedSize(NamedSize.Default, typeof(Label)),
         HorizontalTextAlignment = TextAlignment.Center,
-        BackgroundColor = Color.YellowGreen,
+        BackgroundColor = Colors.YellowGreen,
         Margin = new Thickness(10, 5, 10, 0),
         VerticalTextAlignment = TextAlignment.Center
       };
 
       bmd = new StackLayout 
       { 
-        BackgroundColor = Color.FromHex("#66000000"), 
+        BackgroundColor = Color.FromArgb("#66000000"), 
         IsVisible = false,
         Children =
         {
           new ActivityIndicator()
           {
-            Color = Color.Green,
+            Color = Colors.Green,
             IsRunning = true,
             VerticalOptions = LayoutOptions.CenterAndExpand,
           }
@@ -62,13 +64,13 @@ namespace lorlaria.Pages
 
       var homeitem = new ToolbarItem
       {
-        Text = lorlaria.Resources.Resource.Main,
+        Text = AppResources.Main,
         Order = ToolbarItemOrder.Secondary
       };
 
       var loginitem = new ToolbarItem
       {
-        Text = lorlaria.Resources.Resource.LoginP,
+        Text = AppResources.LoginP,
         Order = ToolbarItemOrder.Secondary
       };
 
@@ -113,7 +115,7 @@ namespace lorlaria.Pages
 
       if (!string.IsNullOrEmpty(App.ImagePath))
       {
-        DependencyService.Get<IDrawingCommands>().Delete(App.ImagePath);
+        ServiceHelper.GetService<IDrawingCommands>().Delete(App.ImagePath);
       }
 
       // Snapshot the stack so pages can be removed while looping. Pages are removed from the
@@ -148,7 +150,7 @@ namespace lorlaria.Pages
 
       if (!string.IsNullOrEmpty(App.ImagePath))
       {
-        DependencyService.Get<IDrawingCommands>().Delete(App.ImagePath);
+        ServiceHelper.GetService<IDrawingCommands>().Delete(App.ImagePath);
       }
 
       await Navigation.PopToRootAsync();

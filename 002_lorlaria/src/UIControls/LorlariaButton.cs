@@ -1,6 +1,7 @@
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 
-namespace lorlaria.UIControls
+namespace lorlaria.Android.UIControls
 {
     public class LorlariaButton : Button
     {
@@ -9,9 +10,9 @@ namespace lorlaria.UIControls
         /// </summary>
         public LorlariaButton()
         {
-            BackgroundColor = Color.Black;
-            TextColor = Color.White;
-            BorderRadius = 0;
+            BackgroundColor = Colors.Black;
+            TextColor = Colors.White;
+            CornerRadius = 0;
         }
     }
 }

@@ -1,9 +1,10 @@
 using System;
 using System.Runtime.CompilerServices;
-using lorlaria.Models;
-using Xamarin.Forms;
+using lorlaria.Android.Domain.Models;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 
-namespace lorlaria.UIControls
+namespace lorlaria.Android.UIControls
 {
     /// <summary>
     /// A dark tile with the text in the left two thirds and the image in the right third. A tap
@@ -51,8 +52,8 @@ namespace lorlaria.UIControls
             // Child views take this control as their binding context, so bindings without a source
             // resolve against its own properties.
             BindingContext = this;
-            BackgroundColor = Color.Transparent;
-            MyLayoutGrid = new Grid {BackgroundColor = Color.Black, VerticalOptions = LayoutOptions.FillAndExpand, HorizontalOptions = LayoutOptions.FillAndExpand
+            BackgroundColor = Colors.Transparent;
+            MyLayoutGrid = new Grid {BackgroundColor = Colors.Black, VerticalOptions = LayoutOptions.FillAndExpand, HorizontalOptions = LayoutOptions.FillAndExpand
                 ,HeightRequest = 100
             };
             // The tap is caught on the grid, which fills the whole control.
@@ -65,13 +66,13 @@ namespace lorlaria.UIControls
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.Center,
                 Margin = 5,
-                Source = Xamarin.Forms.ImageSource.FromFile(imageSource)
+                Source = ImageSource.FromFile(imageSource)
             };
             Label = new Label
             {
                 Text = text,
                 FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)),
-                TextColor = Color.White,
+                TextColor = Colors.White,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 HorizontalTextAlignment = TextAlignment.Center,
                 VerticalTextAlignment = TextAlignment.Center
@@ -81,8 +82,8 @@ namespace lorlaria.UIControls
             MyLayoutGrid.RowDefinitions.Add(new RowDefinition{Height = new GridLength(1, GridUnitType.Auto) });
             MyLayoutGrid.ColumnDefinitions.Add(new ColumnDefinition{Width = new GridLength(2, GridUnitType.Star)});
             MyLayoutGrid.ColumnDefinitions.Add(new ColumnDefinition{Width = new GridLength(1, GridUnitType.Star)});
-            MyLayoutGrid.Children.Add(Label, 0, 0);
-            MyLayoutGrid.Children.Add(Image, 1, 0);
+            MyLayoutGrid.Add(Label, 0, 0);
+            MyLayoutGrid.Add(Image, 1, 0);
             Content = MyLayoutGrid;
         }
 

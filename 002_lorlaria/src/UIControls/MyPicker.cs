@@ -1,7 +1,8 @@
 using System.Runtime.CompilerServices;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 
-namespace lorlaria.UIControls
+namespace lorlaria.Android.UIControls
 {
     public class MyPicker : ContentView
     {
@@ -40,12 +41,12 @@ namespace lorlaria.UIControls
             StackLayout = new StackLayout
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                BackgroundColor = Color.FromHex("#bababa"),
+                BackgroundColor = Color.FromArgb("#bababa"),
                 Padding = new Thickness(1,1)
             };
             Picker = new Picker
             {
-                BackgroundColor = Color.White,
+                BackgroundColor = Colors.White,
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
             StackLayout.Children.Add(Picker);

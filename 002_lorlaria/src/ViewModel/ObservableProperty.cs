@@ -1,6 +1,7 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
-namespace lorlaria.ViewModel
+namespace lorlaria.Android.ViewModel
 {
     /// <summary>
     /// Base for view models; raises PropertyChanged for the given property name.
@@ -8,7 +9,7 @@ namespace lorlaria.ViewModel
     public class ObservableProperty : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
-        protected void OnPropertyChanged(string propName)
+        protected void OnPropertyChanged([CallerMemberName] string propName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propName));
         }

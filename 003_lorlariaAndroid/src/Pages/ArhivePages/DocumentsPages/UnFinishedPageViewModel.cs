@@ -4,7 +4,7 @@ using System.Linq;
 using CommunityToolkit.Mvvm.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
-using lorlaria.Android.GlobalConstants;
+using lorlaria.Android.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.Operations;
@@ -30,7 +30,16 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
         private readonly IDocumentService _documentService;
         private readonly IUnfinishedDocumentService _unfinishedDocumentService;
         private UnfinishedOperationsVm selectedItem;
-        public ObservableCollection<UnfinishedOperationsVm> ListUnfinishedForView { get; set; }
+        private ObservableCollection<UnfinishedOperationsVm> listUnfinished;
+        public ObservableCollection<UnfinishedOperationsVm> ListUnfinishedForView
+        {
+            get => listUnfinished;
+            set
+            {
+                listUnfinished = value;
+                OnPropertyChanged(nameof(ListUnfinishedForView));
+            }
+        }
         public INavigation Navigation { get; set; }
         private System.Collections.Generic.List<UnfinishedOperationsVm> AllList { get; set; }
         /// <summary>
@@ -214,8 +223,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
 
             if (filteredItems != null)
             {
-                // A new collection is assigned on each search; whether the view sees it depends on
-                // the base class's property change for this property.
+                // A new collection is assigned on each search; its setter tells the view.
                 ListUnfinishedForView = new ObservableCollection<UnfinishedOperationsVm>(filteredItems);
             }
         }

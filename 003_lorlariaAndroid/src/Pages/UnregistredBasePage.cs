@@ -1,0 +1,41 @@
+using Serilog;
+
+namespace lorlaria.Android.Pages;
+
+/// <summary>
+/// Base of every screen, the ones shown before sign-in too: the busy overlay (cbt), the info line
+/// (cbs) and the error alert.
+/// </summary>
+public class UnregistredBasePage : BaseContentPage
+{
+    protected readonly StackLayout cbt;
+    protected readonly Label cbs;
+
+    public UnregistredBasePage()
+    {
+        cbt = new StackLayout
+        {
+            BackgroundColor = Color.FromArgb("#66000000"),
+            IsVisible = false,
+            Children =
+            {
+                new ActivityIndicator { Color = Colors.Green, IsRunning = true, VerticalOptions = LayoutOptions.CenterAndExpand }
+            }
+        };
+
+        cbs = new Label
+        {
+            TextColor = Colors.Black,
+            HorizontalTextAlignment = TextAlignment.Center,
+            BackgroundColor = Colors.YellowGreen,
+            Margin = new Thickness(10, 5, 10, 0),
+            VerticalTextAlignment = TextAlignment.Center
+        };
+    }
+
+    protected Task DisplayError(Exception ex, string details = null)
+    {
+        Log.Error(ex, "{Page} {Details}", GetType().Name, details);
+        return DisplayAlert(string.Empty, ex.Message, "Ok");
+    }
+}
