@@ -1,2 +1,2 @@
-// Stand-in for the exchange server (filled in by the data issue).
-System.Console.WriteLine ("The exchange server stand-in is not in the build yet.");
+// Stand-in for the exchange server: starts it (dotnet run --project stubs/LorlariaServer -- --urls http://127.0.0.1:5080).
+LorlariaServer.ExchangeServer.Build(args).Run();

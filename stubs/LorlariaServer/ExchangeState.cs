@@ -1,0 +1,244 @@
+// Stand-in for the exchange server's own state: registered devices and reference data (its data
+// file), sessions, the packages it builds for each device and what the devices send (its store).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using ICSharpCode.SharpZipLib.Zip;
+
+namespace LorlariaServer;
+
+public record AuthResponse(string ResultCode, string ResultText, string SessionId);
+public record DataResponse(string ResultCode, string ResultText, string UserAlert, string MessageNo, byte[] Data);
+public record PutDataResponse(string ResultCode, string ResultText, string UserAlert);
+public record LabelDataResponse(string ResultCode, string ResultText, byte[] Data);
+
+public class ExchangeState
+{
+    private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
+
+    private readonly string _dataFile;
+    private readonly string _storeFolder;
+    private readonly object _lock = new();
+    private readonly Dictionary<string, string> _sessions = new();
+    private readonly Dictionary<string, HashSet<string>> _confirmed = new();
+    private readonly Dictionary<string, Task<Package>> _packages = new();
+    private readonly Dictionary<string, Task<string>> _received = new();
+    private int _messageNo;
+
+    private class Package
+    {
+        public string MessageNo { get; set; }
+        public byte[] Data { get; set; }
+        public List<string> Records { get; set; }
+    }
+
+    public ExchangeState(string dataFile, string storeFolder)
+    {
+        _dataFile = dataFile;
+        _storeFolder = storeFolder;
+    }
+
+    /// <summary>
+    /// A device authenticates when a wfPDA record of the data file carries its IMEI.
+    /// </summary>
+    public AuthResponse Auth(string imei, string phone)
+    {
+        var registered = Records().Any(x => TypeOf(x) == "wfPDA" && (string)x.Element("imei") == imei);
+        if (!registered)
+            return new AuthResponse("1", $"Device {imei} ({phone}) is not registered", null);
+
+        var sessionId = Guid.NewGuid().ToString();
+        lock (_lock)
+            _sessions[sessionId] = imei;
+        return new AuthResponse("0", "Authorized", sessionId);
+    }
+
+    /// <summary>
+    /// generateFile starts building the device's package (everything on firstInit, otherwise the
+    /// records it has not confirmed yet); "2" answers while it is being built.
+    /// </summary>
+    public DataResponse GetData(string sessionId, bool firstInit, bool generateFile)
+    {
+        var imei = ImeiOf(sessionId);
+        if (imei == null)
+            return new DataResponse("1", "Session not found", null, null, null);
+
+        Task<Package> package;
+        lock (_lock)
+        {
+            if (generateFile)
+                _packages[sessionId] = Task.Run(() => BuildPackage(imei, sessionId, firstInit));
+            _packages.TryGetValue(sessionId, out package);
+        }
+
+        if (package == null)
+            return new DataResponse("1", "No data was requested in this session", null, null, null);
+        if (!package.IsCompleted)
+            return new DataResponse("2", "Preparing data", null, null, null);
+        if (package.IsFaulted)
+            return new DataResponse("1", package.Exception!.GetBaseException().Message, null, null, null);
+        if (package.Result.Data == null)
+            return new DataResponse("0", "No new data", null, null, null);
+        return new DataResponse("0", $"{package.Result.Records.Count} records", null, package.Result.MessageNo, package.Result.Data);
+    }
+
+    /// <summary>
+    /// The device got the package: its records are not sent again unless they change.
+    /// </summary>
+    public PutDataResponse Confirm(string sessionId, string messageNo)
+    {
+        var imei = ImeiOf(sessionId);
+        if (imei == null)
+            return new PutDataResponse("1", "Session not found", null);
+
+        lock (_lock)
+        {
+            if (!_packages.TryGetValue(sessionId, out var package) || !package.IsCompletedSuccessfully
+                || package.Result.MessageNo == null || package.Result.MessageNo != messageNo)
+                return new PutDataResponse("1", $"Message {messageNo} not found", null);
+
+            if (!_confirmed.TryGetValue(imei, out var confirmed))
+                _confirmed[imei] = confirmed = new HashSet<string>();
+            confirmed.UnionWith(package.Result.Records);
+            _packages.Remove(sessionId);
+        }
+        return new PutDataResponse("0", "Confirmed", null);
+    }
+
+    public LabelDataResponse LabelData(long tagNumber, string sessionId, int subdivisionId)
+    {
+        if (ImeiOf(sessionId) == null)
+            return new LabelDataResponse("1", "Session not found", null);
+
+        var label = Records().FirstOrDefault(x => TypeOf(x) == "wfLabelRegistry" && (string)x.Element("id") == tagNumber.ToString());
+        if (label == null)
+            return new LabelDataResponse("1", $"Label {tagNumber} not found", null);
+        return new LabelDataResponse("0", $"Label {tagNumber}", Zip(new[] { label }, Md5(sessionId)));
+    }
+
+    /// <summary>
+    /// A package is kept in the store folder under the device's IMEI; with proccesFile 1 it is
+    /// unpacked there, and a call with no data answers how that went ("2" while it runs).
+    /// </summary>
+    public PutDataResponse SendData(string sessionId, byte[] data, string messageNo, int proccesFile, bool isBackground)
+    {
+        var imei = ImeiOf(sessionId);
+        if (imei == null)
+            return new PutDataResponse("1", "Session not found", null);
+
+        if (data.Length == 0)
+        {
+            Task<string> processing;
+            lock (_lock)
+                _received.TryGetValue(sessionId, out processing);
+            if (processing == null)
+                return new PutDataResponse("1", "Nothing was sent in this session", null);
+            if (!processing.IsCompleted)
+                return new PutDataResponse("2", "Processing", null);
+            if (processing.IsFaulted)
+                return new PutDataResponse("1", processing.Exception!.GetBaseException().Message, null);
+            return new PutDataResponse("0", processing.Result, null);
+        }
+
+        var folder = Path.Combine(_storeFolder, imei);
+        Directory.CreateDirectory(folder);
+        var name = $"{DateTime.Now:yyyyMMddHHmmssfff}-{messageNo}{(isBackground ? "-background" : "")}";
+        var path = Path.Combine(folder, name + ".zip");
+        File.WriteAllBytes(path, data);
+        if (proccesFile != 1)
+            return new PutDataResponse("0", "Stored", null);
+
+        var password = Md5(sessionId);
+        lock (_lock)
+            _received[sessionId] = Task.Run(() => Unpack(path, password));
+        return new PutDataResponse("0", "Received", null);
+    }
+
+    private string ImeiOf(string sessionId)
+    {
+        lock (_lock)
+            return sessionId != null && _sessions.TryGetValue(sessionId, out var imei) ? imei : null;
+    }
+
+    private IEnumerable<XElement> Records()
+    {
+        return XDocument.Load(_dataFile).Root!.Elements("anyType");
+    }
+
+    private static string TypeOf(XElement record) => (string)record.Attribute(Xsi + "type");
+
+    private Package BuildPackage(string imei, string sessionId, bool firstInit)
+    {
+        HashSet<string> confirmed;
+        lock (_lock)
+            confirmed = firstInit || !_confirmed.TryGetValue(imei, out var c) ? new HashSet<string>() : new HashSet<string>(c);
+
+        // Another device's wfPDA record stays on the server: the app takes the first PDA it holds.
+        var records = Records()
+            .Where(x => TypeOf(x) != "wfPDA" || (string)x.Element("imei") == imei)
+            .Where(x => !confirmed.Contains(x.ToString(SaveOptions.DisableFormatting)))
+            .ToList();
+        if (records.Count == 0)
+            return new Package { Records = new List<string>() };
+
+        return new Package
+        {
+            MessageNo = Interlocked.Increment(ref _messageNo).ToString(),
+            Data = Zip(records, Md5(sessionId)),
+            Records = records.Select(x => x.ToString(SaveOptions.DisableFormatting)).ToList()
+        };
+    }
+
+    /// <summary>
+    /// The XML the app's serializer reads: ArrayOfAnyType, one anyType element per record, in
+    /// entry 0001.xml of a zip encrypted with the session's password.
+    /// </summary>
+    private static byte[] Zip(IEnumerable<XElement> records, string password)
+    {
+        var root = new XElement("ArrayOfAnyType",
+            new XAttribute(XNamespace.Xmlns + "xsi", Xsi.NamespaceName),
+            new XAttribute(XNamespace.Xmlns + "xsd", "http://www.w3.org/2001/XMLSchema"),
+            records.Select(x => new XElement(x)));
+        var xml = Encoding.UTF8.GetBytes(new XDocument(new XDeclaration("1.0", "utf-8", null), root).ToString());
+
+        using var output = new MemoryStream();
+        using (var zip = new ZipOutputStream(output) { IsStreamOwner = false })
+        {
+            zip.Password = password;
+            zip.PutNextEntry(new ZipEntry("0001.xml") { DateTime = DateTime.Now });
+            zip.Write(xml, 0, xml.Length);
+            zip.CloseEntry();
+        }
+        return output.ToArray();
+    }
+
+    /// <summary>
+    /// Each entry of a sent package is written beside it as XML; the answer counts the records.
+    /// </summary>
+    private static string Unpack(string path, string password)
+    {
+        var count = 0;
+        using var zip = new ZipInputStream(File.OpenRead(path)) { Password = password };
+        for (var entry = zip.GetNextEntry(); entry != null; entry = zip.GetNextEntry())
+        {
+            using var text = new MemoryStream();
+            zip.CopyTo(text);
+            text.Position = 0;
+            var document = XDocument.Load(text);
+            count += document.Root!.Elements("anyType").Count();
+            document.Save(Path.ChangeExtension(path, null) + "-" + Path.GetFileName(entry.Name));
+        }
+        return $"Processed {count} objects";
+    }
+
+    private static string Md5(string text)
+    {
+        return Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text)));
+    }
+}
