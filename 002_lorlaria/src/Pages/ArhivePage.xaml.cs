@@ -1,8 +1,7 @@
-using lorlaria.Pages.ArhivePages;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using lorlaria.Android.Pages.ArhivePages;
+using lorlaria.Android.Resources;
 
-namespace lorlaria.Pages
+namespace lorlaria.Android.Pages
 {
     /// <summary>
     /// Archive container; it holds only the document tab.
@@ -11,8 +10,8 @@ namespace lorlaria.Pages
     {
         public ArhivePage()
         {
-            Title = lorlaria.Resources.Resource.DocArhive;
-            BarBackgroundColor = Color.FromHex("#f7f7f7");
+            Title = AppResources.DocArhive;
+            BarBackgroundColor = Color.FromArgb("#f7f7f7");
             Children.Add(new DocumentPage());
         }
         

@@ -5,7 +5,6 @@ namespace __XamlGeneratedCode__
 	/// <summary>
 	/// ResourceDictionary for Styles.xaml
 	/// </summary>
-	[global::Microsoft.Maui.Controls.Xaml.XamlFilePathAttribute("Resources/Styles/Styles.xaml")]
 	[global::Microsoft.Maui.Controls.Xaml.XamlCompilationAttribute(global::Microsoft.Maui.Controls.Xaml.XamlCompilationOptions.Compile)]
 	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class __Type5BBE12FED46152DD : global::Microsoft.Maui.Controls.ResourceDictionary

@@ -1,16 +1,15 @@
-using lorlaria.Bussines;
-using lorlaria.ExportModel;
-using lorlaria.Managers;
-using lorlaria.Proxy;
-using lorlaria.Service;
-using lorlaria.Utils;
+using lorlaria.Android.Business;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
 using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Xamarin.Forms;
 
-namespace lorlaria.Pages.Sync
+namespace lorlaria.Android.Pages.Sync
 {
     /// <summary>
     /// Sends pending records without user interaction; every failure is logged and swallowed so the
@@ -29,7 +28,7 @@ namespace lorlaria.Pages.Sync
                     return;
                 }
 
-                IDataService dataService = App.GetInstance<IDataService>();
+                IDataService dataService = ServiceHelper.GetService<IDataService>();
                 var startedDateTime = DateTime.Now;
                 // Taken before collecting data, so UpdateData later works from the moment
                 // collection started.
@@ -40,7 +39,7 @@ namespace lorlaria.Pages.Sync
                     return;
                 }
 
-                ILorlariaProxy _lorlariaProxy = DependencyService.Get<ILorlariaProxy>();
+                ILorlariaProxy _lorlariaProxy = ServiceHelper.GetService<ILorlariaProxy>();
                 PDA pda = CommonService.GetCurrentPda();
                 string phoneNumber = pda.Serial;
                 string imei = pda.Imei;
@@ -56,7 +55,7 @@ namespace lorlaria.Pages.Sync
 
                 // The archive password is the MD5 hash of the session id, so the server can derive
                 // it from the same session.
-                string pass = Proxy.Utils.CalculateMD5Hash(auth.SessionId);
+                string pass = HashUtils.Md5Hash(auth.SessionId);
                 byte[] zipForSend = Packing.PackingToXmlAndZip(dataforSend.Item1, pass);
                 PutDataResponseModel response = await _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, true);
 
@@ -92,7 +91,7 @@ namespace lorlaria.Pages.Sync
             }
             catch (Exception ex)
             {
-                await Logger.SendLog(ex, "Фонове відправлення помилка!", sendAppCenter: true);
+                await Logger.SendLog(ex, "Фонове відправлення помилка!", true);
             }
         }
     }

@@ -1,9 +1,9 @@
-using lorlaria.Interfaces;
-using lorlaria.Utils;
-using lorlaria.ViewModel;
-using Xamarin.Forms;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using lorlaria.Android.ViewModel;
 
-namespace lorlaria.Pages.Sync
+namespace lorlaria.Android.Pages.Sync
 {
     /// <summary>
     /// Shows the device identifier on the page for a device that is not registered yet.
@@ -26,7 +26,7 @@ namespace lorlaria.Pages.Sync
 
         public void UpdateImei()
         {
-            var deviceService = DependencyService.Get<IDeviceService>();
+            var deviceService = ServiceHelper.GetService<IDeviceService>();
             // NotifyTaskCompletion wraps the pending lookup so the binding updates when the task
             // finishes.
             IMEI = new NotifyTaskCompletion<string>(deviceService.GetIdentifier());
@@ -34,7 +34,7 @@ namespace lorlaria.Pages.Sync
 
         public SyncPageUnregisteredViewModel()
         {
-            IDeviceService deviceService = DependencyService.Get<IDeviceService>();
+            IDeviceService deviceService = ServiceHelper.GetService<IDeviceService>();
             IMEI = new NotifyTaskCompletion<string>(deviceService.GetIdentifier());
         }
     }

@@ -1,20 +1,21 @@
-using lorlaria.Bussines;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Managers;
-using lorlaria.Proxy;
-using lorlaria.Resx;
-using lorlaria.Service;
-using lorlaria.Utils;
-using lorlaria.ViewModel;
+using CommunityToolkit.Mvvm.Messaging;
+using CommunityToolkit.Mvvm.Messaging.Messages;
+using lorlaria.Android.Business;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using lorlaria.Android.ViewModel;
 using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 
-namespace lorlaria.Pages.Sync
+namespace lorlaria.Android.Pages.Sync
 {
     /// <summary>
     /// Drives the manual exchange: sign in, send pending data, poll for the result, then receive
@@ -105,22 +106,22 @@ namespace lorlaria.Pages.Sync
         private void SendMessage(string message)
         {
             var fullMessage = $"{DateTime.Now: HH:mm:ss} {message}";
-            MessagingCenter.Send(this as object, "InfoStackMessage", (fullMessage, Color.Black));
+            WeakReferenceMessenger.Default.Send(new ValueChangedMessage<(string, Color)>((fullMessage, Colors.Black)), "InfoStackMessage");
         }
         private void SendErrorMessage(string message)
         {
             var fullMessage = $"{DateTime.Now: HH:mm:ss} {message}";
-            MessagingCenter.Send(this as object, "InfoStackMessage", (fullMessage, Color.Red));
+            WeakReferenceMessenger.Default.Send(new ValueChangedMessage<(string, Color)>((fullMessage, Colors.Red)), "InfoStackMessage");
         }
         private void SendSuccessMessage(string message)
         {
             var fullMessage = $"{DateTime.Now: HH:mm:ss} {message}";
-            MessagingCenter.Send(this as object, "InfoStackMessage", (fullMessage, Color.Green));
+            WeakReferenceMessenger.Default.Send(new ValueChangedMessage<(string, Color)>((fullMessage, Colors.Green)), "InfoStackMessage");
         }
 
         private void BlockBackButton(bool blockBackButton)
         {
-            MessagingCenter.Send(this as object, "BlockBackButton", blockBackButton);
+            WeakReferenceMessenger.Default.Send(new ValueChangedMessage<bool>(blockBackButton), "BlockBackButton");
         }
 
         private async Task Exchange()
@@ -132,8 +133,11 @@ namespace lorlaria.Pages.Sync
 
             try
             {
-                _lorlariaProxy = DependencyService.Get<ILorlariaProxy>();
+                _lorlariaProxy = ServiceHelper.GetService<ILorlariaProxy>();
+                // A new install has no PDA yet: it signs in with the device's own identifier.
                 PDA pda = CommonService.GetCurrentPda();
+                bool firstInit = pda == null;
+                pda ??= new PDA { Imei = await ServiceHelper.GetService<IDeviceService>().GetIdentifier() };
                 string phoneNumber = pda.Serial;
                 string imei = pda.Imei;
 
@@ -146,7 +150,7 @@ namespace lorlaria.Pages.Sync
                 {
                     BlockBackButton(false);
                     IndicatorIsVisible = false;
-                    DependencyService.Get<IMessage>().LongMessage(connectResult.Message);
+                    ServiceHelper.GetService<IMessage>().LongMessage(connectResult.Message);
                     ExchangeButtonEnabled = true;
                     return;
                 }
@@ -162,7 +166,7 @@ namespace lorlaria.Pages.Sync
                 }
 
                 IsSending = true;
-                IBackgroundTaskRunner backgroundTaskRunner = App.GetInstance<IBackgroundTaskRunner>();
+                IBackgroundTaskRunner backgroundTaskRunner = ServiceHelper.GetService<IBackgroundTaskRunner>();
                 // Waits for a running background task for at most 10 checks 10 seconds apart,
                 // about 100 seconds, before cancelling it.
                 for (int i = 0; i < 10; i++)
@@ -176,9 +180,9 @@ namespace lorlaria.Pages.Sync
                     await Task.Delay(TimeSpan.FromSeconds(10));
                 }
 
-                backgroundTaskRunner.Cancel();
+                backgroundTaskRunner?.Cancel();
                 cancellationToken.ThrowIfCancellationRequested();
-                _lorlariaProxy = DependencyService.Get<ILorlariaProxy>();
+                _lorlariaProxy = ServiceHelper.GetService<ILorlariaProxy>();
                 SendMessage("Спроба підключитися до серверу.");
                 AuthResponse auth = await Task.Run(() => _lorlariaProxy.AuthAsync( imei, phoneNumber));
                 cancellationToken.ThrowIfCancellationRequested();
@@ -204,12 +208,12 @@ namespace lorlaria.Pages.Sync
                 }
 
                 SendMessage("Підключення успішне.");
-                string pass = Proxy.Utils.CalculateMD5Hash(auth.SessionId);
+                string pass = HashUtils.Md5Hash(auth.SessionId);
 
                 #region Send data
 
                 SendMessage("Збір даних на відправлення...");
-                var dataService = App.GetInstance<IDataService>();
+                var dataService = ServiceHelper.GetService<IDataService>();
                 // Taken before collecting data, so UpdateData later works from the moment
                 // collection started.
                 var startedDateTime = DateTime.Now;                
@@ -222,7 +226,7 @@ namespace lorlaria.Pages.Sync
                     SendMessage("Відправлення файлів...");
                     SendMessage(dataForSend.Item2);
                     cancellationToken.ThrowIfCancellationRequested();
-                    PutDataResponseModel response = await Task.Run(() => _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1));
+                    PutDataResponseModel response = await Task.Run(() => _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, false));
                     cancellationToken.ThrowIfCancellationRequested();
 
                     if (response.ResultCode == "0")
@@ -237,7 +241,7 @@ namespace lorlaria.Pages.Sync
                         for (int i = 0; i < 30; i++)
                         {
                             cancellationToken.ThrowIfCancellationRequested();
-                            response = await Task.Run(() => _lorlariaProxy.SendDataAsync( auth.SessionId, new byte[] { }, "1"));
+                            response = await Task.Run(() => _lorlariaProxy.SendDataAsync( auth.SessionId, new byte[] { }, "1", 0, false));
                             if (response.ResultCode == "2")
                             {
                                 SendMessage(response.ResultText);
@@ -262,7 +266,7 @@ namespace lorlaria.Pages.Sync
                                         {
                                             dataForSend = dataService.GetDataForSend(cancellationToken, docnum, stringDocType);
                                             zipForSend = Packing.PackingToXmlAndZip(dataForSend.Item1, pass);
-                                            return await _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1);
+                                            return await _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, false);
                                         });
                                         continue;
                                     }
@@ -307,7 +311,7 @@ namespace lorlaria.Pages.Sync
 
                 #region Get data
                 cancellationToken.ThrowIfCancellationRequested();
-                await GetDataAsync(cancellationToken, auth.SessionId, pass);
+                await GetDataAsync(cancellationToken, auth.SessionId, pass, firstInit);
                 // Runs only after receiving ends, whatever GetDataAsync returned.
                 await Task.Run(() => UpdateDataAfterSend.UpdateData(startedDateTime));
 
@@ -317,7 +321,7 @@ namespace lorlaria.Pages.Sync
             catch (Exception ex)
             {
                 SendErrorMessage("Помилка!");
-                await Logger.SendLog(ex, nameof(Exchange), sendAppCenter: true);
+                await Logger.SendLog(ex, nameof(Exchange), true);
             }
             finally
             {
@@ -337,17 +341,17 @@ namespace lorlaria.Pages.Sync
         /// Returns false when the server reports an error or sends nothing; after 90 "2" replies 5
         /// seconds apart (about 7.5 minutes) it returns true without having imported anything.
         /// </summary>
-        private async Task<bool> GetDataAsync(CancellationToken cancellationToken, string sessionId, string password)
+        private async Task<bool> GetDataAsync(CancellationToken cancellationToken, string sessionId, string password, bool firstInit)
         {
             SendMessage("Прийом данних...");
             // The first call's result is ignored; only the polls below are read.
-            await Task.Run(() => _lorlariaProxy.GetDataAsync(sessionId ));
+            await Task.Run(() => _lorlariaProxy.GetDataAsync(sessionId, firstInit, true));
 
             var previousMessage = string.Empty;
             for (int i = 0; i < 90; i++)
             {
                 cancellationToken.ThrowIfCancellationRequested();
-                DataResponse data = await Task.Run(() => _lorlariaProxy.GetDataAsync(sessionId , needAcknowledge: false));
+                DataResponse data = await Task.Run(() => _lorlariaProxy.GetDataAsync(sessionId, firstInit, false));
 
                 if (data.UserAlert != null)
                 {
@@ -380,7 +384,7 @@ namespace lorlaria.Pages.Sync
                         var xmlData = Archive.UnzipData(password, data.Data);
                         var parser = new Parser();
                         SendMessage("Обробка прийнятих данних...");
-                        await Task.Run(async () => await parser.InsertData(xmlData, false));
+                        await Task.Run(async () => await parser.InsertData(xmlData, firstInit));
                         // Confirmation is sent only after the import completes, so a failed import
                         // leaves the message unconfirmed.
                         await Task.Run(() => _lorlariaProxy.Confirm(sessionId, data.MessageNo));
