@@ -29,15 +29,21 @@ public class CustomEntryHandler : EntryHandler
 	{
 	}
 
-	protected override void ConnectHandler(AppCompatEditText platformView)
+	public new AppCompatEditText PlatformView => (AppCompatEditText)base.PlatformView;
+
+	protected override object CreatePlatformView() => new AppCompatEditText(MauiContext.Context);
+
+	protected override void ConnectHandler(object view)
 	{
+		var platformView = (AppCompatEditText)view;
 		base.ConnectHandler(platformView);
         // Focusing a field selects its contents so a scan or typed value replaces the old text.
         platformView.SetSelectAllOnFocus(true);
     }
 
-	protected override void DisconnectHandler(AppCompatEditText platformView)
+	protected override void DisconnectHandler(object view)
 	{
+		var platformView = (AppCompatEditText)view;
         // Reset before the base disconnect while the platform view is still attached.
         platformView.SetSelectAllOnFocus(false);
         base.DisconnectHandler(platformView);

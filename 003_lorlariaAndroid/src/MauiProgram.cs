@@ -1,6 +1,5 @@
 using BarcodeScanning;
 using CommunityToolkit.Maui;
-using Lorlaria.Core.Extensions;
 using lorlaria.Android.Bluetooth;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Jobs;
@@ -78,7 +77,7 @@ public static class MauiProgram
         EntryHandler.Mapper.AppendToMapping("DisableEmojiCompat", (handler, view) =>
         {
             if (view is CustomEntry or MacAddressEntry)
-                handler.PlatformView.EmojiCompatEnabled = false;
+                ((AndroidX.AppCompat.Widget.AppCompatEditText)handler.PlatformView).EmojiCompatEnabled = false;
         });
 
         var mauiApp = builder.Build();
