@@ -57,6 +57,20 @@ namespace Android.Graphics
 			return Wrap (part);
 		}
 
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter)
+		{
+			if (dstWidth <= 0 || dstHeight <= 0)
+				throw new Java.Lang.IllegalArgumentException ("width and height must be > 0");
+			var scaled = new SKBitmap (new SKImageInfo (dstWidth, dstHeight, SKColorType.Bgra8888, SKAlphaType.Premul));
+			using (var canvas = new SKCanvas (scaled))
+			using (var image = SKImage.FromBitmap (src.Pixels)) {
+				canvas.Clear (SKColors.Transparent);
+				var sampling = filter ? new SKSamplingOptions (SKFilterMode.Linear) : new SKSamplingOptions (SKFilterMode.Nearest);
+				canvas.DrawImage (image, new SKRect (0, 0, dstWidth, dstHeight), sampling);
+			}
+			return Wrap (scaled);
+		}
+
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
 			using (var data = SKImage.FromBitmap (Pixels).Encode (format.Format, quality)) {

@@ -32,25 +32,21 @@ namespace Android.Graphics
 				using (var line = new SKPaint { Color = paint.Sk.Color, StrokeWidth = Math.Max (1, paint.TextSize / 12) })
 					sk.DrawLine (x, y + paint.TextSize / 8, x + paint.MeasureText (text), y + paint.TextSize / 8, line);
 			}
-			sk.Flush ();
 		}
 
 		public void DrawLine (float startX, float startY, float stopX, float stopY, Paint paint)
 		{
 			sk.DrawLine (startX, startY, stopX, stopY, paint.Sk);
-			sk.Flush ();
 		}
 
 		public void DrawRect (float left, float top, float right, float bottom, Paint paint)
 		{
 			sk.DrawRect (SKRect.Create (left, top, right - left, bottom - top), paint.Sk);
-			sk.Flush ();
 		}
 
 		public void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint)
 		{
 			sk.DrawBitmap (bitmap.Pixels, left, top, paint?.Sk);
-			sk.Flush ();
 		}
 
 		protected override void Dispose (bool disposing)
