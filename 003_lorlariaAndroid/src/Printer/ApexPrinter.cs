@@ -1,7 +1,5 @@
 using Android.Bluetooth;
 using Android.Graphics;
-using Honeywell.Port;
-using Honeywell.Util;
 using Honeywell.Printer;
 using System.Threading.Tasks;
 using lorlaria.Core.Contracts;

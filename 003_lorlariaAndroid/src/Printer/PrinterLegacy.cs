@@ -9,7 +9,7 @@ using Java.Util;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Printing;
 using lorlaria.Android.Services;
-using Datamaxoneil.Printer;
+using Honeywell.Printer;
 using Android.Graphics;
 using Serilog;
 using Exception = System.Exception;

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Honeywell.Printer.Configuration.Dpl
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL']"
-	[global::Android.Runtime.Register ("honeywell/printer/configuration/dpl/NetworkWirelessSettings_DPL", DoNotGenerateAcw=true)]
 	public partial class NetworkWirelessSettings_DPL : global::Honeywell.Printer.Configuration.Dpl.PrinterState_DPL
 	{
 		/// <summary>
@@ -621,6 +620,34 @@ namespace Honeywell.Printer.Configuration.Dpl
 				cb_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_SetNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_);
 			return cb_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_;
 		}
+
+		static int n_SetNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL.NetworkTypeValue p0 = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL.NetworkTypeValue> (native_p0, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.SetNetworkType (p0);
+			return __ret;
+		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL']/method[@name='setNetworkType' and count(parameter)=1 and parameter[1][@type='honeywell.printer.configuration.dpl.NetworkWirelessSettings_DPL.NetworkTypeValue']]"
+		[Register ("setNetworkType", "(Lhoneywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$NetworkTypeValue;)I", "GetSetNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_Handler")]
+		public virtual unsafe int SetNetworkType (global::Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL.NetworkTypeValue p0)
+		{
+			if (id_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_ == IntPtr.Zero)
+				id_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_ = JNIEnv.GetMethodID (class_ref, "setNetworkType", "(Lhoneywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$NetworkTypeValue;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				int __ret;
+				if (GetType () == ThresholdType)
+					__ret = JNIEnv.CallIntMethod  (Handle, id_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_, __args);
+				else
+					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNetworkType", "(Lhoneywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$NetworkTypeValue;)I"), __args);
+				return __ret;
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
 	}
 }

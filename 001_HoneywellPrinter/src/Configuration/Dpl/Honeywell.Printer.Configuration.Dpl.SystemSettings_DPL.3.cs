@@ -568,5 +568,30 @@ namespace Honeywell.Printer.Configuration.Dpl {
     	return cb_setPeriodicScriptTimeInterval_J;
     }
 
+    static int n_SetPeriodicScriptTimeInterval_J (IntPtr jnienv, IntPtr native__this, long p0)
+    {
+    	var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.Dpl.SystemSettings_DPL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+    	return __this.SetPeriodicScriptTimeInterval (p0);
+    }
+
+    // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='SystemSettings_DPL']/method[@name='setPeriodicScriptTimeInterval' and count(parameter)=1 and parameter[1][@type='long']]"
+    [global::Android.Runtime.Register ("setPeriodicScriptTimeInterval", "(J)I", "GetSetPeriodicScriptTimeInterval_JHandler")]
+    public unsafe virtual int SetPeriodicScriptTimeInterval (long p0)
+    {
+    	if (id_setPeriodicScriptTimeInterval_J == IntPtr.Zero)
+    		id_setPeriodicScriptTimeInterval_J = JNIEnv.GetMethodID (class_ref, "setPeriodicScriptTimeInterval", "(J)I");
+    	try {
+
+    	    JValue* __args = stackalloc JValue [1];
+    	    __args [0] = new JValue (p0);
+
+    		if (((object) this).GetType () == ThresholdType)
+    			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_setPeriodicScriptTimeInterval_J, __args);
+    		else
+    			return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPeriodicScriptTimeInterval", "(J)I"), __args);
+    	} finally {
+    	}
+    }
+
     }
 }

@@ -450,42 +450,6 @@ namespace Honeywell.Printer.Configuration.Dpl {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getDisplayMode;
-		static Delegate cb_getDotCheckOnSchedule;
-		static IntPtr id_getDotCheckOnSchedule;
-		static Delegate cb_getDotCheckOnStartup;
-		static IntPtr id_getDotCheckOnStartup;
-		static Delegate cb_getDotCheckSchedule;
-		static IntPtr id_getDotCheckSchedule;
-		static Delegate cb_getDoubleByteSymbolSet;
-		static IntPtr id_getDoubleByteSymbolSet;
-		static Delegate cb_getEncryptedFileAlgorithm;
-		static IntPtr id_getEncryptedFileAlgorithm;
-		static Delegate cb_getEscapeSequences;
-		static IntPtr id_getEscapeSequences;
-		static Delegate cb_getFaultHandlingBackup;
-		static IntPtr id_getFaultHandlingBackup;
-		static Delegate cb_getFaultHandlingLevel;
-		static IntPtr id_getFaultHandlingLevel;
-		static Delegate cb_getFaultHandlingRetryCount;
-		static IntPtr id_getFaultHandlingRetryCount;
-		static Delegate cb_getFaultHandlingVoidDistance;
-		static IntPtr id_getFaultHandlingVoidDistance;
-		static Delegate cb_getFileDump;
-		static IntPtr id_getFileDump;
-		static Delegate cb_getFontEmulation;
-		static IntPtr id_getFontEmulation;
-		static Delegate cb_getFormatAttribute;
-		static IntPtr id_getFormatAttribute;
-		static Delegate cb_getHostTimeout;
-		static IntPtr id_getHostTimeout;
-		static Delegate cb_getImageMode;
-		static IntPtr id_getImageMode;
-		static Delegate cb_getInputMode;
-		static IntPtr id_getInputMode;
-		static Delegate cb_getInternalModuleSize;
-		static IntPtr id_getInternalModuleSize;
-		static Delegate cb_getLabelRotation;
 		static IntPtr id_getLabelRotation;
 		static Delegate cb_getLabelStoreLevel;
 		static IntPtr id_getLabelStoreLevel;
@@ -525,27 +489,16 @@ namespace Honeywell.Printer.Configuration.Dpl {
 		static IntPtr id_getShutdownTempLow;
 		static Delegate cb_getSingleByteSymbolSet;
 		static IntPtr id_getSingleByteSymbolSet;
-		static Delegate cb_getStartOfPrintEmulation;
 		static IntPtr id_getStartOfPrintEmulation;
-		static Delegate cb_getStartupConfigurationFile;
 		static IntPtr id_getStartupConfigurationFile;
-		static Delegate cb_getStartupScriptFile;
 		static IntPtr id_getStartupScriptFile;
-		static Delegate cb_getSuppressAutoReset;
 		static IntPtr id_getSuppressAutoReset;
-		static Delegate cb_getSymbolSetSelection;
 		static IntPtr id_getSymbolSetSelection;
-		static Delegate cb_getTopLevelMenuName;
 		static IntPtr id_getTopLevelMenuName;
-		static Delegate cb_getUnitMeasure;
 		static IntPtr id_getUnitMeasure;
-		static Delegate cb_getUserEmulationMode;
 		static IntPtr id_getUserEmulationMode;
-		static Delegate cb_getUserLabelMode;
 		static IntPtr id_getUserLabelMode;
-		static Delegate cb_getWebURL;
 		static IntPtr id_getWebURL;
-		static Delegate cb_getEmulationsUsedForAutoMode;
 		static IntPtr id_getEmulationsUsedForAutoMode;
 		/// <summary>
 		/// Setter fields carry the JNI parameter type in their names: _J for long, _Z for boolean,
@@ -554,13 +507,9 @@ namespace Honeywell.Printer.Configuration.Dpl {
 		/// </summary>
 		static Delegate cb_setBacklightMode_Lhoneywell_printer_configuration_dpl_SystemSettings_DPL_BacklightModeValue_;
 		static IntPtr id_setBacklightMode_Lhoneywell_printer_configuration_dpl_SystemSettings_DPL_BacklightModeValue_;
-		static Delegate cb_setBacklightTimer_J;
 		static IntPtr id_setBacklightTimer_J;
-		static Delegate cb_setBeepControlDuration_J;
 		static IntPtr id_setBeepControlDuration_J;
-		static Delegate cb_setBeepControlQuantity_J;
 		static IntPtr id_setBeepControlQuantity_J;
-		static Delegate cb_setBeepNowDuration_J;
 		static IntPtr id_setBeepNowDuration_J;
 		static Delegate cb_setBeepNowQuantity_J;
 		static IntPtr id_setBeepNowQuantity_J;

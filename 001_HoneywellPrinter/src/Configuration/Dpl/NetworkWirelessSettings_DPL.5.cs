@@ -5,12 +5,10 @@ namespace Honeywell.Printer.Configuration.Dpl {
 	/// <summary>
 	///  Class that holds wireless network settings.  
 	/// </summary>
-	[global::Android.Runtime.Register ("honeywell/printer/configuration/dpl/NetworkWirelessSettings_DPL", DoNotGenerateAcw=true)]
 	public partial class NetworkWirelessSettings_DPL : global::Honeywell.Printer.Configuration.Dpl.PrinterState_DPL {
 		/// <summary>
 		///  Enums for selecting a configuration setting. 
 		/// </summary>
-		[global::Android.Runtime.Register ("honeywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$RegulatoryDomainValue", DoNotGenerateAcw=true)]
 		public sealed partial class RegulatoryDomainValue : global::Java.Lang.Enum {
 
 			/// <summary>

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace Honeywell.Printer.Configuration.Dpl
 {
-    [Register("honeywell/printer/configuration/dpl/NetworkWirelessSettings_DPL", DoNotGenerateAcw = true)]
     public partial class NetworkWirelessSettings_DPL : PrinterState_DPL
     {
         /// <summary>
@@ -40,41 +39,6 @@ namespace Honeywell.Printer.Configuration.Dpl
         static Delegate cb_getGroupCipher;
         static IntPtr id_getGroupCipher;
         static Delegate cb_getIPAddressMethod;
-        static IntPtr id_getIPAddressMethod;
-        static Delegate cb_getInactiveTimeout;
-        static IntPtr id_getInactiveTimeout;
-        static Delegate cb_getLPDEnable;
-        static IntPtr id_getLPDEnable;
-        static Delegate cb_getLPDPort;
-        static IntPtr id_getLPDPort;
-        static Delegate cb_getMaxActiveChannelDwellTime;
-        static IntPtr id_getMaxActiveChannelDwellTime;
-        static Delegate cb_getMinActiveChannelDwellTime;
-        static IntPtr id_getMinActiveChannelDwellTime;
-        static Delegate cb_getNetworkAuthenticationType;
-        static IntPtr id_getNetworkAuthenticationType;
-        static Delegate cb_getNetworkType;
-        static IntPtr id_getNetworkType;
-        static Delegate cb_getPhase2Method;
-        static IntPtr id_getPhase2Method;
-        static Delegate cb_getPowerSavingMode;
-        static IntPtr id_getPowerSavingMode;
-        static Delegate cb_getPreferredDNSServerIP;
-        static IntPtr id_getPreferredDNSServerIP;
-        static Delegate cb_getPrinterDNSName;
-        static IntPtr id_getPrinterDNSName;
-        static Delegate cb_getRadioChannelSelection;
-        static IntPtr id_getRadioChannelSelection;
-        static Delegate cb_getRadioMode;
-        static IntPtr id_getRadioMode;
-        static Delegate cb_getRegisterToDNS;
-        static IntPtr id_getRegisterToDNS;
-        static Delegate cb_getRegulatoryDomain;
-        static IntPtr id_getRegulatoryDomain;
-        static Delegate cb_getSSLPort;
-        static IntPtr id_getSSLPort;
-        static Delegate cb_getSecondaryDNSServerIP;
-        static IntPtr id_getSecondaryDNSServerIP;
         static Delegate cb_getShowSignalStrength;
         static IntPtr id_getShowSignalStrength;
         static Delegate cb_getSignalStrength;
@@ -112,32 +76,6 @@ namespace Honeywell.Printer.Configuration.Dpl
         static Delegate cb_getDHCPUserClassOption;
         static IntPtr id_getDHCPUserClassOption;
         static Delegate cb_setDNSSuffix_Ljava_lang_String_;
-        static IntPtr id_setDNSSuffix_Ljava_lang_String_;
-        static Delegate cb_setEAPType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_EAPTypeValue_;
-        static IntPtr id_setEAPType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_EAPTypeValue_;
-        static Delegate cb_setESSID_Ljava_lang_String_;
-        static IntPtr id_setESSID_Ljava_lang_String_;
-        static Delegate cb_setEnableConnectionStatusReport_Z;
-        static IntPtr id_setEnableConnectionStatusReport_Z;
-        static Delegate cb_setGroupCipher_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_GroupCipherValue_;
-        static IntPtr id_setGroupCipher_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_GroupCipherValue_;
-        static Delegate cb_setHexPassPhrase_Ljava_lang_String_;
-        static IntPtr id_setHexPassPhrase_Ljava_lang_String_;
-        static Delegate cb_setIPAddressMethod_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_IPAddressMethodValue_;
-        static IntPtr id_setIPAddressMethod_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_IPAddressMethodValue_;
-        static Delegate cb_setInactiveTimeout_J;
-        static IntPtr id_setInactiveTimeout_J;
-        static Delegate cb_setLPDEnable_Z;
-        static IntPtr id_setLPDEnable_Z;
-        static Delegate cb_setLPDPort_J;
-        static IntPtr id_setLPDPort_J;
-        static Delegate cb_setMaxActiveChannelDwellTime_J;
-        static IntPtr id_setMaxActiveChannelDwellTime_J;
-        static Delegate cb_setMinActiveChannelDwellTime_J;
-        static IntPtr id_setMinActiveChannelDwellTime_J;
-        static Delegate cb_setNetworkAuthenticationType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkAuthenticationTypeValue_;
-        static IntPtr id_setNetworkAuthenticationType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkAuthenticationTypeValue_;
-        static Delegate cb_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_;
         static IntPtr id_setNetworkType_Lhoneywell_printer_configuration_dpl_NetworkWirelessSettings_DPL_NetworkTypeValue_;
         static Delegate cb_setPassPhrase_Ljava_lang_String_;
         static IntPtr id_setPassPhrase_Ljava_lang_String_;
@@ -577,25 +515,6 @@ namespace Honeywell.Printer.Configuration.Dpl
             return JNIEnv.ToLocalJniHandle(__this.IPAddressMethod);
         }
 
-        // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL']/method[@name='getIPAddressMethod' and count(parameter)=0]"
-        [Register("getIPAddressMethod", "()Lhoneywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$IPAddressMethodValue;", "GetGetIPAddressMethodHandler")]
-        public virtual NetworkWirelessSettings_DPL.IPAddressMethodValue IPAddressMethod
-        {
-            // The Register attribute here sits on the property and not on the getter, as the XPath
-            // comment above it describes; the ID and signature are the same as the other object
-            // getters.
-            get
-            {
-                if (id_getIPAddressMethod == IntPtr.Zero)
-                    id_getIPAddressMethod = JNIEnv.GetMethodID(class_ref, "getIPAddressMethod", "()Lhoneywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$IPAddressMethodValue;");
-                // Same exact-type versus subclass split as the other getters; the fully qualified
-                // type name changes nothing at run time.
-                if (GetType() == ThresholdType)
-                    return global::Java.Lang.Object.GetObject<Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL.IPAddressMethodValue>(JNIEnv.CallObjectMethod(Handle, id_getIPAddressMethod), JniHandleOwnership.TransferLocalRef);
-                else
-                    return global::Java.Lang.Object.GetObject<Honeywell.Printer.Configuration.Dpl.NetworkWirelessSettings_DPL.IPAddressMethodValue>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getIPAddressMethod", "()Lhoneywell/printer/configuration/dpl/NetworkWirelessSettings_DPL$IPAddressMethodValue;")), JniHandleOwnership.TransferLocalRef);
-            }
-        }
 
     }
 }

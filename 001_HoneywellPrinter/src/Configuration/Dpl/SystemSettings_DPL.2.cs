@@ -581,7 +581,6 @@ namespace Honeywell.Printer.Configuration.Dpl
 		/// The long field name encodes the JNI parameter type so that overloads with other
 		/// parameter types can sit alongside it.
 		/// </summary>
-		static Delegate cb_setBacklightMode_Lhoneywell_printer_configuration_dpl_SystemSettings_DPL_BacklightModeValue_;
 #pragma warning disable 0169
 		static Delegate GetSetBacklightMode_Lhoneywell_printer_configuration_dpl_SystemSettings_DPL_BacklightModeValue_Handler ()
 		{

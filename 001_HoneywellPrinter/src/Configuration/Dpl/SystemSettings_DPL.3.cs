@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Honeywell.Printer.Configuration.Dpl
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='SystemSettings_DPL']"
-	[global::Android.Runtime.Register ("honeywell/printer/configuration/dpl/SystemSettings_DPL", DoNotGenerateAcw=true)]
 	public partial class SystemSettings_DPL : global::Honeywell.Printer.Configuration.Dpl.PrinterState_DPL {
 		// Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='SystemSettings_DPL']/method[@name='setBeepNowQuantity' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("setBeepNowQuantity", "(J)I", "GetSetBeepNowQuantity_JHandler")]

@@ -5,7 +5,6 @@ using Honeywell.Printer.Configuration.EZ;
 
 namespace Honeywell.Printer.Configuration.EZ
 {
-    [global::Android.Runtime.Register("honeywell/printer/configuration/ez/GeneralConfiguration", DoNotGenerateAcw = true)]
     public partial class GeneralConfiguration : global::Honeywell.Printer.Configuration.EZ.PrinterState
     {
 
@@ -734,48 +733,10 @@ namespace Honeywell.Printer.Configuration.EZ
         static Delegate cb_getRS232DataBits;
         static IntPtr id_getRS232DataBits;
         static Delegate cb_getRS232DataBits_IsPresent;
-        static IntPtr id_getRS232DataBits_IsPresent;
-        static Delegate cb_getRS232Handshake;
-        static IntPtr id_getRS232Handshake;
-        static Delegate cb_getRS232Handshake_IsPresent;
-        static IntPtr id_getRS232Handshake_IsPresent;
-        static Delegate cb_getRS232Parity;
-        static IntPtr id_getRS232Parity;
-        static Delegate cb_getRS232Parity_IsPresent;
-        static IntPtr id_getRS232Parity_IsPresent;
-        static Delegate cb_getSelfTestPrintLanguage;
-        static IntPtr id_getSelfTestPrintLanguage;
-        static Delegate cb_getSelfTestPrintLanguage_IsPresent;
-        static IntPtr id_getSelfTestPrintLanguage_IsPresent;
-        static Delegate cb_getSoundEnabled;
-        static IntPtr id_getSoundEnabled;
-        static Delegate cb_getSoundEnabled_IsPresent;
-        static IntPtr id_getSoundEnabled_IsPresent;
-        static Delegate cb_getSpecialTestPrint;
-        static IntPtr id_getSpecialTestPrint;
-        static Delegate cb_getSpecialTestPrint_IsPresent;
-        static IntPtr id_getSpecialTestPrint_IsPresent;
-        static Delegate cb_getSystemTimeout;
-        static IntPtr id_getSystemTimeout;
-        static Delegate cb_getSystemTimeout_IsPresent;
-        static IntPtr id_getSystemTimeout_IsPresent;
-        static Delegate cb_getUSBClass;
-        static IntPtr id_getUSBClass;
-        static Delegate cb_getUSBClass_IsPresent;
-        static IntPtr id_getUSBClass_IsPresent;
-        static Delegate cb_getUsingUSB;
-        static IntPtr id_getUsingUSB;
-        static Delegate cb_getUsingUSB_IsPresent;
-        static IntPtr id_getUsingUSB_IsPresent;
-        static Delegate cb_getWhiteSpaceAdvance;
-        static IntPtr id_getWhiteSpaceAdvance;
-        static Delegate cb_getWhiteSpaceAdvance_IsPresent;
-        static IntPtr id_getWhiteSpaceAdvance_IsPresent;
         /// <summary>
         /// The setter slots are named after the full JNI signature so that overloads taking
         /// different parameter types get separate cache fields.
         /// </summary>
-        static Delegate cb_setBaudRate_Lhoneywell_printer_configuration_ez_GeneralConfiguration_BaudRateValueEZ_;
         static IntPtr id_setBaudRate_Lhoneywell_printer_configuration_ez_GeneralConfiguration_BaudRateValueEZ_;
         static Delegate cb_setChargerBeep_Z;
         static IntPtr id_setChargerBeep_Z;

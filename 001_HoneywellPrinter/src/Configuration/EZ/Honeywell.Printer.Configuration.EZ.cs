@@ -4,7 +4,7 @@ using Object = Java.Lang.Object;
 
 namespace Honeywell.Printer.Configuration.EZ
 {
-    public partial class GeneralConfiguration : Honeywell.Printer.Configuration.PrinterState
+    public partial class GeneralConfiguration : Honeywell.Printer.Configuration.EZ.PrinterState
     {
         #region Setter (Lhoneywell/printer/configuration/ez/GeneralConfiguration$BaudRateValueEZ;)I 
         //_____________________________________________________________________________________

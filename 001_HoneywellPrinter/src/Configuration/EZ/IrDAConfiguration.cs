@@ -5,7 +5,7 @@ namespace Honeywell.Printer.Configuration.EZ
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='honeywell.printer.configuration.ez']/class[@name='IrDAConfiguration']"
     [global::Android.Runtime.Register("honeywell/printer/configuration/ez/IrDAConfiguration", DoNotGenerateAcw = true)]
-    public class IrDAConfiguration : global::Honeywell.Printer.Configuration.PrinterState
+    public class IrDAConfiguration : global::Honeywell.Printer.Configuration.EZ.PrinterState
     {
         /// <summary>
         /// Cached JNI class reference for this Java type. It starts as zero, and JNIEnv.FindClass

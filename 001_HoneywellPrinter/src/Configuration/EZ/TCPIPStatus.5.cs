@@ -657,5 +657,22 @@ namespace Honeywell.Printer.Configuration.EZ
 			// unchanged.
 			return __this.SetConnectionReporting (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.ez']/class[@name='TCPIPStatus']/method[@name='setConnectionReporting' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setConnectionReporting", "(Z)I", "GetSetConnectionReporting_ZHandler")]
+		public virtual unsafe int SetConnectionReporting (bool p0)
+		{
+			if (id_setConnectionReporting_Z == IntPtr.Zero)
+				id_setConnectionReporting_Z = JNIEnv.GetMethodID (class_ref, "setConnectionReporting", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_setConnectionReporting_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectionReporting", "(Z)I"), __args);
+			} finally {
+			}
+		}
 	}
 }

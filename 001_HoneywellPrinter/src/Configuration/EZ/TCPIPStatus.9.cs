@@ -547,7 +547,6 @@ namespace Honeywell.Printer.Configuration.EZ {
 		}
 
 
-		[global::Android.Runtime.Register ("honeywell/printer/configuration/ez/TCPIPStatus$WEPKeySelectedValues", DoNotGenerateAcw=true)]
 		public sealed partial class WEPKeySelectedValues : global::Java.Lang.Enum {
 
 

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Honeywell.Printer.Configuration.EZ
 {
-	[global::Android.Runtime.Register ("honeywell/printer/configuration/ez/TCPIPStatus", DoNotGenerateAcw=true)]
 	public partial class TCPIPStatus : global::Honeywell.Printer.Configuration.EZ.PrinterState {
 		/// <summary>
 		/// Caches the global class reference that FindClass fills in on first use, so later lookups
@@ -487,7 +486,6 @@ namespace Honeywell.Printer.Configuration.EZ
 		static IntPtr id_getEncryptionKeyType_IsPresent;
 		static Delegate cb_getGatewayAddress;
 		static IntPtr id_getGatewayAddress;
-		static Delegate cb_getGatewayAddress_IsPresent;
 		static IntPtr id_getGatewayAddress_IsPresent;
 		static Delegate cb_getGroupCipher;
 		static IntPtr id_getGroupCipher;

@@ -24,7 +24,7 @@ namespace Honeywell.Printer.Configuration.EZ {
 	/// </code></example>
 	/// <since version="3.0.0"/>
 	[global::Android.Runtime.Register ("honeywell/printer/configuration/ez/VersionInformation", DoNotGenerateAcw=true)]
-	public class VersionInformation : global::Honeywell.Printer.State.PrinterState {
+	public class VersionInformation : global::Honeywell.Printer.Configuration.EZ.PrinterState {
 
 		/// <summary>
 		/// Cache for the Java class reference. FindClass fills it on first use and reuses it
