@@ -64,7 +64,7 @@ namespace Com.Newrelic.Agent.Android {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
         [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public Agent () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe Agent () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the object is already bound to a Java instance, for example
             // when it is being created from the Java side, so a second Java object must not be
@@ -83,7 +83,7 @@ namespace Com.Newrelic.Agent.Android {
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
         
-        public static System.Collections.Generic.IList<TransactionData> AndClearTransactionData
+        public static unsafe System.Collections.Generic.IList<TransactionData> AndClearTransactionData
         {
             [global::Android.Runtime.RegisterAttribute("getAndClearTransactionData", "()Ljava/util/List;", "")]
             get
@@ -99,7 +99,7 @@ namespace Com.Newrelic.Agent.Android {
                     // The result wraps the returned Java list rather than copying it, and
                     // TransferLocalRef makes the wrapper own the local reference; a null handle
                     // from Java gives a null list here.
-                    return global::Android.Runtime.JavaList<Com.Newrelic.Agent.Android.Api.Common.TransactionData>.FromJniHandle(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.JavaList<global::Com.Newrelic.Agent.Android.Api.Common.TransactionData>.FromJniHandle(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -108,7 +108,7 @@ namespace Com.Newrelic.Agent.Android {
 
         }
 
-        public static global::System.Collections.Generic.IDictionary<string, string> AllOfflineData {
+        public static unsafe global::System.Collections.Generic.IDictionary<string, string> AllOfflineData {
             [global::Android.Runtime.RegisterAttribute("getAllOfflineData", "()Ljava/util/Map;", "")]
             get {
                 const string __id = "getAllOfflineData.()Ljava/util/Map;";
@@ -122,7 +122,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static string ActiveNetworkCarrier {
+        public static unsafe string ActiveNetworkCarrier {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getActiveNetworkCarrier", "()Ljava/lang/String;", "")]
@@ -139,7 +139,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static string ActiveNetworkWanType {
+        public static unsafe string ActiveNetworkWanType {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getActiveNetworkWanType", "()Ljava/lang/String;", "")]
@@ -153,7 +153,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static string BuildId {
+        public static unsafe string BuildId {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getBuildId", "()Ljava/lang/String;", "")]
@@ -167,7 +167,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static string CrossProcessId {
+        public static unsafe string CrossProcessId {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getCrossProcessId", "()Ljava/lang/String;", "")]
@@ -181,7 +181,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static global::Com.Newrelic.Agent.Android.Util.IEncoder Encoder {
+        public static unsafe global::Com.Newrelic.Agent.Android.Util.IEncoder Encoder {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getEncoder", "()Lcom/newrelic/agent/android/util/Encoder;", "")]
@@ -198,7 +198,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static bool IsDisabled {
+        public static unsafe bool IsDisabled {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("isDisabled", "()Z", "")]
@@ -214,7 +214,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static bool IsInstantApp {
+        public static unsafe bool IsInstantApp {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("isInstantApp", "()Z", "")]
@@ -228,7 +228,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static bool IsObfuscated {
+        public static unsafe bool IsObfuscated {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getIsObfuscated", "()Z", "")]
@@ -242,7 +242,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static string MonoInstrumentationFlag {
+        public static unsafe string MonoInstrumentationFlag {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getMonoInstrumentationFlag", "()Ljava/lang/String;", "")]
@@ -256,7 +256,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static int ResponseBodyLimit {
+        public static unsafe int ResponseBodyLimit {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getResponseBodyLimit", "()I", "")]
@@ -272,7 +272,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static int StackTraceLimit {
+        public static unsafe int StackTraceLimit {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getStackTraceLimit", "()I", "")]
@@ -286,7 +286,7 @@ namespace Com.Newrelic.Agent.Android {
             }
         }
 
-        public static string Version {
+        public static unsafe string Version {
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1510:Use ArgumentNullException throw helper", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0060", Justification = "This is generated code. Code style decisions should be made in the generator, not here.")]
             [global::Android.Runtime.RegisterAttribute ("getVersion", "()Ljava/lang/String;", "")]
@@ -364,7 +364,7 @@ namespace Com.Newrelic.Agent.Android {
             const string __id = "mergeTransactionData.(Ljava/util/List;)V";
             // ToLocalJniHandle produces a Java list for the managed list, which may mean building
             // a new Java list and copying the items. A null argument becomes a null handle.
-            IntPtr native_transactionDataList = global::Android.Runtime.JavaList<Com.Newrelic.Agent.Android.Api.Common.TransactionData>.ToLocalJniHandle (transactionDataList);
+            IntPtr native_transactionDataList = global::Android.Runtime.JavaList<global::Com.Newrelic.Agent.Android.Api.Common.TransactionData>.ToLocalJniHandle (transactionDataList);
             try {
                 var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 __args [0] = new global::Java.Interop.JniArgumentValue (native_transactionDataList);

@@ -44,7 +44,7 @@ namespace Com.Newrelic.Mobile.Fbs
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.newrelic.mobile.fbs']/class[@name='ApplicationLicense']/constructor[@name='ApplicationLicense' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ApplicationLicense () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ApplicationLicense () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the runtime is building this wrapper around an existing
 			// Java instance, so no second Java object must be created.

@@ -54,7 +54,7 @@ namespace Com.Newrelic.Agent.Android.Agentdata {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode",
 		    Justification = "Trimmed applications only consume existing Java binding types, whose members have been preserved.")]
-		public AgentDataController ()
+		public unsafe AgentDataController ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

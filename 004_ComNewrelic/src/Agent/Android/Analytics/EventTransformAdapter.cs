@@ -56,7 +56,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode",
 		    Justification = "Trimmed applications only consume existing Java binding types, whose members have been preserved.")]
-		public EventTransformAdapter ()
+		public unsafe EventTransformAdapter ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived Java wrapper may already have created the Java instance and bound it

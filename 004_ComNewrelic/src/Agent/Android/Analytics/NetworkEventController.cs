@@ -46,7 +46,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode",
 		    Justification = "Trimmed applications only consume existing Java binding types, whose members have been preserved.")]
-		protected NetworkEventController ()
+		protected unsafe NetworkEventController ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation if a derived wrapper already attached a Java instance.

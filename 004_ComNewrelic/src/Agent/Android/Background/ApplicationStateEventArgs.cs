@@ -35,14 +35,14 @@ internal sealed class IApplicationStateListenerImplementor : global::Java.Lang.O
 		this.sender = sender;
 	}
 	
-	public void ApplicationBackgrounded (Com.Newrelic.Agent.Android.Background.ApplicationStateEvent p0)
+	public void ApplicationBackgrounded (global::Com.Newrelic.Agent.Android.Background.ApplicationStateEvent p0)
 	{
 		// Both handlers are raised with the sender given at construction, not this listener; with
 		// no subscriber the notice is dropped.
 		ApplicationBackgroundedHandler?.Invoke (sender, new ApplicationBackgroundedEventArgs (p0));
 	}
 
-	public void ApplicationForegrounded (Com.Newrelic.Agent.Android.Background.ApplicationStateEvent p0)
+	public void ApplicationForegrounded (global::Com.Newrelic.Agent.Android.Background.ApplicationStateEvent p0)
 	{
 		ApplicationForegroundedHandler?.Invoke (sender, new ApplicationForegroundedEventArgs (p0));
 	}

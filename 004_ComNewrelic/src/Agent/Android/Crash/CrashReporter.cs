@@ -180,7 +180,7 @@ namespace Com.Newrelic.Agent.Android.Crash {
         /// </summary>
         private static void n_OnHarvestConnected (nint jnienv, nint native__this)
         {
-            Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.OnHarvestConnected ();
         }
 
@@ -216,7 +216,7 @@ namespace Com.Newrelic.Agent.Android.Crash {
         /// </summary>
         private static void n_ReportSavedCrashes (nint jnienv, nint native__this)
         {
-            Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.ReportSavedCrashes ();
         }
 
@@ -255,7 +255,7 @@ namespace Com.Newrelic.Agent.Android.Crash {
         /// </summary>
         private static void n_Start (nint jnienv, nint native__this)
         {
-            Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.Start ();
         }
 
@@ -286,7 +286,7 @@ namespace Com.Newrelic.Agent.Android.Crash {
         /// </summary>
         private static void n_Stop (nint jnienv, nint native__this)
         {
-            Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            global::Com.Newrelic.Agent.Android.Crash.CrashReporter __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Crash.CrashReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.Stop ();
         }
 

@@ -75,8 +75,8 @@ namespace Com.Newrelic.Agent.Android.Distributedtracing {
 		/// </summary>
 		static void n_SetConfiguration_Lcom_newrelic_agent_android_distributedtracing_TraceConfiguration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.ITraceFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.TraceConfiguration> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.ITraceFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.TraceConfiguration> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetConfiguration (p0);
 		}
 
@@ -114,8 +114,8 @@ namespace Com.Newrelic.Agent.Android.Distributedtracing {
 		/// </summary>
 		static void n_SetTraceListener_Lcom_newrelic_agent_android_distributedtracing_TraceListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.ITraceFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.ITraceListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.ITraceFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.ITraceListener> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetTraceListener (p0);
 		}
 
@@ -147,7 +147,7 @@ namespace Com.Newrelic.Agent.Android.Distributedtracing {
 		/// </summary>
 		static IntPtr n_StartTrace_Lcom_newrelic_agent_android_instrumentation_TransactionState_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.ITraceFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.ITraceFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Instrumentation.TransactionState> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.StartTrace (p0));
 		}

@@ -63,7 +63,7 @@ namespace Com.Newrelic.Agent.Android.Distributedtracing {
 		/// </summary>
 		static void n_OnSpanCreated_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.ITraceListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.ITraceListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSpanCreated (p0);
 		}
@@ -103,7 +103,7 @@ namespace Com.Newrelic.Agent.Android.Distributedtracing {
 		/// </summary>
 		static void n_OnTraceCreated_Ljava_util_Map_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Distributedtracing.ITraceListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Distributedtracing.ITraceListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnTraceCreated (p0);
 		}

@@ -6,7 +6,7 @@ namespace Com.Newrelic.Agent.Android.Harvest
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestConfigurable']"
 	[global::Android.Runtime.Register ("com/newrelic/agent/android/harvest/HarvestConfigurable", "", "Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurableInvoker")]
-	public partial interface IHarvestConfigurable : global::Android.Runtime.IJavaObject {
+	public partial interface IHarvestConfigurable : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <summary>
 		/// Resolves JNI method IDs on the Java interface by the "name.signature" strings in the
 		/// members below. isInterface makes these interface method lookups.
@@ -35,7 +35,7 @@ namespace Com.Newrelic.Agent.Android.Harvest
 		/// </summary>
 		private static IntPtr n_GetConfiguration (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Returns a new local reference for Java to own. If the .NET implementation returns
 			// null, a null handle is passed back.
 			return JNIEnv.ToLocalJniHandle (__this.Configuration);
@@ -50,15 +50,15 @@ namespace Com.Newrelic.Agent.Android.Harvest
 
 		private static void n_SetConfiguration_Lcom_newrelic_agent_android_harvest_HarvestConfiguration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_harvestConfiguration)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer is used because the argument reference belongs to the Java caller and
 			// must not be released here. A null Java argument becomes a null configuration.
-			var harvestConfiguration = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration> (native_harvestConfiguration, JniHandleOwnership.DoNotTransfer);
+			var harvestConfiguration = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration> (native_harvestConfiguration, JniHandleOwnership.DoNotTransfer);
 			__this.Configuration = harvestConfiguration;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestConfigurable']/method[@name='getConfiguration' and count(parameter)=0]"
-		unsafe Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration Configuration {
+		unsafe global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration Configuration {
 			[global::Android.Runtime.Register ("getConfiguration", "()Lcom/newrelic/agent/android/harvest/HarvestConfiguration;", "GetGetConfigurationHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable, NewRelic.MAUI.Android.Binding")]
 			get {
 				const string __id = "getConfiguration.()Lcom/newrelic/agent/android/harvest/HarvestConfiguration;";
@@ -67,7 +67,7 @@ namespace Com.Newrelic.Agent.Android.Harvest
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef hands ownership of the returned local reference to the wrapper,
 				// which releases it. A null handle yields a null configuration.
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[global::Android.Runtime.Register ("setConfiguration", "(Lcom/newrelic/agent/android/harvest/HarvestConfiguration;)V", "GetSetConfiguration_Lcom_newrelic_agent_android_harvest_HarvestConfiguration_Handler:Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable, NewRelic.MAUI.Android.Binding")]
 			set {
@@ -100,14 +100,14 @@ namespace Com.Newrelic.Agent.Android.Harvest
 		/// </summary>
 		private static void n_UpdateConfiguration_Lcom_newrelic_agent_android_harvest_HarvestConfiguration_ (IntPtr jnienv, IntPtr native__this, IntPtr native_newConfiguration)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			var newConfiguration = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration> (native_newConfiguration, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var newConfiguration = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration> (native_newConfiguration, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateConfiguration (newConfiguration);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestConfigurable']/method[@name='updateConfiguration' and count(parameter)=1 and parameter[1][@type='com.newrelic.agent.android.harvest.HarvestConfiguration']]"
 		[global::Android.Runtime.Register ("updateConfiguration", "(Lcom/newrelic/agent/android/harvest/HarvestConfiguration;)V", "GetUpdateConfiguration_Lcom_newrelic_agent_android_harvest_HarvestConfiguration_Handler:Com.Newrelic.Agent.Android.Harvest.IHarvestConfigurable, NewRelic.MAUI.Android.Binding")]
-		unsafe void UpdateConfiguration (Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration newConfiguration)
+		unsafe void UpdateConfiguration (global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration newConfiguration)
 		{
 			const string __id = "updateConfiguration.(Lcom/newrelic/agent/android/harvest/HarvestConfiguration;)V";
 			try {

@@ -581,7 +581,7 @@ namespace Com.Newrelic.Agent.Android.Harvest {
     }
 
     // Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/class[@name='HarvestConfiguration']/method[@name='getDefaultHarvestConfiguration' and count(parameter)=0]"
-    public static global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration? DefaultHarvestConfiguration {
+    public static unsafe global::Com.Newrelic.Agent.Android.Harvest.HarvestConfiguration? DefaultHarvestConfiguration {
       // The empty connector string means this static getter cannot be overridden from managed
       // code.
       [global::Android.Runtime.Register ("getDefaultHarvestConfiguration", "()Lcom/newrelic/agent/android/harvest/HarvestConfiguration;", "")]

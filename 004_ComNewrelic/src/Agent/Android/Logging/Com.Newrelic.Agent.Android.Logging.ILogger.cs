@@ -8,7 +8,7 @@ namespace Com.Newrelic.Agent.Android.Logging {
 
 	/// <java-name>com/newrelic/agent/android/logging/Logger</java-name>
 	[global::Android.Runtime.Register ("com/newrelic/agent/android/logging/Logger", "", "Com.Newrelic.Agent.Android.Logging.ILoggerInvoker")]
-	public interface ILogger : IJavaObject {
+	public interface ILogger : IJavaObject, global::Java.Interop.IJavaPeerable {
 		/// <java-name>TAG</java-name>
 		[global::Android.Runtime.Register ("TAG")]
 		public const string Tag = (string) "newrelic";

@@ -79,7 +79,7 @@ public class MetricStore : global::Java.Lang.Object
 	{
 		// DoNotTransfer, because the reference belongs to the Java caller and is valid only for
 		// this call.
-		var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Metric.MetricStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Metric.MetricStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// Goes through the virtual property, so the managed override runs.
 		return __this.IsEmpty;
 	}
@@ -99,7 +99,7 @@ public class MetricStore : global::Java.Lang.Object
 
 	static void n_Clear (IntPtr jnienv, IntPtr native__this)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Metric.MetricStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Metric.MetricStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		__this.Clear ();
 	}
 	#pragma warning restore 0169

@@ -77,7 +77,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 		/// </summary>
 		static bool n_IsCompressed (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsCompressed;
 		}
 #pragma warning restore 0169
@@ -108,7 +108,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 		/// </summary>
 		static IntPtr n_Compress_Z (IntPtr jnienv, IntPtr native__this, bool replace)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Compress (replace));
 		}
 #pragma warning restore 0169
@@ -141,7 +141,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 		/// </summary>
 		static IntPtr n_Compress_Ljava_io_File_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_payloadFile, bool replace)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var payloadFile = global::Java.Lang.Object.GetObject<Java.IO.File> (native_payloadFile, JniHandleOwnership.DoNotTransfer)!;
 			// A null result from the override becomes a zero handle, which Java sees as null.
 			return JNIEnv.ToLocalJniHandle (__this.Compress (payloadFile, replace));
@@ -194,7 +194,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 		/// </summary>
 		static IntPtr n_PayloadFile (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.FileBackedPayload> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.PayloadFile ());
 		}
 #pragma warning restore 0169

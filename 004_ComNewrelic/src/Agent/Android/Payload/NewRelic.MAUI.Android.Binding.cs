@@ -105,7 +105,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 			// DoNotTransfer is used because the Java caller still owns the reference during the
 			// callback. The "!" assumes a managed peer already exists for every Java object that
 			// reaches this point.
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// This returns a new local reference that the Java caller takes over on return. A null
 			// configuration is returned as a Java null.
 			return JNIEnv.ToLocalJniHandle (__this.AgentConfiguration);
@@ -121,7 +121,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static bool n_IsEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Enabled;
 		}
 		
@@ -134,7 +134,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool enabled)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Enabled = enabled;
 		}
 		
@@ -147,7 +147,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static bool n_IsStarted (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsStarted;
 		}
 		
@@ -160,10 +160,10 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static bool n_IsPayloadStale_Lcom_newrelic_agent_android_payload_Payload_ (IntPtr jnienv, IntPtr native__this, IntPtr native_payload)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// native_payload may be zero. In that case payload is null, and the override must
 			// accept a null payload.
-			var payload = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.Payload> (native_payload, JniHandleOwnership.DoNotTransfer);
+			var payload = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.Payload> (native_payload, JniHandleOwnership.DoNotTransfer);
 			return __this.IsPayloadStale (payload);
 		}
 		
@@ -176,7 +176,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static void n_OnHarvestConfigurationChanged (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnHarvestConfigurationChanged ();
 		}
 		
@@ -189,7 +189,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static void n_Start (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Start ();
 		}
 
@@ -203,7 +203,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 
 		static void n_Stop (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.PayloadReporter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Stop ();
 		}
 		
@@ -216,7 +216,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// A null Java result becomes null. Otherwise the local reference is released once
 				// the wrapper holds its own.
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.AgentConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.AgentConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -228,7 +228,7 @@ namespace Com.Newrelic.Agent.Android.Payload {
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// The static Java field is read on every access. The "!" assumes the field is
 				// never null when it is read.
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Logging.IAgentLog> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Logging.IAgentLog> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -451,7 +451,7 @@ namespace Com.Newrelic.Agent.Android.Ndk {
 
 		static void n_OnHarvestStart (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Ndk.NativeReporting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Ndk.NativeReporting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnHarvestStart ();
 		}
 		
@@ -464,7 +464,7 @@ namespace Com.Newrelic.Agent.Android.Ndk {
 
 		static void n_Start (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Ndk.NativeReporting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Ndk.NativeReporting> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Start ();
 		}
 		
@@ -475,7 +475,7 @@ namespace Com.Newrelic.Agent.Android.Ndk {
 			get {
 				const string __id = "log.Lcom/newrelic/agent/android/logging/AgentLog;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Logging.IAgentLog> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Logging.IAgentLog> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -487,7 +487,7 @@ namespace Com.Newrelic.Agent.Android.Ndk {
 				// The result is null whenever the Java getter returns null, so callers must check
 				// before use.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Ndk.NativeReporting> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Ndk.NativeReporting> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace Com.Newrelic.Agent.Android.Ndk {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// A null Java return becomes null. When it is not null, the returned local
 				// reference is released after wrapping.
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Ndk.NativeReporting> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Ndk.NativeReporting> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (context);
 				global::System.GC.KeepAlive (agentConfiguration);

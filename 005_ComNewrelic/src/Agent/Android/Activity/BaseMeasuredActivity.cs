@@ -200,7 +200,7 @@ namespace Com.Newrelic.Agent.Android.Activity {
 			global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument reference belongs to the Java caller. DoNotTransfer means it is wrapped
 			// without being released here, and a Java null arrives as null.
-			Com.Newrelic.Agent.Android.Measurement.IMeasurement? endingMeasurement = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Measurement.IMeasurement> (native_endingMeasurement, JniHandleOwnership.DoNotTransfer);
+			global::Com.Newrelic.Agent.Android.Measurement.IMeasurement? endingMeasurement = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Measurement.IMeasurement> (native_endingMeasurement, JniHandleOwnership.DoNotTransfer);
 			// The managed setter receives the wrapped object, and a subclass override runs here in
 			// place of the Java implementation.
 			__this.EndingMeasurement = endingMeasurement;
@@ -263,7 +263,7 @@ namespace Com.Newrelic.Agent.Android.Activity {
 		static void n_SetEndingThread_Lcom_newrelic_agent_android_measurement_ThreadInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_endingThread)
 		{
 			global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Com.Newrelic.Agent.Android.Measurement.ThreadInfo? endingThread = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Measurement.ThreadInfo> (native_endingThread, JniHandleOwnership.DoNotTransfer);
+			global::Com.Newrelic.Agent.Android.Measurement.ThreadInfo? endingThread = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Measurement.ThreadInfo> (native_endingThread, JniHandleOwnership.DoNotTransfer);
 			__this.EndingThread = endingThread;
 		}
 #pragma warning restore 0169
@@ -372,7 +372,7 @@ namespace Com.Newrelic.Agent.Android.Activity {
 		static void n_SetMeasurementPool_Lcom_newrelic_agent_android_measurement_MeasurementPool_ (IntPtr jnienv, IntPtr native__this, IntPtr native_measurementPool)
 		{
 			global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Com.Newrelic.Agent.Android.Measurement.MeasurementPool? measurementPool = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Measurement.MeasurementPool> (native_measurementPool, JniHandleOwnership.DoNotTransfer);
+			global::Com.Newrelic.Agent.Android.Measurement.MeasurementPool? measurementPool = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Measurement.MeasurementPool> (native_measurementPool, JniHandleOwnership.DoNotTransfer);
 			__this.MeasurementPool = measurementPool;
 		}
 #pragma warning restore 0169
@@ -559,7 +559,7 @@ namespace Com.Newrelic.Agent.Android.Activity {
 		static void n_SetStartingMeasurement_Lcom_newrelic_agent_android_measurement_Measurement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_startingMeasurement)
 		{
 			global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Com.Newrelic.Agent.Android.Measurement.IMeasurement? startingMeasurement = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Measurement.IMeasurement> (native_startingMeasurement, JniHandleOwnership.DoNotTransfer);
+			global::Com.Newrelic.Agent.Android.Measurement.IMeasurement? startingMeasurement = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Measurement.IMeasurement> (native_startingMeasurement, JniHandleOwnership.DoNotTransfer);
 			__this.StartingMeasurement = startingMeasurement;
 		}
 #pragma warning restore 0169
@@ -612,7 +612,7 @@ namespace Com.Newrelic.Agent.Android.Activity {
 		static void n_SetStartingThread_Lcom_newrelic_agent_android_measurement_ThreadInfo_ (IntPtr jnienv, IntPtr native__this, IntPtr native_startingThread)
 		{
 			global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Activity.BaseMeasuredActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			Com.Newrelic.Agent.Android.Measurement.ThreadInfo? startingThread = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Measurement.ThreadInfo> (native_startingThread, JniHandleOwnership.DoNotTransfer);
+			global::Com.Newrelic.Agent.Android.Measurement.ThreadInfo? startingThread = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Measurement.ThreadInfo> (native_startingThread, JniHandleOwnership.DoNotTransfer);
 			__this.StartingThread = startingThread;
 		}
 #pragma warning restore 0169

@@ -17,62 +17,63 @@ namespace Com.Newrelic.Agent.Android.Harvest {
 	/// </summary>
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']"
 	[global::Android.Runtime.Register ("com/newrelic/agent/android/harvest/HarvestLifecycleAware", "", "Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker")]
-	public interface IHarvestLifecycleAware : global::Android.Runtime.IJavaObject {
+	public interface IHarvestLifecycleAware : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+		private static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/newrelic/agent/android/harvest/HarvestLifecycleAware", typeof (IHarvestLifecycleAware), isInterface: true);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvest' and count(parameter)=0]"
 		[Register ("onHarvest", "()V", "GetOnHarvestHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvest ();
+		unsafe void OnHarvest () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvest.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestBefore' and count(parameter)=0]"
 		[Register ("onHarvestBefore", "()V", "GetOnHarvestBeforeHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestBefore ();
+		unsafe void OnHarvestBefore () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestBefore.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestComplete' and count(parameter)=0]"
 		[Register ("onHarvestComplete", "()V", "GetOnHarvestCompleteHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestComplete ();
+		unsafe void OnHarvestComplete () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestComplete.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestConnected' and count(parameter)=0]"
 		[Register ("onHarvestConnected", "()V", "GetOnHarvestConnectedHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestConnected ();
+		unsafe void OnHarvestConnected () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestConnected.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestDisabled' and count(parameter)=0]"
 		[Register ("onHarvestDisabled", "()V", "GetOnHarvestDisabledHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestDisabled ();
+		unsafe void OnHarvestDisabled () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestDisabled.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestDisconnected' and count(parameter)=0]"
 		[Register ("onHarvestDisconnected", "()V", "GetOnHarvestDisconnectedHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestDisconnected ();
+		unsafe void OnHarvestDisconnected () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestDisconnected.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestError' and count(parameter)=0]"
 		[Register ("onHarvestError", "()V", "GetOnHarvestErrorHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestError ();
+		unsafe void OnHarvestError () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestError.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestFinalize' and count(parameter)=0]"
 		[Register ("onHarvestFinalize", "()V", "GetOnHarvestFinalizeHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestFinalize ();
+		unsafe void OnHarvestFinalize () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestFinalize.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestSendFailed' and count(parameter)=0]"
 		[Register ("onHarvestSendFailed", "()V", "GetOnHarvestSendFailedHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestSendFailed ();
+		unsafe void OnHarvestSendFailed () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestSendFailed.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestStart' and count(parameter)=0]"
 		[Register ("onHarvestStart", "()V", "GetOnHarvestStartHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestStart ();
+		unsafe void OnHarvestStart () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestStart.()V", this, null);
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.harvest']/interface[@name='HarvestLifecycleAware']/method[@name='onHarvestStop' and count(parameter)=0]"
 		[Register ("onHarvestStop", "()V", "GetOnHarvestStopHandler:Com.Newrelic.Agent.Android.Harvest.IHarvestLifecycleAwareInvoker, NewRelic.Xamarin.Android.Binding")]
-		void OnHarvestStop ();
+		unsafe void OnHarvestStop () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onHarvestStop.()V", this, null);
 
 	}
 }
@@ -96,7 +97,7 @@ namespace Com.Newrelic.Agent.Android.Hybrid.Rninterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.hybrid.rninterface']/interface[@name='IStack']/method[@name='getStackFrames' and count(parameter)=0]"
 		[Register ("getStackFrames", "()[Lcom/newrelic/agent/android/hybrid/rninterface/IStackFrame;", "GetGetStackFramesHandler:Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackInvoker, NewRelic.Xamarin.Android.Binding")]
-		Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackFrame[]? GetStackFrames ();
+		global::Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackFrame[]? GetStackFrames ();
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.hybrid.rninterface']/interface[@name='IStack']/method[@name='isThrowingThread' and count(parameter)=0]"
@@ -215,7 +216,7 @@ namespace Com.Newrelic.Agent.Android.Hybrid.Rninterface {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.hybrid.rninterface']/interface[@name='IStackTrace']/method[@name='getStackTraceException' and count(parameter)=0]"
-		Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackTraceException? StackTraceException {
+		global::Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackTraceException? StackTraceException {
 			// This returns the bound IStackTraceException wrapper, which is nullable, so a trace
 			// can carry no exception.
 			[Register ("getStackTraceException", "()Lcom/newrelic/agent/android/hybrid/rninterface/IStackTraceException;", "GetGetStackTraceExceptionHandler:Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackTraceInvoker, NewRelic.Xamarin.Android.Binding")]
@@ -224,7 +225,7 @@ namespace Com.Newrelic.Agent.Android.Hybrid.Rninterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.hybrid.rninterface']/interface[@name='IStackTrace']/method[@name='getStacks' and count(parameter)=0]"
 		[Register ("getStacks", "()[Lcom/newrelic/agent/android/hybrid/rninterface/IStack;", "GetGetStacksHandler:Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStackTraceInvoker, NewRelic.Xamarin.Android.Binding")]
-		Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStack[]? GetStacks ();
+		global::Com.Newrelic.Agent.Android.Hybrid.Rninterface.IStack[]? GetStacks ();
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.hybrid.rninterface']/interface[@name='IStackTrace']/method[@name='getStackType' and count(parameter)=0]"
@@ -330,7 +331,7 @@ namespace Com.Newrelic.Agent.Android.Instrumentation {
 		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.instrumentation']/interface[@name='Trace']/method[@name='category' and count(parameter)=0]"
 		[Register ("category", "()Lcom/newrelic/agent/android/instrumentation/MetricCategory;", "GetCategoryHandler:Com.Newrelic.Agent.Android.Instrumentation.ITraceInvoker, NewRelic.Xamarin.Android.Binding")]
-		Com.Newrelic.Agent.Android.Instrumentation.MetricCategory? Category ();
+		global::Com.Newrelic.Agent.Android.Instrumentation.MetricCategory? Category ();
 
 		/// <summary>
 		/// <para>The name of the metric produced when this method is invoked.</para>
@@ -339,6 +340,9 @@ namespace Com.Newrelic.Agent.Android.Instrumentation {
 		[Register ("metricName", "()Ljava/lang/String;", "GetMetricNameHandler:Com.Newrelic.Agent.Android.Instrumentation.ITraceInvoker, NewRelic.Xamarin.Android.Binding")]
 		string? MetricName ();
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.newrelic.agent.android.instrumentation']/interface[@name='Trace']/field[@name='NULL']"
+		[Register ("NULL")]
+		public const string Null = (string) "";
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.instrumentation']/interface[@name='Trace']/method[@name='skipTransactionTrace' and count(parameter)=0]"
 		[Register ("skipTransactionTrace", "()Z", "GetSkipTransactionTraceHandler:Com.Newrelic.Agent.Android.Instrumentation.ITraceInvoker, NewRelic.Xamarin.Android.Binding")]
@@ -578,7 +582,7 @@ namespace Com.Newrelic.Agent.Android.Measurement {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.measurement']/interface[@name='Measurement']/method[@name='getThreadInfo' and count(parameter)=0]"
-		Com.Newrelic.Agent.Android.Measurement.ThreadInfo? ThreadInfo {
+		global::Com.Newrelic.Agent.Android.Measurement.ThreadInfo? ThreadInfo {
 			// The return type is the bound ThreadInfo class, not a string. It is nullable, so
 			// callers must handle a measurement that returns no thread info.
 			[Register ("getThreadInfo", "()Lcom/newrelic/agent/android/measurement/ThreadInfo;", "GetGetThreadInfoHandler:Com.Newrelic.Agent.Android.Measurement.IMeasurementInvoker, NewRelic.Xamarin.Android.Binding")]
@@ -587,7 +591,7 @@ namespace Com.Newrelic.Agent.Android.Measurement {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.measurement']/interface[@name='Measurement']/method[@name='getType' and count(parameter)=0]"
-		Com.Newrelic.Agent.Android.Measurement.MeasurementType? Type {
+		global::Com.Newrelic.Agent.Android.Measurement.MeasurementType? Type {
 			// The MeasurementType object is returned by reference through the JNI signature shown.
 			// The type is nullable, so a null result must be handled.
 			[Register ("getType", "()Lcom/newrelic/agent/android/measurement/MeasurementType;", "GetGetTypeHandler:Com.Newrelic.Agent.Android.Measurement.IMeasurementInvoker, NewRelic.Xamarin.Android.Binding")]
@@ -649,7 +653,7 @@ namespace Com.Newrelic.Agent.Android.Measurement.Consumer {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.measurement.consumer']/interface[@name='MeasurementConsumer']/method[@name='getMeasurementType' and count(parameter)=0]"
-		Com.Newrelic.Agent.Android.Measurement.MeasurementType? MeasurementType {
+		global::Com.Newrelic.Agent.Android.Measurement.MeasurementType? MeasurementType {
 			// Both MeasurementConsumer and MeasurementProducer declare the Java method
 			// getMeasurementType with the same signature. Only the invoker type in the connector
 			// tells the two bindings apart, so copying this attribute between the interfaces
@@ -698,59 +702,13 @@ namespace Com.Newrelic.Agent.Android.Measurement.Producer {
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.measurement.producer']/interface[@name='MeasurementProducer']/method[@name='getMeasurementType' and count(parameter)=0]"
-		Com.Newrelic.Agent.Android.Measurement.MeasurementType? MeasurementType {
+		global::Com.Newrelic.Agent.Android.Measurement.MeasurementType? MeasurementType {
 			// This has the same Java name and signature as the consumer's getMeasurementType. The
 			// connector must name IMeasurementProducerInvoker, not the consumer's invoker, or the
 			// handler resolves against the wrong type.
 			[Register ("getMeasurementType", "()Lcom/newrelic/agent/android/measurement/MeasurementType;", "GetGetMeasurementTypeHandler:Com.Newrelic.Agent.Android.Measurement.Producer.IMeasurementProducerInvoker, NewRelic.Xamarin.Android.Binding")]
 			get ;
 		}
-
-	}
-}
-
-namespace Com.Newrelic.Agent.Android.Payload {
-
-	/// <summary>
-	/// <para>Stores Payloads on the local system for later consumption.</para>
-	/// </summary>
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.newrelic.agent.android.payload']/interface[@name='PayloadStore']"
-	[global::Android.Runtime.Register ("com/newrelic/agent/android/payload/PayloadStore", "", "Com.Newrelic.Agent.Android.Payload.IPayloadStoreInvoker")]
-	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-	public interface IPayloadStore : global::Android.Runtime.IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.payload']/interface[@name='PayloadStore']/method[@name='clear' and count(parameter)=0]"
-		[Register ("clear", "()V", "GetClearHandler:Com.Newrelic.Agent.Android.Payload.IPayloadStoreInvoker, NewRelic.Xamarin.Android.Binding")]
-		void Clear ();
-
-		/// <summary>
-		/// <para>Returns count of the number of payloads currently stored.</para>
-		/// </summary>
-		/// <returns>
-		///   <para>count of currently stored payloads</para>
-		/// </returns>
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.payload']/interface[@name='PayloadStore']/method[@name='count' and count(parameter)=0]"
-		[Register ("count", "()I", "GetCountHandler:Com.Newrelic.Agent.Android.Payload.IPayloadStoreInvoker, NewRelic.Xamarin.Android.Binding")]
-		int Count ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.payload']/interface[@name='PayloadStore']/method[@name='delete' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("delete", "(Ljava/lang/Object;)V", "GetDelete_Ljava_lang_Object_Handler:Com.Newrelic.Agent.Android.Payload.IPayloadStoreInvoker, NewRelic.Xamarin.Android.Binding")]
-		void Delete (global::Java.Lang.Object p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.payload']/interface[@name='PayloadStore']/method[@name='fetchAll' and count(parameter)=0]"
-		[Register ("fetchAll", "()Ljava/util/List;", "GetFetchAllHandler:Com.Newrelic.Agent.Android.Payload.IPayloadStoreInvoker, NewRelic.Xamarin.Android.Binding")]
-		global::System.Collections.IList? FetchAll ();
-
-		/// <summary>
-		/// <para>Store a Payload.</para>
-		/// </summary>
-		/// <param name="p0">The payload to store.</param>
-		/// <returns>
-		///   <para>true on success</para>
-		/// </returns>
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.payload']/interface[@name='PayloadStore']/method[@name='store' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("store", "(Ljava/lang/Object;)Z", "GetStore_Ljava_lang_Object_Handler:Com.Newrelic.Agent.Android.Payload.IPayloadStoreInvoker, NewRelic.Xamarin.Android.Binding")]
-		bool Store (global::Java.Lang.Object p0);
 
 	}
 }

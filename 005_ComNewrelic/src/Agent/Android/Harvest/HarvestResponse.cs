@@ -55,7 +55,7 @@ namespace Com.Newrelic.Agent.Android.Harvest
 
         [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-        protected override Type ThresholdType {
+        protected override global::System.Type ThresholdType {
             get { return _members.ManagedPeerType; }
         }
 
@@ -446,7 +446,7 @@ namespace Com.Newrelic.Agent.Android.Harvest
 
             [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
             [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-            protected override Type ThresholdType {
+            protected override global::System.Type ThresholdType {
                 get { return _members.ManagedPeerType; }
             }
 

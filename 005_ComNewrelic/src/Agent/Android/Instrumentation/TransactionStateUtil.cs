@@ -21,7 +21,7 @@ namespace Com.Newrelic.Agent.Android.Instrumentation
             {
                 // Each read fetches the static field afresh and wraps the returned local
                 // reference, so the getter never caches and every call crosses into Java.
-                return Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Logging.IAgentLog>(_members.StaticFields.GetObjectValue("log.Lcom/newrelic/agent/android/logging/AgentLog;").Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Logging.IAgentLog>(_members.StaticFields.GetObjectValue("log.Lcom/newrelic/agent/android/logging/AgentLog;").Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 

@@ -107,7 +107,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 		/// </summary>
 		static bool n_IsDouble (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Double;
 		}
 #pragma warning restore CA1416, 1417
@@ -129,7 +129,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 		/// </summary>
 		static void n_SetDouble_Z (IntPtr jnienv, IntPtr native__this, bool aDouble)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Double = aDouble;
 		}
 #pragma warning restore CA1416, 1417
@@ -168,7 +168,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 		/// </summary>
 		static IntPtr n_GetValue (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Value);
 		}
 #pragma warning restore CA1416, 1417
@@ -195,7 +195,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 
 		static IntPtr n_AsDouble (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The boxed Double is returned to Java as a new local reference.
 			return JNIEnv.ToLocalJniHandle (__this.AsDouble ());
 		}
@@ -227,7 +227,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 		/// </summary>
 		static IntPtr n_AsLong (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AsLong ());
 		}
 #pragma warning restore CA1416, 1417
@@ -257,7 +257,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 		/// </summary>
 		static void n_SetValue_D (IntPtr jnienv, IntPtr native__this, double value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetValue (value);
 		}
 #pragma warning restore CA1416, 1417
@@ -289,7 +289,7 @@ namespace Com.Newrelic.Agent.Android.Tracing {
 		/// </summary>
 		static void n_SetValue_J (IntPtr jnienv, IntPtr native__this, long value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.SampleValue> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetValue (value);
 		}
 #pragma warning restore CA1416, 1417

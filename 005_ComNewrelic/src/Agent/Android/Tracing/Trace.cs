@@ -206,9 +206,9 @@ namespace Com.Newrelic.Agent.Android.Tracing
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.newrelic.agent.android.tracing']/class[@name='Trace']/field[@name='traceMachine']"
 		[Register ("traceMachine")]
-		public Com.Newrelic.Agent.Android.Tracing.TraceMachine TraceMachine {
+		public global::Com.Newrelic.Agent.Android.Tracing.TraceMachine TraceMachine {
 			get {
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Tracing.TraceMachine> (_members.InstanceFields.GetObjectValue ("traceMachine.Lcom/newrelic/agent/android/tracing/TraceMachine;", this).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Tracing.TraceMachine> (_members.InstanceFields.GetObjectValue ("traceMachine.Lcom/newrelic/agent/android/tracing/TraceMachine;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);

@@ -138,7 +138,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 			}
 		}
 
-		public static string CurrentScope {
+		public static unsafe string CurrentScope {
 			[Register ("getCurrentScope", "()Ljava/lang/String;", "")]
 			get {
 				var result = _members.StaticMethods.InvokeObjectMethod ("getCurrentScope.()Ljava/lang/String;", null);
@@ -146,7 +146,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 			}
 		}
 
-		public static Trace CurrentTrace {
+		public static unsafe Trace CurrentTrace {
 			[Register ("getCurrentTrace", "()Lcom/newrelic/agent/android/tracing/Trace;", "")]
 			get {
 				var result = _members.StaticMethods.InvokeObjectMethod ("getCurrentTrace.()Lcom/newrelic/agent/android/tracing/Trace;", null);
@@ -154,7 +154,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 			}
 		}
 
-		public static IDictionary<string, Java.Lang.Object> CurrentTraceParams {
+		public static unsafe IDictionary<string, Java.Lang.Object> CurrentTraceParams {
 			[Register ("getCurrentTraceParams", "()Ljava/util/Map;", "")]
 			get {
 				var result = _members.StaticMethods.InvokeObjectMethod ("getCurrentTraceParams.()Ljava/util/Map;", null);
@@ -164,28 +164,28 @@ namespace Com.Newrelic.Agent.Android.Tracing
 			}
 		}
 
-		protected static bool IsEnabled {
+		protected static unsafe bool IsEnabled {
 			[Register ("isEnabled", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isEnabled.()Z", null);
 			}
 		}
 
-		public static bool IsTracingActive {
+		public static unsafe bool IsTracingActive {
 			[Register ("isTracingActive", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isTracingActive.()Z", null);
 			}
 		}
 
-		public static bool IsTracingInactive {
+		public static unsafe bool IsTracingInactive {
 			[Register ("isTracingInactive", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isTracingInactive.()Z", null);
 			}
 		}
 
-		public static Trace RootTrace {
+		public static unsafe Trace RootTrace {
 			[Register ("getRootTrace", "()Lcom/newrelic/agent/android/tracing/Trace;", "")]
 			get {
 				var result = _members.StaticMethods.InvokeObjectMethod ("getRootTrace.()Lcom/newrelic/agent/android/tracing/Trace;", null);
@@ -194,7 +194,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register ("clearActivityHistory", "()V", "")]
-		public static void ClearActivityHistory ()
+		public static unsafe void ClearActivityHistory ()
 		{
 			_members.StaticMethods.InvokeVoidMethod ("clearActivityHistory.()V", null);
 		}
@@ -223,7 +223,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register ("completeActivityTrace", "()V", "GetCompleteActivityTraceHandler")]
-		protected virtual void CompleteActivityTrace ()
+		protected virtual unsafe void CompleteActivityTrace ()
 		{
 			// A virtual invoke, so Java overrides run; a managed override that calls base comes
 			// back here.
@@ -231,13 +231,13 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register ("endLastActivitySighting", "()V", "")]
-		public static void EndLastActivitySighting ()
+		public static unsafe void EndLastActivitySighting ()
 		{
 			_members.StaticMethods.InvokeVoidMethod ("endLastActivitySighting.()V", null);
 		}
 
 		[Register ("endTrace", "()V", "")]
-		public static void EndTrace ()
+		public static unsafe void EndTrace ()
 		{
 			_members.StaticMethods.InvokeVoidMethod ("endTrace.()V", null);
 		}
@@ -325,7 +325,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register ("exitMethod", "()V", "")]
-		public static void ExitMethod ()
+		public static unsafe void ExitMethod ()
 		{
 			_members.StaticMethods.InvokeVoidMethod ("exitMethod.()V", null);
 		}
@@ -375,14 +375,14 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register ("getTraceMachine", "()Lcom/newrelic/agent/android/tracing/TraceMachine;", "")]
-		public static TraceMachine GetTraceMachine ()
+		public static unsafe TraceMachine GetTraceMachine ()
 		{
 			var result = _members.StaticMethods.InvokeObjectMethod ("getTraceMachine.()Lcom/newrelic/agent/android/tracing/TraceMachine;", null);
 			return Java.Lang.Object.GetObject<TraceMachine> (result.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("haltTracing", "()V", "")]
-		public static void HaltTracing ()
+		public static unsafe void HaltTracing ()
 		{
 			_members.StaticMethods.InvokeVoidMethod ("haltTracing.()V", null);
 		}

@@ -76,7 +76,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register ("values", "()[Lcom/newrelic/agent/android/tracing/TraceType;", "")]
-		public static TraceType[] Values ()
+		public static unsafe TraceType[] Values ()
 		{
 			var result = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/newrelic/agent/android/tracing/TraceType;", null);
 			// Copies the Java array into a new managed array, so editing the result leaves the

@@ -40,7 +40,7 @@ namespace Com.Newrelic.Agent.Android.Tracing
 		}
 
 		[Register (".ctor", "()V", "")]
-		public TracingInactiveException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TracingInactiveException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 

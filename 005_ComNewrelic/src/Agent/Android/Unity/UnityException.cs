@@ -185,7 +185,7 @@ namespace Com.Newrelic.Agent.Android.Unity {
 		/// </summary>
 		static void n_AppendStackFrame_Ljava_lang_StackTraceElement_ (IntPtr jnienv, IntPtr native__this, IntPtr native_stackFrame)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var stackFrame = global::Java.Lang.Object.GetObject<global::Java.Lang.StackTraceElement> (native_stackFrame, JniHandleOwnership.DoNotTransfer);
 			// The call goes through the virtual method, so a managed override receives the frame.
 			// A null Java argument arrives here as null.
@@ -227,7 +227,7 @@ namespace Com.Newrelic.Agent.Android.Unity {
 		/// </summary>
 		static void n_AppendStackFrame_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_className, IntPtr native_methodName, IntPtr native_fileName, int lineNumber)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? className = global::Android.Runtime.JNIEnv.GetString (native_className, JniHandleOwnership.DoNotTransfer);
 			string? methodName = global::Android.Runtime.JNIEnv.GetString (native_methodName, JniHandleOwnership.DoNotTransfer);
 			string? fileName = global::Android.Runtime.JNIEnv.GetString (native_fileName, JniHandleOwnership.DoNotTransfer);
@@ -280,7 +280,7 @@ namespace Com.Newrelic.Agent.Android.Unity {
 		/// </summary>
 		static void n_SetSourceExceptionType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceExceptionType)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? sourceExceptionType = global::Android.Runtime.JNIEnv.GetString (native_sourceExceptionType, JniHandleOwnership.DoNotTransfer);
 			__this.SetSourceExceptionType (sourceExceptionType);
 		}
@@ -318,7 +318,7 @@ namespace Com.Newrelic.Agent.Android.Unity {
 		/// </summary>
 		static IntPtr n_ToString (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Unity.UnityException> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return global::Android.Runtime.JNIEnv.NewString (__this.ToString ());
 		}
 #pragma warning restore CA1416, 1417

@@ -61,7 +61,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.mobile.fbs.hex']/class[@name='Thread']/method[@name='__assign' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.nio.ByteBuffer']]"
 		[Register ("__assign", "(ILjava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/hex/Thread;", "")]
-		public unsafe Com.Newrelic.Mobile.Fbs.Hex.Thread __assign (int _i, global::Java.Nio.ByteBuffer _bb)
+		public unsafe global::Com.Newrelic.Mobile.Fbs.Hex.Thread __assign (int _i, global::Java.Nio.ByteBuffer _bb)
 		{
 			// The method name plus JNI signature must match the Java method exactly, or the lookup
 			// fails when the method is first called.
@@ -75,7 +75,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns and releases it.
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.Hex.Thread> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.Hex.Thread> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the managed buffer wrapper reachable until the Java call returns, so its
 				// finalizer cannot release the Java reference in the middle of the call.
@@ -187,7 +187,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 				__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				__args [1] = new JniArgumentValue (j);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.Hex.Frame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.Hex.Frame> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (obj);
 			}
@@ -201,7 +201,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 			// No reference arguments are passed, so no KeepAlive is needed.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (j);
-			return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.Hex.Frame> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.Hex.Frame> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.mobile.fbs.hex']/class[@name='Thread']/method[@name='framesLength' and count(parameter)=0]"
@@ -216,7 +216,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.mobile.fbs.hex']/class[@name='Thread']/method[@name='getRootAsThread' and count(parameter)=1 and parameter[1][@type='java.nio.ByteBuffer']]"
 		[Register ("getRootAsThread", "(Ljava/nio/ByteBuffer;)Lcom/newrelic/mobile/fbs/hex/Thread;", "")]
-		public static unsafe Com.Newrelic.Mobile.Fbs.Hex.Thread? GetRootAsThread (global::Java.Nio.ByteBuffer _bb)
+		public static unsafe global::Com.Newrelic.Mobile.Fbs.Hex.Thread? GetRootAsThread (global::Java.Nio.ByteBuffer _bb)
 		{
 			// Reads the root table offset at the buffer's current position. The buffer must hold a
 			// finished thread record.
@@ -225,7 +225,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (_bb == null ? IntPtr.Zero : ((global::Java.Lang.Object) _bb).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.Hex.Thread> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.Hex.Thread> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (_bb);
 			}
@@ -233,7 +233,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.mobile.fbs.hex']/class[@name='Thread']/method[@name='getRootAsThread' and count(parameter)=2 and parameter[1][@type='java.nio.ByteBuffer'] and parameter[2][@type='com.newrelic.mobile.fbs.hex.Thread']]"
 		[Register ("getRootAsThread", "(Ljava/nio/ByteBuffer;Lcom/newrelic/mobile/fbs/hex/Thread;)Lcom/newrelic/mobile/fbs/hex/Thread;", "")]
-		public static unsafe Com.Newrelic.Mobile.Fbs.Hex.Thread? GetRootAsThread (global::Java.Nio.ByteBuffer _bb, Thread? obj)
+		public static unsafe global::Com.Newrelic.Mobile.Fbs.Hex.Thread? GetRootAsThread (global::Java.Nio.ByteBuffer _bb, Thread? obj)
 		{
 			// Same as the single-argument form, but it reuses obj as the accessor.
 			const string __id = "getRootAsThread.(Ljava/nio/ByteBuffer;Lcom/newrelic/mobile/fbs/hex/Thread;)Lcom/newrelic/mobile/fbs/hex/Thread;";
@@ -242,7 +242,7 @@ namespace Com.Newrelic.Mobile.Fbs.Hex
 				__args [0] = new JniArgumentValue (_bb == null ? IntPtr.Zero : ((global::Java.Lang.Object) _bb).Handle);
 				__args [1] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<Com.Newrelic.Mobile.Fbs.Hex.Thread> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Mobile.Fbs.Hex.Thread> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (_bb);
 				GC.KeepAlive (obj);

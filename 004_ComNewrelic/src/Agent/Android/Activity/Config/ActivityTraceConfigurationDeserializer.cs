@@ -58,7 +58,7 @@ namespace Com.Newrelic.Agent.Android.Activity.Config {
         protected ActivityTraceConfigurationDeserializer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [Register (".ctor", "()V", "")]
-        public ActivityTraceConfigurationDeserializer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ActivityTraceConfigurationDeserializer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when a managed subclass was activated from Java. Creating a
             // second Java instance here would leave that one without a peer.

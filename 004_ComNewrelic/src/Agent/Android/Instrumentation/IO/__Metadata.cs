@@ -8,14 +8,14 @@ public partial class StreamCompleteEventArgs : global::System.EventArgs {
 	/// The Java event object that was passed to StreamComplete, handed on unchanged and possibly
 	/// null.
 	/// </summary>
-	private Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0;
-	public StreamCompleteEventArgs (Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0)
+	private global::Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0;
+	public StreamCompleteEventArgs (global::Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0)
 	{
 		this.p0 = p0;
 
 	}
 
-	public Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent P0 {
+	public global::Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent P0 {
 		get { return p0; }
 	}
 }
@@ -27,14 +27,14 @@ public partial class StreamErrorEventArgs : global::System.EventArgs {
 	/// Carries the same StreamCompleteEvent type as the completion args, because the Java error
 	/// callback also receives a StreamCompleteEvent.
 	/// </summary>
-	private Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0;
-	public StreamErrorEventArgs (Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0)
+	private global::Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0;
+	public StreamErrorEventArgs (global::Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent p0)
 	{
 		this.p0 = p0;
 
 	}
 
-	public Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent P0 {
+	public global::Com.Newrelic.Agent.Android.Instrumentation.IO.StreamCompleteEvent P0 {
 		get { return p0; }
 	}
 }

@@ -80,7 +80,7 @@ namespace Com.Newrelic.Agent.Android.Rum.Contentprovider {
 		/// </summary>
 		static int n_Delete_Landroid_net_Uri_Ljava_lang_String_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uri, IntPtr native_s, IntPtr native_strings)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
 			string? s = JNIEnv.GetString (native_s, JniHandleOwnership.DoNotTransfer);
 			string[]? strings = (string[]?) JNIEnv.GetArray (native_strings, JniHandleOwnership.DoNotTransfer, typeof (string));
@@ -136,7 +136,7 @@ namespace Com.Newrelic.Agent.Android.Rum.Contentprovider {
 
 		static IntPtr n_GetType_Landroid_net_Uri_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uri)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
 			// The returned string becomes a new local reference that Java takes as the method's
 			// result.
@@ -171,7 +171,7 @@ namespace Com.Newrelic.Agent.Android.Rum.Contentprovider {
 
 		static IntPtr n_Insert_Landroid_net_Uri_Landroid_content_ContentValues_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uri, IntPtr native_contentValues)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
 			var contentValues = global::Java.Lang.Object.GetObject<global::Android.Content.ContentValues> (native_contentValues, JniHandleOwnership.DoNotTransfer)!;
 			// A null Insert result becomes a zero handle, which Java sees as null.
@@ -212,7 +212,7 @@ namespace Com.Newrelic.Agent.Android.Rum.Contentprovider {
 		/// </summary>
 		static bool n_OnCreate (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.OnCreate ();
 		}
 #pragma warning restore 0169
@@ -241,7 +241,7 @@ namespace Com.Newrelic.Agent.Android.Rum.Contentprovider {
 		/// </summary>
 		static IntPtr n_Query_Landroid_net_Uri_arrayLjava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uri, IntPtr native_strings, IntPtr native_s, IntPtr native_strings1, IntPtr native_s1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
 			string[]? strings = (string[]?) JNIEnv.GetArray (native_strings, JniHandleOwnership.DoNotTransfer, typeof (string));
 			string? s = JNIEnv.GetString (native_s, JniHandleOwnership.DoNotTransfer);
@@ -310,7 +310,7 @@ namespace Com.Newrelic.Agent.Android.Rum.Contentprovider {
 		/// </summary>
 		static int n_Update_Landroid_net_Uri_Landroid_content_ContentValues_Ljava_lang_String_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uri, IntPtr native_contentValues, IntPtr native_s, IntPtr native_strings)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Rum.Contentprovider.NewRelicAppContentProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
 			var contentValues = global::Java.Lang.Object.GetObject<global::Android.Content.ContentValues> (native_contentValues, JniHandleOwnership.DoNotTransfer)!;
 			string? s = JNIEnv.GetString (native_s, JniHandleOwnership.DoNotTransfer);

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Android.Runtime;
+using Java.Interop;
 
 
 namespace NewRelic.MAUI.Android.Binding
@@ -18,23 +19,6 @@ namespace NewRelic.MAUI.Android.Binding
         }
     }
 
-}
-namespace Com.Newrelic.Agent.Android.Background
-{
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.newrelic.agent.android.background']/interface[@name='ApplicationStateListener']"
-    [Register("com/newrelic/agent/android/background/ApplicationStateListener", "", "Com.Newrelic.Agent.Android.Background.IApplicationStateListenerInvoker")]
-    public interface IApplicationStateListener : IJavaObject, IJavaPeerable
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.background']/interface[@name='ApplicationStateListener']/method[@name='applicationBackgrounded' and count(parameter)=1 and parameter[1][@type='com.newrelic.agent.android.background.ApplicationStateEvent']]"
-        [Register("applicationBackgrounded", "(Lcom/newrelic/agent/android/background/ApplicationStateEvent;)V", "GetApplicationBackgrounded_Lcom_newrelic_agent_android_background_ApplicationStateEvent_Handler:Com.Newrelic.Agent.Android.Background.IApplicationStateListenerInvoker, NewRelic.MAUI.Android.Binding")]
-        void ApplicationBackgrounded(global::Com.Newrelic.Agent.Android.Background.ApplicationStateEvent p0);
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.background']/interface[@name='ApplicationStateListener']/method[@name='applicationForegrounded' and count(parameter)=1 and parameter[1][@type='com.newrelic.agent.android.background.ApplicationStateEvent']]"
-        [Register("applicationForegrounded", "(Lcom/newrelic/agent/android/background/ApplicationStateEvent;)V", "GetApplicationForegrounded_Lcom_newrelic_agent_android_background_ApplicationStateEvent_Handler:Com.Newrelic.Agent.Android.Background.IApplicationStateListenerInvoker, NewRelic.MAUI.Android.Binding")]
-        void ApplicationForegrounded(global::Com.Newrelic.Agent.Android.Background.ApplicationStateEvent p0);
-
-    }
 }
 namespace Com.Newrelic.Agent.Android.Api.Common
 {
@@ -209,19 +193,6 @@ namespace Com.Newrelic.Agent.Android.Api.V1
         // Metadata.xml XPath field reference: path="/api/package[@name='com.newrelic.agent.android.api.v1']/interface[@name='Defaults']/field[@name='STACK_TRACE_LIMIT']"
         [Register("STACK_TRACE_LIMIT")]
                 const int StackTraceLimit = 50;
-    }
-}
-namespace Com.Newrelic.Agent.Android.Api.V2
-{
-    // Metadata.xml XPath interface reference: path="/api/package[@name='com.newrelic.agent.android.api.v2']/interface[@name='TraceFieldInterface']"
-    [Register("com/newrelic/agent/android/api/v2/TraceFieldInterface", "", "Com.Newrelic.Agent.Android.Api.V2.ITraceFieldInterfaceInvoker")]
-    public interface ITraceFieldInterface : IJavaObject, IJavaPeerable
-    {
-
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.api.v2']/interface[@name='TraceFieldInterface']/method[@name='_nr_setTrace' and count(parameter)=1 and parameter[1][@type='com.newrelic.agent.android.tracing.Trace']]"
-        [Register("_nr_setTrace", "(Lcom/newrelic/agent/android/tracing/Trace;)V", "Get_nr_setTrace_Lcom_newrelic_agent_android_tracing_Trace_Handler:Com.Newrelic.Agent.Android.Api.V2.ITraceFieldInterfaceInvoker, NewRelic.MAUI.Android.Binding")]
-        void _nr_setTrace(global::Com.Newrelic.Agent.Android.Tracing.Trace p0);
-
     }
 }
 namespace Com.Newrelic.Agent.Android.Api.V2
