@@ -1,5 +1,5 @@
-// Stand-in for the Android host: Java.Interop.TypeManager, the map from Java class names to managed types that
-// a binding assembly registers (its packages' lookups) and searches (its sorted "java/Type:Managed.Type, Assembly" lists).
+// Stand-in for the Android host: Java.Interop's TypeManager; the in-memory JNI finds peers by [Register],
+// so the packages a binding registers (Java package prefixes and their managed type look-ups) are only kept.
 using System;
 using System.Collections.Generic;
 
@@ -7,19 +7,13 @@ namespace Java.Interop
 {
 	public static partial class TypeManager
 	{
-		static readonly Dictionary<string, List<Converter<string, Type>>> packageLookups = new Dictionary<string, List<Converter<string, Type>>> ();
+		static readonly Dictionary<string, Converter<string, Type>> packages = new Dictionary<string, Converter<string, Type>> ();
 
-		/// <summary>Registers, for each Java package ("a/b"), the function that finds the managed type of one of its classes.</summary>
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			if (packages == null || lookups == null || packages.Length != lookups.Length)
-				throw new ArgumentException ("Each package needs one lookup.");
-			lock (packageLookups)
-				for (int i = 0; i < packages.Length; i++) {
-					if (!packageLookups.TryGetValue (packages [i], out var list))
-						packageLookups [packages [i]] = list = new List<Converter<string, Type>> ();
-					list.Add (lookups [i]);
-				}
+			lock (TypeManager.packages)
+				for (int i = 0; i < packages.Length; i++)
+					TypeManager.packages [packages [i]] = lookups [i];
 		}
 
 		/// <summary>The managed type name mapped to a Java class in a list sorted by Java name
