@@ -1,5 +1,5 @@
 // Stand-in for MAUI's Android application class (Microsoft.Maui.MauiApplication): OnCreate builds the
-// MAUI app (CreateMauiApp) and creates its IApplication.
+// MAUI app (CreateMauiApp) and creates its IApplication; the platform's Essentials are in place first.
 using System;
 using Android.Runtime;
 using Microsoft.Extensions.DependencyInjection;
@@ -25,6 +25,7 @@ namespace Microsoft.Maui
 
 		public override void OnCreate ()
 		{
+			Essentials.Install (GetType ().Assembly);
 			var mauiApp = CreateMauiApp ();
 			Services = mauiApp.Services;
 			Application = Services.GetRequiredService<IApplication> ();
