@@ -1,5 +1,5 @@
-using lorlaria.ExportModel;
-using lorlaria.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Domain.Models;
 
 public static class Ext
 {
@@ -14,25 +14,25 @@ public static class Ext
         switch (doc.OperationTypeEnum)
         {
             case OperationTypeEnum.wfAccept:
-                operString = lorlaria.Resources.Resource.Accept;
+                operString = lorlaria.Android.Resources.AppResources.Accept;
                 break;
             case OperationTypeEnum.wfMove:
-                operString = lorlaria.Resources.Resource.Move;
+                operString = lorlaria.Android.Resources.AppResources.Move;
                 break;
             case OperationTypeEnum.wfSale:
-                operString = lorlaria.Resources.Resource.Sale;
+                operString = lorlaria.Android.Resources.AppResources.Sale;
                 break;
             case OperationTypeEnum.wfMoveOut:
-                operString = lorlaria.Resources.Resource.MoveOut;
+                operString = lorlaria.Android.Resources.AppResources.MoveOut;
                 break;
             case OperationTypeEnum.wfInvent:
-                operString = lorlaria.Resources.Resource.Invent;
+                operString = lorlaria.Android.Resources.AppResources.Invent;
                 break;
             default:
                 operString = string.Empty;
                 break;
         }
 
-        return $"{lorlaria.Resources.Resource.LabelInUnClosedDocument}\n{doc.Docnum} - {operString}!\n{lorlaria.Resources.Resource.CloseOrRemoveDocument}";
+        return $"{lorlaria.Android.Resources.AppResources.LabelInUnClosedDocument}\n{doc.Docnum} - {operString}!\n{lorlaria.Android.Resources.AppResources.CloseOrRemoveDocument}";
     }
 }

@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
 using System.Security.Cryptography;
-using lorlaria.Db;
-using lorlaria.Proxy;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 using LiteDB;
-using lorlaria.Utils;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     public class CalculateData
     {

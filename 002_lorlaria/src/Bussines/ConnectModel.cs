@@ -1,4 +1,4 @@
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     /// <summary>
     /// Connection check result with a flag and a message for the user.

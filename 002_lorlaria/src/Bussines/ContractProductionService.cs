@@ -1,14 +1,14 @@
 using System.Linq;
-using lorlaria.Proxy;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models;
 using lorlaria.MvvmBase.Interfaces;
-using lorlaria.Resources;
-using lorlaria.Db;
-using lorlaria.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Db;
+using lorlaria.Android.Domain.Models;
 using lorlaria.ModelForView;
-using lorlaria.Service;
+using lorlaria.Android.Service;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
 	/// <summary>
 	/// Matches a label's last child to a product line of the selected sub-contract; with a
@@ -18,9 +18,9 @@ namespace lorlaria.Bussines
 	{
 		private readonly bool _isStrictContract;
 
-		private readonly lorlaria.Proxy.SubContract _subContract;
+		private readonly lorlaria.Android.Server.Models.SubContract _subContract;
 
-		private readonly lorlaria.Proxy.Contract _contract;
+		private readonly lorlaria.Android.Server.Models.Contract _contract;
 
 		private readonly IBreedService _breedService;
 

@@ -1,17 +1,17 @@
 using System;
-using lorlaria.Db;
-using lorlaria.ExportModel;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 using System.Collections.Generic;
 using System.Linq;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 using System.Threading;
-using lorlaria.Printing;
-using lorlaria.Proxy;
-using lorlaria.Resources;
-using lorlaria.Service;
+using lorlaria.Android.Printing;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
 using LiteDB;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     /// <summary>
     /// Builds the exchange payload from the outgoing document journal, then appends the application
@@ -270,7 +270,7 @@ namespace lorlaria.Bussines
 
                     case "Car":
 
-                        var car = GenericRepository.FirstOrDefaultNotRemoved<global::lorlaria.Proxy.Car>(x => x.Guid == documentForExchange.DocNum);
+                        var car = GenericRepository.FirstOrDefaultNotRemoved<global::lorlaria.Android.Server.Models.Car>(x => x.Guid == documentForExchange.DocNum);
                         if (car != null)
                         {
                             list.Add(car);
@@ -278,7 +278,7 @@ namespace lorlaria.Bussines
                         break;
                     case "Driver":
 
-                        var driver = GenericRepository.FirstOrDefaultNotRemoved<global::lorlaria.Proxy.Driver>(x => x.Id == documentForExchange.DocNum);
+                        var driver = GenericRepository.FirstOrDefaultNotRemoved<global::lorlaria.Android.Server.Models.Driver>(x => x.Id == documentForExchange.DocNum);
                         if (driver != null)
                         {
                             list.Add(driver);
@@ -286,7 +286,7 @@ namespace lorlaria.Bussines
                         break;
                     case "CarTrailer":
 
-                        var carTrailer = GenericRepository.FirstOrDefaultNotRemoved<global::lorlaria.Proxy.CarTrailer>(x => x.Id == documentForExchange.DocNum);
+                        var carTrailer = GenericRepository.FirstOrDefaultNotRemoved<global::lorlaria.Android.Server.Models.CarTrailer>(x => x.Id == documentForExchange.DocNum);
                         if (carTrailer != null)
                         {
                             list.Add(carTrailer);
@@ -329,7 +329,7 @@ namespace lorlaria.Bussines
                             && x is ExportModel.Specification == false
                             && x is Journal_Accept_CuttingArea == false);
 
-            var message = $"{Resource.Sent} {count} {Resource.Documents}";
+            var message = $"{AppResources.Sent} {count} {AppResources.Documents}";
 
             // Parameters are appended after counting so they do not raise the reported count.
             foreach (var parameter in ApplicationParameters())

@@ -1,7 +1,7 @@
 using System;
-using lorlaria.Service;
+using lorlaria.Android.Service;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
 	/// <summary>
 	/// Decides when to remind about data exchange and how long a dismissal holds off the reminder.

@@ -1,9 +1,9 @@
-using lorlaria.Proxy;
-using lorlaria.Service;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
 using System.Linq;
-using lorlaria.Db;
+using lorlaria.Android.Db;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     public static class GetDiameterGroup
     {

@@ -1,8 +1,8 @@
 using System;
-using lorlaria.Db;
-using lorlaria.Proxy;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
 	public class GetImeiAndPhone
 	{

@@ -1,10 +1,10 @@
 using System;
 using System.Threading.Tasks;
-using lorlaria.Resources;
-using lorlaria.Service;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
 using Plugin.Connectivity;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
 	public class InternetConnect
 	{
@@ -16,7 +16,7 @@ namespace lorlaria.Bussines
 				return new ConnectModel()
 				{
 					IsConnect = false,
-					Message = Resource.NoConnectToInternet,
+					Message = AppResources.NoConnectToInternet,
 				};
 			}
 
@@ -32,7 +32,7 @@ namespace lorlaria.Bussines
 				return new ConnectModel()
 				{
 					IsConnect = false,
-					Message = Resource.ErrorConnectWithServer,
+					Message = AppResources.ErrorConnectWithServer,
 				};
 			}
 			return new ConnectModel()

@@ -6,13 +6,13 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
-using lorlaria.Proxy.Parser;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models.Parser;
+using lorlaria.Android.Utils;
 using ICSharpCode.SharpZipLib.Core;
 using ICSharpCode.SharpZipLib.Zip;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     public static class Packing
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     public class UpdateDataAfterSend
     {

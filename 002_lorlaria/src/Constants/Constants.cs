@@ -1,4 +1,4 @@
-namespace lorlaria.Constants
+namespace lorlaria.Android.Models
 {
 	public static class Constants
 	{

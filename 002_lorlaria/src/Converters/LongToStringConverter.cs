@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using Xamarin.Forms;
 
-namespace lorlaria.Converters
+namespace lorlaria.Android.Utils
 {
     public class LongToStringConverter : IValueConverter
     {

@@ -1,7 +1,7 @@
 using System;
 using LiteDB;
 
-namespace lorlaria.Db
+namespace lorlaria.Android.Db
 {
     public class ExchangeModel
     {

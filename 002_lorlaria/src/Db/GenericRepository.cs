@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Proxy;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 using Xamarin.Forms;
 
-namespace lorlaria.Db
+namespace lorlaria.Android.Db
 {
     /// <summary>
     /// Static holder for the single shared LiteDB database and generic collection helpers; every

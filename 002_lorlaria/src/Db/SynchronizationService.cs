@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using lorlaria.ExportModel;
-using lorlaria.Proxy;
-using lorlaria.Service;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Db
+namespace lorlaria.Android.Db
 {
     public class SynchronizationService
     {

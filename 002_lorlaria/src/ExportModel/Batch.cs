@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using lorlaria.Bussines;
-using lorlaria.Models;
+using lorlaria.Android.Business;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
 	/// <summary>
 	/// Item list of a lot counted as a batch.

@@ -1,11 +1,11 @@
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Serialized under the shared root element "anyType"; the XmlType name "wfAccept" is what

@@ -1,12 +1,12 @@
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
 //<anyType xmlns:xsi = "http://www.w3.org/2001/XMLSchema-instance" xmlns:xsd="http://www.w3.org/2001/XMLSchema" xsi:type="wfInvent">
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Inventory document. Its Id is derived from Docnum in the same way as for Accept.

@@ -1,11 +1,11 @@
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
 //<anyType xmlns:xsi = "http://www.w3.org/2001/XMLSchema-instance" xmlns:xsd="http://www.w3.org/2001/XMLSchema" xsi:type="wfJournal_Accept_CuttingArea">
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Cutting-area journal. Unlike the other documents it does not implement IDocument, and

@@ -1,6 +1,6 @@
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Common header of exchange documents. OperationTypeEnum has no setter, so each document type

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 using Xamarin.Forms;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Serialized under the shared anyType root with xsi type wfLabelRegistry.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     [XmlRoot(ElementName = "labels")]
     public class Labels

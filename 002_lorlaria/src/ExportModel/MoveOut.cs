@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Shipment document, exported under the anyType root as wfMoveOut.

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using LiteDB;
 using System.Xml.Serialization;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Serialised under the root element "anyType" with the type name "wfSale", so the exchange XML

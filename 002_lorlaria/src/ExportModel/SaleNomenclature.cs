@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using lorlaria.Utils;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     [XmlRoot(ElementName = "wfSaleNomenclature")]
     public class WfSaleNomenclature

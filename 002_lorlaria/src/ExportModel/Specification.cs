@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Xml.Serialization;
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     [XmlRoot(ElementName = "anyType")]
     [XmlType(TypeName = "wfSpecification")]

@@ -1,8 +1,8 @@
 using LiteDB;
 using System.Xml.Serialization;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Same root as the other export models; the element type is "wfTTN".

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 using LiteDB;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// One registration record of a timber lot; a lot's history is a list of these under

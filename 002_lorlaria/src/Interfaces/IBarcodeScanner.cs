@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Barcode scanning contract. Scan returns the scanned text asynchronously.

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Image preparation contract for TTN photos. The caller supplies the watermark text.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Bluetooth state and device list. GetDeviceConnection looks up a printer by its name.

@@ -1,7 +1,7 @@
 using System.Globalization;
 using System.Threading.Tasks;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Device identity, locale and settings access. GetIdentifier is the only asynchronous member.

@@ -1,7 +1,7 @@
 using System.Threading;
 using System.Threading.Tasks;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Database and file transfer contract. SendPhoto is the only member that takes a

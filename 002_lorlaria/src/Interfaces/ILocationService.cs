@@ -1,8 +1,8 @@
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Location access. Permission results use the Xamarin.Essentials PermissionStatus.

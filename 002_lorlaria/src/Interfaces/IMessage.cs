@@ -1,4 +1,4 @@
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Shows a plain text message to the user in a long or a short form.

@@ -1,6 +1,6 @@
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.Interfaces
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Permission checks for a PermissionObject. Check takes a single permission name as a string.

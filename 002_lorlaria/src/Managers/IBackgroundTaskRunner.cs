@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 
-namespace lorlaria.Managers
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// None is the first member and so the default value.

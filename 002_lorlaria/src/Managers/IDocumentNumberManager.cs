@@ -1,4 +1,4 @@
-namespace lorlaria.Managers
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Numbers are returned as strings, the same type as Docnum in IDocument.

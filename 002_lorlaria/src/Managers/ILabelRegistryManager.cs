@@ -1,4 +1,4 @@
-namespace lorlaria.Managers
+namespace lorlaria.Android.Interfaces
 {
     /// <summary>
     /// Label numbers here are long, the same type parsed from the journal DocNum for LabelRegistry

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// The XmlEnum values equal the numbers, so XML carries "1" to "5" rather than member names.

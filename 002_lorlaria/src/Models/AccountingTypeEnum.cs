@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// Member names equal their Description text. Values start at 1, so default 0 matches no

@@ -1,4 +1,4 @@
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// Values start at 1, so default 0 matches no member.

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// Перечисление типов складов

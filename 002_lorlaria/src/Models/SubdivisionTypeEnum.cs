@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// Serialized as the numbers 1 to 3, with -1 for the last member. Default 0 matches no member.

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// Here 0 is a real member, so an unset value reads as Причіп, not as невібран (-1).

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Builds the data model for the stock inventory printout from the stored inventory record, its

@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using lorlaria.Models;
-using lorlaria.Printing;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Printing;
+using lorlaria.Android.Utils;
 using Xamarin.Forms;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Draws the harvesting acceptance form as a bitmap, section by section from top to bottom, and

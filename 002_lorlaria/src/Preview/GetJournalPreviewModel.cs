@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Models;
-using lorlaria.Proxy;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     public class GetJournalPreviewModel
     {

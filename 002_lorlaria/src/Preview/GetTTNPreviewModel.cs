@@ -1,13 +1,13 @@
-using lorlaria.Service;
+using lorlaria.Android.Service;
 using System.Collections.Generic;
 using System.Linq;
-using lorlaria.Models;
-using Sale = lorlaria.ExportModel.Sale;
+using lorlaria.Android.Domain.Models;
+using Sale = lorlaria.Android.Server.Models.Sale;
 using System;
-using lorlaria.Utils;
-using lorlaria.Bussines;
+using lorlaria.Android.Utils;
+using lorlaria.Android.Business;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Builds the printable consignment-note model for one move, move-out or sale document. All

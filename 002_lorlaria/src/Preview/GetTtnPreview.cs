@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using lorlaria.Bussines;
-using lorlaria.Printing;
-using lorlaria.Utils;
+using lorlaria.Android.Business;
+using lorlaria.Android.Printing;
+using lorlaria.Android.Utils;
 using Xamarin.Forms;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Renders timber shipping documents onto one template bitmap through the platform

@@ -1,14 +1,14 @@
-using lorlaria.Bussines;
-using lorlaria.Db;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
 using lorlaria.Enum;
-using lorlaria.ExportModel;
-using lorlaria.Models;
-using lorlaria.Models.PrintModels;
-using lorlaria.Proxy;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Preview;
+using lorlaria.Android.Server.Models;
 using System.Globalization;
 using System.Linq;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Extension methods that turn one registry child into a print-ready label model, resolving

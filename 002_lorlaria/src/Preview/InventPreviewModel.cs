@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Preview data for inventory documents; the specification number and date default to empty

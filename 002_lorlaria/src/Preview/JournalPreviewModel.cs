@@ -1,4 +1,4 @@
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Preview data for the felling journal header and the people signing it.

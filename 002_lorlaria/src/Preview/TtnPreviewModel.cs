@@ -1,12 +1,12 @@
-using lorlaria.Bussines;
-using lorlaria.ExportModel;
-using lorlaria.Models;
-using lorlaria.Models.PrintModels;
+using lorlaria.Android.Business;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Preview;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace lorlaria.Preview
+namespace lorlaria.Android.Preview
 {
     /// <summary>
     /// Preview data for a waybill; every total is recomputed on each read from the label
@@ -250,90 +250,5 @@ namespace lorlaria.Preview
                 }).ToList();
             }
         }
-    }
-
-    /// <summary>
-    /// One wtabel row; the sizes stay as text as formatted by the label builder.
-    /// </summary>
-    public class WtabelTtn
-    {
-        public string Height { get; set; }
-        public string Koef { get; set; }
-        public string Length { get; set; }
-        public string Width { get; set; }
-        public decimal Volume { get; set; }
-        public decimal Price { get; set; }
-        public decimal TotalCost { get; set; }
-    }
-
-    public class WtabelGrouped
-    {
-        public string ProductionName { get; set; }
-        public string BreedName { get; set; }
-        public string Sort { get; set; }
-        public string LabelNumber { get; set; }
-
-        /// <summary>
-        /// Group total is the sum of row costs, not rounded again here.
-        /// </summary>
-        public decimal TotalCost
-        {
-            get
-            {
-                return WtabelAcceptLabelsChild.Sum(x => x.TotalCost);
-            }
-        }
-
-        public List<WtabelTtn> WtabelAcceptLabelsChild { get; set; }
-
-    }
-
-    /// <summary>
-    /// One sortiment row for a diameter group, sort and price, with quantity and volume summed.
-    /// </summary>
-    public class SortimentDiametrGroup
-    {
-        public string Diameter { get; set; }
-        public string Sort { get; set; }
-        public int Quantity { get; set; }
-        public decimal Volume { get; set; }
-        public decimal Price { get; set; }
-        public decimal TotalCost { get; set; }
-    }
-
-    /// <summary>
-    /// Totals are summed from the child rows on each read; AcceptLabelsChild must be set first.
-    /// </summary>
-    public class SortimentTtn
-    {
-        public string ProductionName { get; set; }
-        public string BreedName { get; set; }
-        public string Length { get; set; }
-        public string LabelNumber { get; set; }
-
-        public int TotalQuantity
-        {
-            get
-            {
-                return AcceptLabelsChild.Sum(x => x.Quantity);
-            }
-        }
-
-        public decimal TotalCost
-        {
-            get
-            {
-                return AcceptLabelsChild.Sum(x => x.TotalCost);
-            }
-        }
-
-        public decimal TotalVolume
-        {
-            get
-            {
-                return AcceptLabelsChild.Sum(x => x.Volume);
-            }
-        }
-        public List<SortimentDiametrGroup> AcceptLabelsChild { get; set; }
     }
 }

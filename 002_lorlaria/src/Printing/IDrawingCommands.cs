@@ -1,4 +1,4 @@
-namespace lorlaria.Printing
+namespace lorlaria.Android.Printing
 {
     public enum TextAlign
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 
-namespace lorlaria.Printing
+namespace lorlaria.Android.Printing
 {
     /// <summary>
     /// Each value is a distinct bit, so styles can be combined bitwise. Underline is the lowest bit

@@ -1,8 +1,8 @@
-using lorlaria.Printing;
+using lorlaria.Android.Printing;
 using System;
 using System.Threading.Tasks;
 
-namespace lorlaria.Printing
+namespace lorlaria.Android.Printing
 {
     /// <summary>
     /// Unlike IPrinter, the connection here is explicit: Connect reports success with a message,

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Every proxy is serialized under the root name "anyType", and the XmlType name tells the

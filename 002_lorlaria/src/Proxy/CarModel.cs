@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// The model links to its make through OwnerId.

@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// A trailer record; TrailerNumber is the value a Car's Trailers list refers to.

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// A trunk contract with its production lines; sold labels live only in memory on each line, so

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Volume-table row: the volume of a log of given diameter and length, for one breed and

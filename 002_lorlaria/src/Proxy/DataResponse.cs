@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Reply of a data request; Data holds the raw payload bytes, and UserAlert is text meant for

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// A forest plot; Id is numeric, unlike the string ids of most other proxies.

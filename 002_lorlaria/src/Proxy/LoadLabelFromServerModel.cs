@@ -1,6 +1,6 @@
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Result of loading a label from the server; when Check is false, Message says why.

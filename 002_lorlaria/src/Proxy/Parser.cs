@@ -1,16 +1,16 @@
-using lorlaria.ExportModel;
-using lorlaria.Bussines;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Business;
+using lorlaria.Android.Utils;
 using System.Collections.Generic;
 using System;
 using Xamarin.Forms;
 using System.Xml.Linq;
 using System.Threading.Tasks;
 using System.Linq;
-using lorlaria.Db;
-using lorlaria.ExportModel.Tables;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models.Tables;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Turns downloaded XML packages into typed records and stores them locally, one store call per

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Holds one subdivision id listed under a PDA record.

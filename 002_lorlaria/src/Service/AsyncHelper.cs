@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     internal static class AsyncHelper
     {

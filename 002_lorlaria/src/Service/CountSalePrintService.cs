@@ -1,7 +1,7 @@
-using lorlaria.Db;
-using lorlaria.ExportModel;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     public class CountSalePrintService
     {

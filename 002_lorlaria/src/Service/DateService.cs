@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 using Xamarin.Forms;
-using lorlaria.Db;
-using lorlaria.Proxy;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     public class DateService
     {

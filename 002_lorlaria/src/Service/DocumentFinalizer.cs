@@ -1,15 +1,15 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Models;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Domain.Models;
 using Serilog;
 using Xamarin.CommunityToolkit.ValueConverters;
-using WfLabelRegistryChild = lorlaria.ExportModel.WfLabelRegistryChild;
+using WfLabelRegistryChild = lorlaria.Android.Server.Models.WfLabelRegistryChild;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     /// <summary>
     /// Closes printed documents: stamps one registration time on the document, its nomenclature

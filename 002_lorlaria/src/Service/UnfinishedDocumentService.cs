@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Models;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Domain.Models;
 using lorlaria.Pages.ArhivePages.DocumentsPages;
-using lorlaria.Proxy;
-using lorlaria.Resources;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     public class UnfinishedDocumentService: IUnfinishedDocumentService
     {
@@ -59,31 +59,31 @@ namespace lorlaria.Service
                         switch (accept.Type_id)
                         {
                             case AcceptType.CuttingArea:
-                                tip = Resource.OnCuttingArea;
+                                tip = AppResources.OnCuttingArea;
                                 break;
                             case AcceptType.StockRoom:
-                                tip = Resource.OnStockRoom;
+                                tip = AppResources.OnStockRoom;
                                 break;
                             case AcceptType.Saw:
-                                tip = Resource.FromSaw;
+                                tip = AppResources.FromSaw;
                                 break;
                             case AcceptType.Violator:
-                                tip = Resource.FromViolators;
+                                tip = AppResources.FromViolators;
                                 break;
                             case AcceptType.Other:
-                                tip = Resource.OtherAccepts;
+                                tip = AppResources.OtherAccepts;
                                 break;
                         }
                         result.Add(new UnfinishedOperationsVm
                         {
                             DocDate = accept.Docdate.DateToShortFormat(), 
                             DocNum = accept.Docnum, 
-                            DocTypeDisplay = Resource.Accept, 
+                            DocTypeDisplay = AppResources.Accept, 
                             TtnNum = tip, 
                             Type = OperationTypeEnum.wfAccept,
                             AcceptType = accept.Type_id,
                             TitleView = accept.Docnum + " - " + accept.Docdate.DateToShortFormat(),
-                            DetailView = Resource.Accept + " " + tip
+                            DetailView = AppResources.Accept + " " + tip
                         });
                     }
                 }
@@ -98,11 +98,11 @@ namespace lorlaria.Service
                         {
                             DocDate = move.Docdate.DateToShortFormat(),
                             DocNum = move.Docnum,
-                            DocTypeDisplay = Resource.Move,
+                            DocTypeDisplay = AppResources.Move,
                             TtnNum = move.Ttn_doc_num,
                             Type = OperationTypeEnum.wfMove,
                             TitleView  = move.Docnum + " - " + move.Docdate.DateToShortFormat(),
-                            DetailView = Resource.Move + " - № " + Resource.Ttn + ":  " + move.Ttn_doc_num
+                            DetailView = AppResources.Move + " - № " + AppResources.Ttn + ":  " + move.Ttn_doc_num
                         });
                     }
                 }
@@ -117,11 +117,11 @@ namespace lorlaria.Service
                         {
                             DocDate = moveOut.Docdate.DateToShortFormat(),
                             DocNum = moveOut.Docnum,
-                            DocTypeDisplay = Resource.MoveOut,
+                            DocTypeDisplay = AppResources.MoveOut,
                             TtnNum = moveOut.Ttn_doc_num,
                             Type = OperationTypeEnum.wfMoveOut,
                             TitleView  = moveOut.Docnum + " - " + moveOut.Docdate.DateToShortFormat(),
-                            DetailView = Resource.MoveOut + " - № " + Resource.Ttn + ":  " + moveOut.Ttn_doc_num
+                            DetailView = AppResources.MoveOut + " - № " + AppResources.Ttn + ":  " + moveOut.Ttn_doc_num
                         }); 
                     }
                 }
@@ -136,11 +136,11 @@ namespace lorlaria.Service
                         {
                             DocDate = sale.Docdate.DateToShortFormat(),
                             DocNum = sale.Docnum,
-                            DocTypeDisplay = Resource.Sale,
+                            DocTypeDisplay = AppResources.Sale,
                             TtnNum = sale.Ttn_doc_num,
                             Type = OperationTypeEnum.wfSale,
                             TitleView  = sale.Docnum + " - " + sale.Docdate.DateToShortFormat(),
-                            DetailView = Resource.Sale + " - № " + Resource.Ttn + ":  " + sale.Ttn_doc_num
+                            DetailView = AppResources.Sale + " - № " + AppResources.Ttn + ":  " + sale.Ttn_doc_num
                         });
                     }
                 }
@@ -156,24 +156,24 @@ namespace lorlaria.Service
                         switch (invent.Type_id)
                         {
                             case "1":
-                                type = Resource.BalanceCheck;
+                                type = AppResources.BalanceCheck;
                                 break;
                             case "2":
-                                type = Resource.ReplaceLabel;
+                                type = AppResources.ReplaceLabel;
                                 break;
                             case "3":
-                                type = Resource.ChangeQuality;
+                                type = AppResources.ChangeQuality;
                                 break;
                         }
                         result.Add(new UnfinishedOperationsVm()
                         {
                             DocDate = invent.Docdate.DateToShortFormat(), 
                             DocNum = invent.Docnum, 
-                            DocTypeDisplay = Resource.Invent, 
+                            DocTypeDisplay = AppResources.Invent, 
                             TtnNum = type, 
                             Type = OperationTypeEnum.wfInvent,
                             TitleView = invent.Docnum + " - " + invent.Docdate.DateToShortFormat(),
-                            DetailView = Resource.Invent + " - " + type
+                            DetailView = AppResources.Invent + " - " + type
                         }); 
                     }
                 }

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using lorlaria.Db;
-using lorlaria.Proxy;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     public static class UserService
     {

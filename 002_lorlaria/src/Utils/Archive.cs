@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 using ICSharpCode.SharpZipLib.Zip;
 using LiteDB;
 
-namespace lorlaria.Utils
+namespace lorlaria.Android.Utils
 {
     public static class Archive
     {

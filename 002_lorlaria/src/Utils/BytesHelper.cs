@@ -4,7 +4,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 
-namespace lorlaria.Utils
+namespace lorlaria.Android.Utils
 {
     public static class BytesHelper
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace lorlaria.Utils
+namespace lorlaria.Android.Utils
 {
     public static class DateTimeHelper
     {

@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using lorlaria.Bussines;
+using lorlaria.Android.Business;
 
-namespace lorlaria.Utils
+namespace lorlaria.Android.Utils
 {
     public static class Ext
     {

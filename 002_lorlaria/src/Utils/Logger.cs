@@ -3,11 +3,11 @@ using System.Text;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using lorlaria.Bussines;
+using lorlaria.Android.Business;
 using Microsoft.AppCenter.Crashes;
 using Xamarin.Forms;
 
-namespace lorlaria.Utils
+namespace lorlaria.Android.Utils
 {
     public class Logger
     {

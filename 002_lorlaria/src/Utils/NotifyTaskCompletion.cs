@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Threading.Tasks;
 
-namespace lorlaria.Utils
+namespace lorlaria.Android.Utils
 {
     /// <summary>
     /// Wraps a task for data binding and raises change notifications for its state properties once

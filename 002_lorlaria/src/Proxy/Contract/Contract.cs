@@ -1,11 +1,11 @@
-using lorlaria.ExportModel;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 
-namespace lorlaria.Proxy.Contract
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Serialized under the root "anyType" with the XML type name "wfContract"; the inherited

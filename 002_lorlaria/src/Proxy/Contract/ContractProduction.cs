@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 
-namespace lorlaria.Proxy.Contract
+namespace lorlaria.Android.Server.Models
 {
     [XmlRoot(ElementName = "production")]
     public class ContractProduction

@@ -1,4 +1,4 @@
-namespace lorlaria.Proxy.Contract
+namespace lorlaria.Android.Server.Models
 {
     public class SaleLabel
     {

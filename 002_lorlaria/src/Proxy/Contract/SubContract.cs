@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 
-namespace lorlaria.Proxy.Contract
+namespace lorlaria.Android.Server.Models
 {
     public class SubContract
     {
