@@ -1,5 +1,4 @@
 using lorlaria.Android.Db;
-using Lorlaria.Core.Extensions;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages;
 using lorlaria.Android.Pages.AdminPages;

@@ -125,6 +125,11 @@ namespace lorlaria.Android.Business
         /// Rounds half away from zero by flipping the sign of the factor for values that are not
         /// positive. For example, 2.345 at 2 decimals gives 2.35 and −2.345 gives −2.35.
         /// </summary>
+        public static decimal Round(decimal d)
+        {
+            return Round(d, 2);
+        }
+
         public static decimal Round(decimal d, int decimals)
         {
             int sign = d > 0 ? 1 : -1; 

@@ -348,7 +348,7 @@ namespace lorlaria.Android.Business
         {
             var result = new List<ApplicationParameter>();
 
-            var openDocs = App.GetInstance<IUnfinishedDocumentService>().GetUnfinishedDocuments().ToList();
+            var openDocs = ServiceHelper.GetService<IUnfinishedDocumentService>().GetUnfinishedDocuments().ToList();
             // Example: "wfAccept=12;wfSale=7;". Every pair ends with ';', and with no open
             // documents the string is empty and BoolValue is false.
             var docs = openDocs.Aggregate("", (current, operation) => current + (operation.OperationTypeEnum.ToString() + "=" + operation.Docnum + ";"));

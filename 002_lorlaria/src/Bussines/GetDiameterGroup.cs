@@ -13,13 +13,13 @@ namespace lorlaria.Android.Business
         /// </summary>
         internal static string GetDiameterGroupId(decimal diameter, decimal length, string productionId, int breedId)
         {
-            var breed = App.GetInstance<IBreedService>().GetBreedById(breedId);
+            var breed = ServiceHelper.GetService<IBreedService>().GetBreedById(breedId);
             return GetDiameterGroupId(diameter, length, productionId, breed);
         }
 
         internal static string GetDiameterGroupId(decimal diameter, decimal length, string productionId, Breed breed)
         {
-            var service = App.GetInstance<IProductionService>();
+            var service = ServiceHelper.GetService<IProductionService>();
             var production = service.GetProductionById(productionId);
 
             var calcDiameter = CalculateData.GetDiameterEN(diameter, length, production, breed);

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using lorlaria.Android.Resources;
+using lorlaria.Android.Models;
 using lorlaria.Android.Service;
 using Plugin.Connectivity;
 

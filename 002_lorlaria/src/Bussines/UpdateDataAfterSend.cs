@@ -11,7 +11,7 @@ namespace lorlaria.Android.Business
         public static void UpdateData(DateTime dateTime)
         {
             //На данный момент: удаляется журнал исходящих документов, дата последнего обмена.
-            Db.GenericRepository.Delete<ExportModel.DocumentForExchange>(x => x.CreatedOn <= dateTime.AddMinutes(-1));
+            Db.GenericRepository.Delete<Models.DocumentForExchange>(x => x.CreatedOn <= dateTime.AddMinutes(-1));
             // Only one exchange record is kept, so the old one is cleared before the new time is
             // written.
             Db.GenericRepository.DeleteAll<Db.ExchangeModel>();

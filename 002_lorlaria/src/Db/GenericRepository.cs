@@ -7,7 +7,7 @@ using lorlaria.Android.Interfaces;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Utils;
 using LiteDB;
-using Xamarin.Forms;
+using lorlaria.Android.Service;
 
 namespace lorlaria.Android.Db
 {
@@ -20,6 +20,8 @@ namespace lorlaria.Android.Db
         private static LiteDatabase _liteDatabaseInstance;
 
         private const string Password = "<db-password>";
+
+        private const int CurrentDatabaseVersion = 2;
         
         /// <summary>
         /// Disposes and clears the instance so the next access to Db opens the database again from
@@ -48,9 +50,9 @@ namespace lorlaria.Android.Db
         {
             // The check must happen before LiteDatabase is constructed, because opening the
             // database creates the file.
-            var isExist = DependencyService.Get<IFileService>().DbFileExist("lorlaria.db");
+            var isExist = ServiceHelper.GetService<IFileService>().DbFileExist("lorlaria.db");
 
-            var connectionString = new ConnectionString($@"Filename={App.NewDatabasePath};Password={Password}");
+            var connectionString = new ConnectionString($@"Filename={ServiceHelper.GetService<IFileService>().GetDatabasePath(App.DatabaseFileName)};Password={Password}");
             var db = new LiteDatabase(connectionString);
 
             var specificationEntry = db.GetCollection<Specification>();
@@ -138,6 +140,15 @@ namespace lorlaria.Android.Db
         /// numbers. The values are inserted into the query text as they are, so subDivision must
         /// already be a valid query literal.
         /// </summary>
+        /// <summary>
+        /// The database file is readable by this version of the app only when it carries the
+        /// version a new file is given.
+        /// </summary>
+        public static bool IsDbVersionSupported()
+        {
+            return Db.UserVersion == CurrentDatabaseVersion;
+        }
+
         public static List<Accept> GetUnfinishedAccepts(long label, string subDivision)
         {
             return Db.GetCollection<Accept>().Query()

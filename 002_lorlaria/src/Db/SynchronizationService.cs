@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
 
@@ -64,7 +65,7 @@ namespace lorlaria.Android.Db
         /// </summary>
         private static async Task CleanupUnfinishedDocs(List<LabelRegistry> labelRegistries)
         {
-            var unfinishedDocumentService = App.GetInstance<IUnfinishedDocumentService>();
+            var unfinishedDocumentService = ServiceHelper.GetService<IUnfinishedDocumentService>();
 
             if (unfinishedDocumentService.UnfinishedDocsExists())
             {

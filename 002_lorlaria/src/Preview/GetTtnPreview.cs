@@ -3,7 +3,7 @@ using System.Linq;
 using lorlaria.Android.Business;
 using lorlaria.Android.Printing;
 using lorlaria.Android.Utils;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace lorlaria.Android.Preview
 {

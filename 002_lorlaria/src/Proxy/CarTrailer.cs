@@ -25,7 +25,7 @@ namespace lorlaria.Android.Server.Models
         /// Тип прицепа
         /// </summary>
         [XmlElement("trailer_type")]
-        public Models.TrailerType Type { get; set; }
+        public Domain.Models.TrailerType Type { get; set; }
         /// <summary>
         /// Уникальный идентификатор марки прицепа
         /// </summary>

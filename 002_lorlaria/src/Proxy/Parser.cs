@@ -3,12 +3,10 @@ using lorlaria.Android.Business;
 using lorlaria.Android.Utils;
 using System.Collections.Generic;
 using System;
-using Xamarin.Forms;
 using System.Xml.Linq;
 using System.Threading.Tasks;
 using System.Linq;
 using lorlaria.Android.Db;
-using lorlaria.Android.Server.Models.Tables;
 
 namespace lorlaria.Android.Server.Models
 {
@@ -32,7 +30,7 @@ namespace lorlaria.Android.Server.Models
             {
                 // If unpacking any one document throws, the exception leaves this method before
                 // the grouping step, so nothing from any package in the list is saved.
-                var types = Packing.UnPackingFromXml(item);
+                var types = DataSerializer.DeserializeFromXml(item);
 
                 listType.AddRange(types);
             }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using lorlaria.Android.Server.Models;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
 

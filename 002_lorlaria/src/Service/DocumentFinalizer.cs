@@ -6,7 +6,6 @@ using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Domain.Models;
 using Serilog;
-using Xamarin.CommunityToolkit.ValueConverters;
 using WfLabelRegistryChild = lorlaria.Android.Server.Models.WfLabelRegistryChild;
 
 namespace lorlaria.Android.Service
@@ -113,7 +112,7 @@ namespace lorlaria.Android.Service
             // built after Finalize has changed ttn.Docdate.
             var comment = $"ТТН №{ttn.Docnum} від {ttn.Docdate}";
             
-            var photoConverter = App.GetInstance<IImageService>();
+            var photoConverter = ServiceHelper.GetService<IImageService>();
             var photoFrontPath = await _imageService.PreparePhotoForTTN(sale.PhotoFrontPath, comment);
             var photoBackPath = await _imageService.PreparePhotoForTTN(sale.PhotoBackPath, comment);
             var photoSidePath =  await _imageService.PreparePhotoForTTN(sale.PhotoSidePath, comment);

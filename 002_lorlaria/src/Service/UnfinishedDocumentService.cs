@@ -18,7 +18,7 @@ namespace lorlaria.Android.Service
         public UnfinishedDocumentService(IDocumentService documentService)
         {
             _documentService = documentService;
-            _labelRegistryService = App.GetInstance<ILabelRegistryService>();
+            _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
         }
         
         
@@ -299,7 +299,7 @@ namespace lorlaria.Android.Service
             {
                 case OperationTypeEnum.wfAccept:
                     var accept = _documentService.GetAcceptByDocNumber(doc.DocNum);
-                    App.GetInstance<IJournalService>().RemoveAcceptFromJournal(accept.Journal_num, accept.Docnum);
+                    ServiceHelper.GetService<IJournalService>().RemoveAcceptFromJournal(accept.Journal_num, accept.Docnum);
                     labelsAmount = accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number).ToList();
                     _labelRegistryService.RemoveCurrentChild(labelsAmount, accept);
                     GenericRepository.Delete<Accept>(x => x.Docnum == doc.DocNum);

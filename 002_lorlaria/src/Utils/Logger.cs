@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using lorlaria.Android.Business;
 using Microsoft.AppCenter.Crashes;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
 namespace lorlaria.Android.Utils
 {

@@ -43,7 +43,7 @@ namespace lorlaria.Android.Business
                 // Drops anyType elements whose first attribute is not a key of ClassMapping before
                 // deserializing, so unknown kinds are skipped. Elements with no attribute are
                 // kept.
-                xDocument.Descendants("anyType").Where(x => x.FirstAttribute != null && !EntitySynchronizationService.ClassMapping.ContainsKey(x.FirstAttribute.Value)).Remove();
+                xDocument.Descendants("anyType").Where(x => x.FirstAttribute != null && !Parser.ClassMapping.ContainsKey(x.FirstAttribute.Value)).Remove();
                 result = (anyType[])formatter.Deserialize(xDocument.CreateReader());
 
             }

@@ -25,7 +25,7 @@ namespace lorlaria.Android.Business
         {
             var productionService = ServiceHelper.GetService<IProductionService>();
             var production = productionService.GetProductionById(productionId);
-            var calcDiameter = WoodMeasurementUtility.GetDiameterEn(diameter, length, production, breed);
+            var calcDiameter = CalculateData.GetDiameterEN(diameter, length, production, breed);
             DiameterGroupTable oneParentBreed = null;
             DiameterGroupTable twoParentBreed = null;
             string diameterGroupId = "";

@@ -116,15 +116,15 @@ public class GenericPreviewModel
     /// Each label volume is rounded to four decimals before summing, so the total equals the sum of
     /// the printed values rather than the rounded exact sum.
     /// </summary>
-    public decimal SortimentTotalVolume { get => SortimentAcceptLabels.Sum(x => WoodMeasurementUtility.Round(x.Volume, 4)); }
+    public decimal SortimentTotalVolume { get => SortimentAcceptLabels.Sum(x => CalculateData.Round(x.Volume, 4)); }
 
     public List<WtabelHelperModel> WtabelAcceptLabels { get; set; }
-    public decimal WtabelTotalVolume { get => WtabelAcceptLabels.Sum(x => WoodMeasurementUtility.Round(x.Volume, 4)); }
+    public decimal WtabelTotalVolume { get => WtabelAcceptLabels.Sum(x => CalculateData.Round(x.Volume, 4)); }
 
     public List<HlustHelperModel> HlustAcceptLabels { get; set; }
-    public decimal HlustTotalVolume { get => HlustAcceptLabels.Sum(x => WoodMeasurementUtility.Round(x.Volume, 4)); }
+    public decimal HlustTotalVolume { get => HlustAcceptLabels.Sum(x => CalculateData.Round(x.Volume, 4)); }
     public List<BatchHelperModel> BatchAcceptLabels { get; set; }
-    public decimal BatchTotalVolume { get => BatchAcceptLabels.Sum(x => WoodMeasurementUtility.Round(x.Volume, 4)); }
+    public decimal BatchTotalVolume { get => BatchAcceptLabels.Sum(x => CalculateData.Round(x.Volume, 4)); }
 
     /// <summary>
     /// Counts labels, not pieces: a batch label adds one no matter how many items or Quantity it

@@ -248,7 +248,7 @@ public static class GetTtnPreviewModel
                         // The displayed price is rounded to two places, but cost is computed from
                         // the unrounded price, e.g. 12.345 × 2 m³ = 24.69.
                         var price = sptr.Price.ToDecimal();
-                        sortiment.Price = WoodMeasurementUtility.Round(price, 2);
+                        sortiment.Price = CalculateData.Round(price, 2);
                         // Unlike the stack branch, this cost is left unrounded.
                         var costPrice = price * childItem.Volume;
                         sortiment.CostPrice = costPrice;
@@ -270,10 +270,10 @@ public static class GetTtnPreviewModel
                     if (modifier == OperationTypeEnum.wfSale && sptr != null)
                     {
                         var price = sptr.Price.ToDecimal();
-                        wtabel.Price = WoodMeasurementUtility.Round(price, 2);
+                        wtabel.Price = CalculateData.Round(price, 2);
                         var costPrice = price * childItem.Volume;
                         // Stack cost is rounded to two places.
-                        wtabel.CostPrice = WoodMeasurementUtility.Round(costPrice, 2);
+                        wtabel.CostPrice = CalculateData.Round(costPrice, 2);
                     }
                     model.WtabelAcceptLabels.Add(wtabel);
                     break;
@@ -282,7 +282,7 @@ public static class GetTtnPreviewModel
                     if (modifier == OperationTypeEnum.wfSale && sptr != null)
                     {
                         var price = sptr.Price.ToDecimal();
-                        hlust.Price = WoodMeasurementUtility.Round(price, 2);
+                        hlust.Price = CalculateData.Round(price, 2);
                         var costPrice = price * childItem.Volume;
                         hlust.CostPrice = costPrice;
                     }

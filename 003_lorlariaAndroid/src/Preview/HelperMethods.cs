@@ -36,7 +36,7 @@ namespace lorlaria.Android.Preview
                     LabelNumber = labelnum,
                     Length = wfLabelRegistryChild.Length.ToString(CultureInfo.InvariantCulture),
                     ProductionName = production?.NamePrint ?? production?.Name,
-                    Volume = Business.WoodMeasurementUtility.Round(wfLabelRegistryChild.Volume, 4),
+                    Volume = Business.CalculateData.Round(wfLabelRegistryChild.Volume, 4),
                     Width = wfLabelRegistryChild.Width.ToString(CultureInfo.InvariantCulture),
                     Status = wfLabelRegistryChild.Status_id,
                     Sort = sort?.Name
@@ -180,7 +180,7 @@ namespace lorlaria.Android.Preview
                 {
                     Diameter = wfLabelRegistryChild.Diameter.ToString(CultureInfo.InvariantCulture),
                     LabelNumber = labelnum,
-                    Volume = Business.WoodMeasurementUtility.Round(wfLabelRegistryChild.Volume, 4),
+                    Volume = Business.CalculateData.Round(wfLabelRegistryChild.Volume, 4),
                     Length = wfLabelRegistryChild.Length.ToString(CultureInfo.InvariantCulture),
                     BreedName = breend?.Name + "(" + breend?.LatShortName + ")",
                     ProductionName = production?.NamePrint ?? production?.Name,

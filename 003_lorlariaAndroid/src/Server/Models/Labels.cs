@@ -186,7 +186,7 @@ public class BatchItem
         // Always computed, rounded to 2 places, e.g. price 100 × quantity 12 × volume 0.25 =
         // 300.00; the empty setter only lets XmlSerializer read the element, and incoming values
         // are dropped.
-        get => WoodMeasurementUtility.Round(Price * Quantity * Volume, 2);
+        get => CalculateData.Round(Price * Quantity * Volume, 2);
         set { }
     }
 

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace lorlaria.Android.Server.Models;
+
+[XmlRoot("anyType")]
+[XmlType(TypeName = "wfCarrier")]
+public class Carrier : anyType
+{
+    [XmlElement("id")]
+    public string Id { get; set; }
+
+    [XmlElement("name")]
+    public string Name { get; set; }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace lorlaria.Android.Server.Models;
+
+[XmlRoot("anyType")]
+[XmlType(TypeName = "wfSection")]
+public class Section : anyType
+{
+    [XmlElement("id")]
+    public string Id { get; set; }
+
+    [XmlElement("name")]
+    public string Name { get; set; }
+}
