@@ -8,7 +8,9 @@ using System.Threading;
 using lorlaria.Android.Printing;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;
+using lorlaria.Android.Service.PrintServices;
 using LiteDB;
 
 namespace lorlaria.Android.Business
@@ -326,7 +328,7 @@ namespace lorlaria.Android.Business
             // message says 1.
             var count = list
                 .Count(x => x is LabelRegistry == false
-                            && x is ExportModel.Specification == false
+                            && x is Specification == false
                             && x is Journal_Accept_CuttingArea == false);
 
             var message = $"{AppResources.Sent} {count} {AppResources.Documents}";

@@ -135,6 +135,8 @@ namespace lorlaria.Android.Server.Models
 
         [XmlIgnore] public string PhotoBackPath { get; set; }
 
+        [XmlIgnore] public string PhotoSortimentPath { get; set; }
+
         [XmlIgnore] public bool IsBatch { get; set; }
 
         [XmlIgnore]

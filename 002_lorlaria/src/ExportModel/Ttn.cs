@@ -171,6 +171,9 @@ namespace lorlaria.Android.Server.Models
         [XmlElement(ElementName = "trailer_type")]
         public TrailerType? TrailerType { get; set; }
 
+        [XmlElement(ElementName = "is_military_dislocation")]
+        public bool? IsMilitaryDislocation { get; set; }
+
         [XmlElement(ElementName = "trailer_brand")]
         public string TrailerMarkaId { get; set; }
 

@@ -33,6 +33,12 @@ namespace lorlaria.Android.Domain.Models
         /// [Склад] Другое
         /// </summary>
         [XmlEnum("5")]
-        Other = 5
+        Other = 5,
+        [XmlEnum("6")]
+        acceptTapesFromReeling = 6,
+        [XmlEnum("7")]
+        outGoods = 7,
+        [XmlEnum("8")]
+        MoveBetweenOperationsInventory = 8
     }
 }

@@ -38,6 +38,22 @@ namespace lorlaria.Android.Domain.Models
         /// </summary>
         [Description("wfJournal_Accept_CuttingArea")]
         [XmlEnum("wfJournal_Accept_CuttingArea")]
-        wfJournal_Accept_CuttingArea = 6
+        wfJournal_Accept_CuttingArea = 6,
+
+        [Description("wfCutting")]
+        [XmlEnum("wfCutting")]
+        wfCutting = 7,
+
+        [Description("wfOper220")]
+        [XmlEnum("wfOper220")]
+        wfOper220 = 8,
+
+        [Description("wfOper320")]
+        [XmlEnum("wfOper320")]
+        wfOper320 = 9,
+
+        [Description("wfOperAdd220")]
+        [XmlEnum("wfOperAdd220")]
+        wfOperAdd220 = 10
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Server.Models;
 using lorlaria.Android.Utils;
 
 namespace lorlaria.Android.Preview
@@ -18,24 +19,24 @@ namespace lorlaria.Android.Preview
             // Removed records are included so a document can still be printed after its data was
             // soft-deleted. If no inventory has this number, invent is null and the next line
             // throws.
-            var invent = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.Invent>(x => x.Docnum == docNumber);
-            var store = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Store>(x => x.Id == invent.Store_id);
+            var invent = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Invent>(x => x.Docnum == docNumber);
+            var store = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Store>(x => x.Id == invent.Store_id);
             var fields = new List<(string FiledName, string FiledUsedArea)>();
             // Fields are collected once per name: two labels on the same field give one entry.
             // Labels whose field is not found are skipped.
             foreach (var item in invent.Nomenclature.WfInventNomenclature)
             {
-                var labelRegistry = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.LabelRegistry>(x => x.Id == item.Number);
+                var labelRegistry = Db.GenericRepository.FirstOrDefaultIncludeRemoved<LabelRegistry>(x => x.Id == item.Number);
                 // labelRegistry is dereferenced without a null check, so a nomenclature item with
                 // no matching registry entry throws here.
-                var field = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Field>(x => x.Id == labelRegistry.Field_id);
+                var field = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Field>(x => x.Id == labelRegistry.Field_id);
                 if (field != null)
                     if (!fields.Any(x => x.FiledName == field.Name))
                         fields.Add((field.Name, field.UsedArea));
             }
             // Missing chief or person records leave empty or null text rather than failing.
-            var chief = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Person>(x => x.Id == invent.Chief_id);
-            var user = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Person>(x => x.Id == invent.Person_id);
+            var chief = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Person>(x => x.Id == invent.Chief_id);
+            var user = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Person>(x => x.Id == invent.Person_id);
             InventPreviewModel inventPreviewModel = new InventPreviewModel()
             {
                 ChiefName = chief?.Name ?? "",
@@ -74,7 +75,7 @@ namespace lorlaria.Android.Preview
             // source document and its acceptance record for this inventory.
             foreach (var item in invent.Nomenclature.WfInventNomenclature)
             {
-                var labelRegistry = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.LabelRegistry>(x => x.Id == item.Number);
+                var labelRegistry = Db.GenericRepository.FirstOrDefaultIncludeRemoved<LabelRegistry>(x => x.Id == item.Number);
                 var labelChild = labelRegistry.FirstChildOrDefault();
                 // A label with no child still adds an entry, with an empty number and date.
                 // Distinct below collapses repeats of the same document text.

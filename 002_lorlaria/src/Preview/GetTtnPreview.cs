@@ -300,7 +300,7 @@ namespace lorlaria.Android.Preview
                                     {
                                         q.Key.Sort, q.First(b => b.Batches!=null).Batches,
                                         Quantity = q.Sum(s => s.Quantity), Volume = q.Sum(v => v.Volume),
-                                        q.Key.Price, Cost = q.Sum(t => t.CostPrice).Round(2)
+                                        q.Key.Price, Cost = CalculateData.Round(q.Sum(t => t.CostPrice), 2)
                                     }).OrderBy(x => x.Sort).ToList()
                                 }).ToList();
                             drawingCommands.PositionY -= 5;
@@ -806,7 +806,7 @@ namespace lorlaria.Android.Preview
                                     {
                                         q.Key.Sort, q.First(b => b.Batches != null).Batches,
                                         Quantity = q.Sum(s => s.Quantity), Volume = q.Sum(v => v.Volume),
-                                        q.Key.Price, Cost = q.Sum(t => t.CostPrice).Round(2)
+                                        q.Key.Price, Cost = CalculateData.Round(q.Sum(t => t.CostPrice), 2)
                                     }).OrderBy(x => x.Sort).ToList()
                                 }).ToList();
                             drawingCommands.PositionY -= 5;

@@ -120,6 +120,8 @@ namespace lorlaria.Android.Preview
 
         public string TtnType { get; set; }
 
+        public bool IsMilitaryDislocation { get; set; }
+
         public string Railway_bill { get; set; }
 
 

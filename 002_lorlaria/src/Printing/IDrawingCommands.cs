@@ -66,6 +66,8 @@ namespace lorlaria.Android.Printing
         /// <param name="text">Отображаемый текст</param>
         void MultiLineTextFontB(string text, bool width, int y_startDraw = 15, int x_startDraw = 5, TextAlign textAlign = TextAlign.Left, bool scrollYPos = false);
 
+        void MultiLineTextFontB(string text, bool width, int y_startDraw, TextAlign textAlign, bool scrollYPos);
+
         /// <summary>
         /// Метод отрисовки текста, стилем FontA
         /// </summary>
@@ -85,7 +87,7 @@ namespace lorlaria.Android.Printing
         /// text5 to text7 and space are optional here, while the Wtabel variant requires all seven
         /// texts.
         /// </summary>
-        void TextFontAWithSpaces(string text1, string text2, string text3, string text4, string text5 = null, string text6 = null, string text7 = null, bool space = false);
+        void TextFontAWithSpaces(string text1, string text2, string text3, string text4, string text5 = null, string text6 = null, string text7 = null, bool space = false, bool dontshift = true);
         void TextFontAWithSpacesWtabel(string text1, string text2, string text3, string text4, string text5, string text6, string text7);
 
         /// <summary>
@@ -134,7 +136,7 @@ namespace lorlaria.Android.Printing
         /// </summary>
         /// <param name="drawDoubleLineAtEnd">Надо ли рисовать линию в конце</param>
         /// <returns>Путь где лежит картинка</returns>
-        string SaveBitmap(string fileName, bool drawDoubleLineAtEnd = true);
+        string SaveBitmap(string fileName, bool drawDoubleLineAtEnd = true, bool printint = true);
 
         /// <summary>
         /// Удаляет картинку по пути

@@ -1,7 +1,7 @@
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Android.Service
+namespace lorlaria.Android.Service.PrintServices
 {
     public class CountSalePrintService
     {

@@ -17,9 +17,9 @@ namespace lorlaria.Android.Service
         /// false with the last exchange or specification time - if that time is later than the device time
         /// true otherwise
         /// </returns>
-        public static (bool, DateTime) ValidateDateTime()
+        public static async Task<(bool, DateTime)> ValidateDateTime()
         {
-            var serverUtcTime = DependencyService.Get<ILorlariaProxy>().GetTime();
+            var serverUtcTime = await ServiceHelper.GetService<ILorlariaProxy>().GetTime();
             if (serverUtcTime != null)
             {
                 // Server time is in UTC, so it is compared with DateTime.UtcNow, not local time; a

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using lorlaria.Android.Db;
+using lorlaria.Android.Db.Models;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Domain.Models;

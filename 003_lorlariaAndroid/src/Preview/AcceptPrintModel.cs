@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using lorlaria.Android.Business;
-using lorlaria.Android.Contracts.Helpers;
 using lorlaria.Android.Domain.Models;
 
 namespace lorlaria.Android.Preview;

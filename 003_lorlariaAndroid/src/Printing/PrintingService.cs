@@ -1,10 +1,8 @@
 using System;
 using lorlaria.Android.Domain.Models;
-using lorlaria.Android.DataAccess;
 using lorlaria.Android.Preview;
 using System.Text.RegularExpressions;
 using lorlaria.Android.Business;
-using lorlaria.Android.Contracts.Helpers;
 
 namespace lorlaria.Android.Printing;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
-using lorlaria.Android.Data;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Utils;

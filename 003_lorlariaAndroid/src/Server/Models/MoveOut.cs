@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
-using lorlaria.Android.Data;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Utils;
