@@ -3,14 +3,19 @@ using lorlaria.Android.Db;
 namespace lorlaria.Android.Printing;
 
 /// <summary>
-/// Reads the printer settings kept in the local database; with none saved, a printer with no
-/// address and the default print options.
+/// The printer settings (model and Bluetooth address) kept in the app's database as one record.
+/// With none saved yet, an empty PrinterData comes back, which is not valid until the model and
+/// address are set.
 /// </summary>
 public class PrinterInfoProvider
 {
     public PrinterData GetSettings()
     {
-        return GenericRepository.FirstOrDefaultIncludeRemoved<PrinterData>(x => x.Id == 1)
-               ?? new PrinterData { Id = 1 };
+        return GenericRepository.FirstOrDefaultIncludeRemoved<PrinterData>(x => true) ?? new PrinterData();
+    }
+
+    public void SaveSettings(PrinterData printerData)
+    {
+        GenericRepository.Upsert(printerData);
     }
 }
