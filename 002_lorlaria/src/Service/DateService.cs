@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using lorlaria.ExportModel;
-using Xamarin.Forms;
-using lorlaria.Db;
-using lorlaria.Proxy;
+using lorlaria.Android.Server.Models;
+using Microsoft.Maui.Controls;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     public class DateService
     {
@@ -17,9 +17,9 @@ namespace lorlaria.Service
         /// false with the last exchange or specification time - if that time is later than the device time
         /// true otherwise
         /// </returns>
-        public static (bool, DateTime) ValidateDateTime()
+        public static async Task<(bool, DateTime)> ValidateDateTime()
         {
-            var serverUtcTime = DependencyService.Get<ILorlariaProxy>().GetTime();
+            var serverUtcTime = await ServiceHelper.GetService<ILorlariaProxy>().GetTime();
             if (serverUtcTime != null)
             {
                 // Server time is in UTC, so it is compared with DateTime.UtcNow, not local time; a
