@@ -1,8 +1,8 @@
 using System;
 using System.Globalization;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Converters
+namespace lorlaria.Android.Utils
 {
     public class LongToStringConverter : IValueConverter
     {

@@ -1,11 +1,11 @@
-using lorlaria.Models;
-using lorlaria.Utils;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Utils;
 using LiteDB;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Serialized under the shared root element "anyType"; the XmlType name "wfAccept" is what
@@ -142,39 +142,39 @@ namespace lorlaria.ExportModel
     [XmlInclude(typeof(Invent))]
     [XmlInclude(typeof(Specification))]
     [XmlInclude(typeof(CountPrint))]
-    [XmlInclude(typeof(Proxy.Division))]
-    [XmlInclude(typeof(Proxy.User))]
-    [XmlInclude(typeof(Proxy.Breed))]
-    [XmlInclude(typeof(Proxy.RegionalOffice))]
-    [XmlInclude(typeof(Proxy.Cubature))]
-    [XmlInclude(typeof(Proxy.CubatureTree))]
-    [XmlInclude(typeof(Proxy.Currency))]
-    [XmlInclude(typeof(Proxy.CutType))]
-    [XmlInclude(typeof(Proxy.DeliveryTerm))]
-    [XmlInclude(typeof(Proxy.DiameterGroup))]
-    [XmlInclude(typeof(Proxy.Field))]
-    [XmlInclude(typeof(Proxy.HeightClass))]
-    [XmlInclude(typeof(Proxy.OwnNeeds))]
-    [XmlInclude(typeof(Proxy.Partner))]
-    [XmlInclude(typeof(Proxy.Person))]
-    [XmlInclude(typeof(Proxy.Production))]
-    [XmlInclude(typeof(Proxy.Sort))]
-    [XmlInclude(typeof(Proxy.Store))]
-    [XmlInclude(typeof(Proxy.SubDivision))]
-    [XmlInclude(typeof(Proxy.WoodTicket))]
-    [XmlInclude(typeof(Proxy.WorkContract))]
-    [XmlInclude(typeof(Proxy.PDA))]
-    [XmlInclude(typeof(Proxy.Quarter))]
-    [XmlInclude(typeof(Proxy.Section))]
-    [XmlInclude(typeof(Proxy.Contract))]
-    [XmlInclude(typeof(Proxy.CarMarka))]
-    [XmlInclude(typeof(Proxy.Car))]
-    [XmlInclude(typeof(Proxy.Driver))]
-    [XmlInclude(typeof(Proxy.Carrier))]
-    [XmlInclude(typeof(Proxy.CarModel))]
-    [XmlInclude(typeof(Proxy.CarType))]
-    [XmlInclude(typeof(Proxy.CarTrailer))]
-    [XmlInclude(typeof(Proxy.ApplicationParameter))]
+    [XmlInclude(typeof(Division))]
+    [XmlInclude(typeof(User))]
+    [XmlInclude(typeof(Breed))]
+    [XmlInclude(typeof(RegionalOffice))]
+    [XmlInclude(typeof(Cubature))]
+    [XmlInclude(typeof(CubatureTree))]
+    [XmlInclude(typeof(Currency))]
+    [XmlInclude(typeof(CutType))]
+    [XmlInclude(typeof(DeliveryTerm))]
+    [XmlInclude(typeof(DiameterGroup))]
+    [XmlInclude(typeof(Field))]
+    [XmlInclude(typeof(HeightClass))]
+    [XmlInclude(typeof(OwnNeeds))]
+    [XmlInclude(typeof(Partner))]
+    [XmlInclude(typeof(Person))]
+    [XmlInclude(typeof(Production))]
+    [XmlInclude(typeof(Sort))]
+    [XmlInclude(typeof(Store))]
+    [XmlInclude(typeof(SubDivision))]
+    [XmlInclude(typeof(WoodTicket))]
+    [XmlInclude(typeof(WorkContract))]
+    [XmlInclude(typeof(PDA))]
+    [XmlInclude(typeof(Quarter))]
+    [XmlInclude(typeof(Section))]
+    [XmlInclude(typeof(Contract))]
+    [XmlInclude(typeof(CarMarka))]
+    [XmlInclude(typeof(Car))]
+    [XmlInclude(typeof(Driver))]
+    [XmlInclude(typeof(Carrier))]
+    [XmlInclude(typeof(CarModel))]
+    [XmlInclude(typeof(CarType))]
+    [XmlInclude(typeof(CarTrailer))]
+    [XmlInclude(typeof(ApplicationParameter))]
     public class anyType
     {
         /// <summary>

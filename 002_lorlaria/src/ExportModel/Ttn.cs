@@ -1,8 +1,8 @@
 using LiteDB;
 using System.Xml.Serialization;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Same root as the other export models; the element type is "wfTTN".
@@ -170,6 +170,9 @@ namespace lorlaria.ExportModel
 
         [XmlElement(ElementName = "trailer_type")]
         public TrailerType? TrailerType { get; set; }
+
+        [XmlElement(ElementName = "is_military_dislocation")]
+        public bool? IsMilitaryDislocation { get; set; }
 
         [XmlElement(ElementName = "trailer_brand")]
         public string TrailerMarkaId { get; set; }
