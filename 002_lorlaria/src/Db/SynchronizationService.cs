@@ -1,12 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using lorlaria.ExportModel;
-using lorlaria.Proxy;
-using lorlaria.Service;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Db
+namespace lorlaria.Android.Db
 {
     public class SynchronizationService
     {
@@ -64,7 +65,7 @@ namespace lorlaria.Db
         /// </summary>
         private static async Task CleanupUnfinishedDocs(List<LabelRegistry> labelRegistries)
         {
-            var unfinishedDocumentService = App.GetInstance<IUnfinishedDocumentService>();
+            var unfinishedDocumentService = ServiceHelper.GetService<IUnfinishedDocumentService>();
 
             if (unfinishedDocumentService.UnfinishedDocsExists())
             {

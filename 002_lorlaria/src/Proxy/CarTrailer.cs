@@ -1,8 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using lorlaria.ExportModel;
+using lorlaria.Android.Server.Models;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// A trailer record; TrailerNumber is the value a Car's Trailers list refers to.
@@ -25,7 +25,7 @@ namespace lorlaria.Proxy
         /// Тип прицепа
         /// </summary>
         [XmlElement("trailer_type")]
-        public Models.TrailerType Type { get; set; }
+        public Domain.Models.TrailerType Type { get; set; }
         /// <summary>
         /// Уникальный идентификатор марки прицепа
         /// </summary>

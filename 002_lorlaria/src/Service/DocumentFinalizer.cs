@@ -1,15 +1,15 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Models;
+using lorlaria.Android.Db;
+using lorlaria.Android.Db.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Domain.Models;
 using Serilog;
-using Xamarin.CommunityToolkit.ValueConverters;
-using WfLabelRegistryChild = lorlaria.ExportModel.WfLabelRegistryChild;
+using WfLabelRegistryChild = lorlaria.Android.Server.Models.WfLabelRegistryChild;
 
-namespace lorlaria.Service
+namespace lorlaria.Android.Service
 {
     /// <summary>
     /// Closes printed documents: stamps one registration time on the document, its nomenclature
@@ -113,7 +113,7 @@ namespace lorlaria.Service
             // built after Finalize has changed ttn.Docdate.
             var comment = $"ТТН №{ttn.Docnum} від {ttn.Docdate}";
             
-            var photoConverter = App.GetInstance<IImageService>();
+            var photoConverter = ServiceHelper.GetService<IImageService>();
             var photoFrontPath = await _imageService.PreparePhotoForTTN(sale.PhotoFrontPath, comment);
             var photoBackPath = await _imageService.PreparePhotoForTTN(sale.PhotoBackPath, comment);
             var photoSidePath =  await _imageService.PreparePhotoForTTN(sale.PhotoSidePath, comment);
