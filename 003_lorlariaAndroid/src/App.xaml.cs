@@ -54,6 +54,7 @@ public partial class App : Application
     public static PDA? PDA { get; set; }
     public static string? PersonId { get; set; }
     public static string? Imei { get; set; }
+    public static string? ImagePath { get; set; }
 
     public App(IServiceProvider serviceProvider)
     {

@@ -56,7 +56,7 @@ namespace lorlaria.Android.Pages.Sync
                 // The archive password is the MD5 hash of the session id, so the server can derive
                 // it from the same session.
                 string pass = HashUtils.Md5Hash(auth.SessionId);
-                byte[] zipForSend = Packing.PackingToXmlAndZip(dataforSend.Item1, pass);
+                byte[] zipForSend = DataSerializer.SerializeToXmlAndZip(dataforSend.Item1, pass);
                 PutDataResponseModel response = await _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, true);
 
                 if (response.ResultCode == "0")

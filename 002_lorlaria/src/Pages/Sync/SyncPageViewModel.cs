@@ -222,7 +222,7 @@ namespace lorlaria.Android.Pages.Sync
 
                 if (dataForSend.Item1.Any())
                 {
-                    byte[] zipForSend = Packing.PackingToXmlAndZip(dataForSend.Item1, pass);
+                    byte[] zipForSend = DataSerializer.SerializeToXmlAndZip(dataForSend.Item1, pass);
                     SendMessage("Відправлення файлів...");
                     SendMessage(dataForSend.Item2);
                     cancellationToken.ThrowIfCancellationRequested();
@@ -265,7 +265,7 @@ namespace lorlaria.Android.Pages.Sync
                                         response = await Task.Run(async () => 
                                         {
                                             dataForSend = dataService.GetDataForSend(cancellationToken, docnum, stringDocType);
-                                            zipForSend = Packing.PackingToXmlAndZip(dataForSend.Item1, pass);
+                                            zipForSend = DataSerializer.SerializeToXmlAndZip(dataForSend.Item1, pass);
                                             return await _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, false);
                                         });
                                         continue;

@@ -1,6 +1,7 @@
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Resources;
+using lorlaria.Android.Server.Models;
 
 namespace lorlaria.Android.Pages.GeneralPages;
 

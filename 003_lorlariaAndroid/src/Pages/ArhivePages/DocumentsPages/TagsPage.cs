@@ -72,7 +72,7 @@ public class TagsPageViewModel : ObservableProperty
 
     public TagsPageViewModel()
     {
-        AllLabels = GenericRepository.GetList<LabelRegistry>().OrderByDescending(x => x.Id).ToList();
+        AllLabels = GenericRepository.Find<LabelRegistry>().OrderByDescending(x => x.Id).ToList();
         AddItemsCommand = new Command(AddItems);
         Refresh();
     }
