@@ -30,6 +30,8 @@ namespace Microsoft.Maui
 			var handler = new ActivityWindowHandler (this);
 			handler.SetMauiContext (mauiContext);
 			Window.Handler = handler;
+			// a modal page is shown by the platform too
+			Window.ModalPushing += (s, e) => PlatformHandlers.Attach (e.Modal, mauiContext);
 			((IWindow) Window).Created ();
 			((IWindow) Window).Activated ();
 		}

@@ -1,9 +1,13 @@
 // Stand-in for MAUI's Android application class (Microsoft.Maui.MauiApplication): OnCreate builds the
-// MAUI app (CreateMauiApp) and creates its IApplication; the platform's Essentials are in place first.
+// MAUI app (CreateMauiApp) and creates its IApplication; the platform's Essentials and
+// named font sizes are in place first.
 using System;
 using Android.Runtime;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Hosting;
+using Microsoft.Maui.Platform;
 
 namespace Microsoft.Maui
 {
@@ -26,6 +30,7 @@ namespace Microsoft.Maui
 		public override void OnCreate ()
 		{
 			Essentials.Install (GetType ().Assembly);
+			DependencyService.Register<IFontNamedSizeService, FontNamedSizeService> ();
 			var mauiApp = CreateMauiApp ();
 			Services = mauiApp.Services;
 			Application = Services.GetRequiredService<IApplication> ();
