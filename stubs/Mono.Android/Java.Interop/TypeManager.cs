@@ -15,5 +15,25 @@ namespace Java.Interop
 				for (int i = 0; i < packages.Length; i++)
 					TypeManager.packages [packages [i]] = lookups [i];
 		}
+
+		/// <summary>The managed type name mapped to a Java class in a list sorted by Java name
+		/// ("java/Type:Managed.Type, Assembly"), or null when it has none.</summary>
+		public static string LookupTypeMapping (string[] mappings, string javaType)
+		{
+			int lo = 0, hi = mappings.Length - 1;
+			while (lo <= hi) {
+				int mid = lo + (hi - lo) / 2;
+				var entry = mappings [mid];
+				int colon = entry.IndexOf (':');
+				int c = string.CompareOrdinal (entry.Substring (0, colon), javaType);
+				if (c == 0)
+					return entry.Substring (colon + 1);
+				if (c < 0)
+					lo = mid + 1;
+				else
+					hi = mid - 1;
+			}
+			return null;
+		}
 	}
 }
