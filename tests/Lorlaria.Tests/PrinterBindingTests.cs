@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
 using Android.Runtime;
+using Honeywell.Connection;
 using Honeywell.Printer;
+using Honeywell.Printer.Configuration.EZ;
 using Xunit;
 
 namespace Lorlaria.Tests
@@ -42,6 +44,19 @@ namespace Lorlaria.Tests
 			parameters.MBarCodeHeight = -56;
 			Assert.Equal (-56, parameters.MBarCodeHeight);
 			Assert.Equal (0, new ParametersExPCL_LP ().MBarCodeHeight);
+		}
+
+		[Fact]
+		public void ListFromJavaGivesBackTheSameFontObjects ()
+		{
+			var fonts = new List<FontData> { new FontData (), new FontData () };
+			JniHost.Register (JavaClass (typeof (FontList)), "getFonts", "()Ljava/util/List;", (self, args) => JavaList<FontData>.ToLocalJniHandle (fonts));
+
+			var list = new FontList (Connection_TCP.CreateClient ("127.0.0.1", 9100)).Fonts;
+
+			Assert.Equal (2, list.Count);
+			Assert.Same (fonts [0], list [0]);
+			Assert.Same (fonts [1], list [1]);
 		}
 
 		[Fact]
