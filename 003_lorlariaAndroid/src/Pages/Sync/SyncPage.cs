@@ -40,13 +40,16 @@ public class SyncPage : UnregistredBasePage
         WeakReferenceMessenger.Default.Register<SyncPage, ValueChangedMessage<bool>, string>(this, "BlockBackButton",
             (page, message) => page._blockBackButton = message.Value);
 
-        _syncPageViewModel.PropertyChanged += async (s, e) =>
+        _syncPageViewModel.PropertyChanged += (s, e) =>
         {
             if (e.PropertyName == nameof(SyncPageViewModel.ExchangeButtonEnabled) && _syncPageViewModel.ExchangeButtonEnabled
                 && App.User == null && GenericRepository.Exist<User>(u => u.Id != null))
             {
-                Navigation.InsertPageBefore(new LoginPage(), this);
-                await Navigation.PopAsync();
+                Dispatcher.Dispatch(async () =>
+                {
+                    Navigation.InsertPageBefore(new LoginPage(), this);
+                    await Navigation.PopAsync();
+                });
             }
         };
 
