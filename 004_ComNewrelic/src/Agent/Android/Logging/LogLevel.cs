@@ -31,7 +31,7 @@ namespace Com.Newrelic.Agent.Android.Logging {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected LogLevel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal LogLevel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

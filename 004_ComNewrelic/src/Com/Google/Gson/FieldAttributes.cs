@@ -31,7 +31,7 @@ namespace Com.Newrelic.Com.Google.Gson {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected FieldAttributes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal FieldAttributes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

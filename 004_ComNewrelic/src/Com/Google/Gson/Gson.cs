@@ -31,7 +31,7 @@ namespace Com.Newrelic.Com.Google.Gson {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected Gson (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal Gson (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

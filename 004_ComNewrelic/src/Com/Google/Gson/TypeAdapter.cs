@@ -35,4 +35,25 @@ namespace Com.Newrelic.Com.Google.Gson {
 		{
 		}
 	}
+
+	[global::Android.Runtime.Register ("com/newrelic/com/google/gson/TypeAdapter", DoNotGenerateAcw=true)]
+	internal partial class TypeAdapterInvoker : TypeAdapter {
+		public TypeAdapterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/newrelic/com/google/gson/TypeAdapter", typeof (TypeAdapterInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+	}
 }

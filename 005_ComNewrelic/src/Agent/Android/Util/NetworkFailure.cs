@@ -31,7 +31,7 @@ namespace Com.Newrelic.Agent.Android.Util {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected NetworkFailure (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		internal NetworkFailure (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}

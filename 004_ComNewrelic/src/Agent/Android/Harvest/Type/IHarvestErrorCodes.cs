@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Newrelic.Agent.Android.Harvest.Type {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.newrelic.agent.android.harvest.type']/interface[@name='HarvestErrorCodes']"
-	[Register ("com/newrelic/agent/android/harvest/type/HarvestErrorCodes", "", "Com.Newrelic.Agent.Android.Harvest.Type.IHarvestErrorCodesInvoker")]
+	[global::Android.Runtime.Register ("com/newrelic/agent/android/harvest/type/HarvestErrorCodes", DoNotGenerateAcw=true)]
 	public partial interface IHarvestErrorCodes : IJavaObject, IJavaPeerable {
 	}
 }
