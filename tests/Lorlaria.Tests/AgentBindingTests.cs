@@ -3,12 +3,39 @@ using System.Collections.Concurrent;
 using Android.Runtime;
 using AgentLogManager = Com.Newrelic.Agent.Android.Logging.AgentLogManager;
 using Com.Newrelic.Agent.Android.Tracing;
+using NewRelic.MAUI.Plugin;
 using Xunit;
 
 namespace Lorlaria.Tests
 {
 	public class AgentBindingTests
 	{
+		const string AgentClass = "com/newrelic/agent/android/NewRelic";
+
+		[Fact]
+		public void PluginStartRunsTheAgentsBuilderAndStartThroughTheBinding ()
+		{
+			// the agent's Java side: the token it is built with, and the objects start is called on
+			var tokens = new ConcurrentBag<string> ();
+			var started = new ConcurrentBag<string> ();
+			JniHost.Register (AgentClass, "withApplicationToken", "(Ljava/lang/String;)Lcom/newrelic/agent/android/NewRelic;", (self, args) => {
+				tokens.Add (JniHost.GetString ((IntPtr) args [0]));
+				return JniHost.NewObject (AgentClass);
+			});
+			JniHost.Register (AgentClass, "start", "(Landroid/content/Context;)V", (self, args) => {
+				started.Add (JniHost.ClassName (self));
+				return null;
+			});
+
+			// as MauiProgram.StartNewRelic starts it
+			var config = new AgentStartConfiguration (true, true, LogLevel.ERROR, "DEFAULT", "DEFAULT",
+				true, true, true, false, true, false, true, false, true);
+			CrossNewRelic.Current.Start ("agent-binding-test-token", config);
+
+			Assert.Contains ("agent-binding-test-token", tokens);
+			Assert.Contains (AgentClass, started);
+		}
+
 		[Fact]
 		public void InstanceFieldsSetThroughBindingPropertiesReadBack ()
 		{
