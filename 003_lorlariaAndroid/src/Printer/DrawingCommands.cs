@@ -9,8 +9,9 @@ namespace lorlaria.Android.Printer
     /// <summary>
     /// Draws a document onto a receipt-wide bitmap (576 dots, the width of the ESC/POS printers) in
     /// the printers' two text styles: FontA, lines of 27 dots, and the smaller FontB, lines of 21.
-    /// PositionY is the top of the next line: single-line calls draw there and step down past their
-    /// line. SaveBitmap crops the bitmap below the last drawing and saves it as PNG.
+    /// PositionY is the baseline of the last line drawn: a text call steps down one line and draws
+    /// there, so the cursor stays on the last line it drew. SaveBitmap crops the bitmap just below
+    /// the cursor and saves it as PNG.
     /// </summary>
     public class DrawingCommands : IDrawingCommands
     {
@@ -49,7 +50,7 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// Draws one line with its top at y: from x for Left, centred or ending at the right margin
+        /// Draws one line on the baseline y: from x for Left, centred or ending at the right margin
         /// otherwise.
         /// </summary>
         private void DrawLineOfText(string text, int y, int x, TextAlign textAlign, global::Android.Graphics.Paint paint)
@@ -62,7 +63,7 @@ namespace lorlaria.Android.Printer
                 TextAlign.Right => Width - Margin - textWidth,
                 _ => x
             };
-            _canvas.DrawText(text, Math.Max(0, left), y + paint.TextSize, paint);
+            _canvas.DrawText(text, Math.Max(0, left), y, paint);
         }
 
         /// <summary>
@@ -96,12 +97,11 @@ namespace lorlaria.Android.Printer
 
         public void TextFontB(string text, TextAlign textAlign = TextAlign.Left, bool bold = false)
         {
+            PositionY += FontBLine;
             using (var paint = TextPaint(FontBSize, bold))
             {
                 DrawLineOfText(text, PositionY, Margin, textAlign, paint);
             }
-
-            PositionY += FontBLine;
         }
 
         public void MultiLineTextFontB(string text)
@@ -110,15 +110,15 @@ namespace lorlaria.Android.Printer
             {
                 foreach (var line in WrapLines(text, Width - 2 * Margin, paint))
                 {
-                    DrawLineOfText(line, PositionY, Margin, TextAlign.Left, paint);
                     PositionY += FontBLine;
+                    DrawLineOfText(line, PositionY, Margin, TextAlign.Left, paint);
                 }
             }
         }
 
         /// <summary>
-        /// Draws from y_startDraw and x_startDraw; with width set, lines are broken to fit between x
-        /// and the right margin. The cursor moves below the text only with scrollYPos.
+        /// Draws the lines under y_startDraw from x_startDraw; with width set, lines are broken to fit
+        /// between x and the right margin. The cursor moves to the last line only with scrollYPos.
         /// </summary>
         public void MultiLineTextFontB(string text, bool width, int y_startDraw = 15, int x_startDraw = 5, TextAlign textAlign = TextAlign.Left, bool scrollYPos = false)
         {
@@ -128,8 +128,8 @@ namespace lorlaria.Android.Printer
                 var y = y_startDraw;
                 foreach (var line in lines)
                 {
-                    DrawLineOfText(line, y, x_startDraw, textAlign, paint);
                     y += FontBLine;
+                    DrawLineOfText(line, y, x_startDraw, textAlign, paint);
                 }
 
                 if (scrollYPos)
@@ -143,53 +143,48 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// Lines broken to fit from positionX. A bold text leaves the cursor on its last line, a
-        /// regular one moves below it.
+        /// Lines broken to fit from positionX.
         /// </summary>
         public void MultiLineTextFontA(string text, TextAlign textAlign = TextAlign.Left, bool bold = false, int positionX = 5)
         {
             using (var paint = TextPaint(FontASize, bold))
             {
                 var lines = WrapLines(text, Width - Margin - positionX, paint);
-                for (var i = 0; i < lines.Count; i++)
+                foreach (var line in lines)
                 {
-                    DrawLineOfText(lines[i], PositionY, positionX, textAlign, paint);
-                    if (!bold || i < lines.Count - 1)
-                        PositionY += FontALine;
+                    PositionY += FontALine;
+                    DrawLineOfText(line, PositionY, positionX, textAlign, paint);
                 }
             }
         }
 
         public void TextFontA(string text, TextAlign textAlign = TextAlign.Left, bool bold = false, bool underline = false)
         {
+            PositionY += FontALine;
             using (var paint = TextPaint(FontASize, bold, underline))
             {
                 DrawLineOfText(text, PositionY, Margin, textAlign, paint);
             }
-
-            PositionY += FontALine;
         }
 
         public void TextFontARight(string text1, string text2, bool bold = false)
         {
+            PositionY += FontALine;
             using (var paint = TextPaint(FontASize, bold))
             {
                 DrawLineOfText(text1, PositionY, Margin, TextAlign.Left, paint);
                 DrawLineOfText(text2, PositionY, Margin, TextAlign.Right, paint);
             }
-
-            PositionY += FontALine;
         }
 
         public void TextFontBRightSign(string text1, string text2, bool bold = false)
         {
+            PositionY += FontBLine;
             using (var paint = TextPaint(FontBSize, bold))
             {
                 DrawLineOfText(text1, PositionY, Margin, TextAlign.Left, paint);
                 DrawLineOfText(text2, PositionY, Margin, TextAlign.Right, paint);
             }
-
-            PositionY += FontBLine;
         }
 
         /// <summary>
@@ -212,6 +207,7 @@ namespace lorlaria.Android.Printer
         private void DrawColumns(string[] texts, bool dontshift)
         {
             var columnWidth = (Width - 2 * Margin) / Math.Max(1, texts.Length);
+            PositionY += FontALine;
             using (var paint = TextPaint(texts.Length > 4 ? FontBSize : FontASize, false))
             {
                 for (var i = 0; i < texts.Length; i++)
@@ -223,8 +219,6 @@ namespace lorlaria.Android.Printer
                     DrawLineOfText(text, PositionY, x, TextAlign.Left, paint);
                 }
             }
-
-            PositionY += FontALine;
         }
 
         public void Title(string text, TextAlign textAlign = TextAlign.Center)
@@ -233,14 +227,14 @@ namespace lorlaria.Android.Printer
             {
                 foreach (var line in WrapLines(text, Width - 2 * Margin, paint))
                 {
-                    DrawLineOfText(line, PositionY, Margin, textAlign, paint);
                     PositionY += TitleLine;
+                    DrawLineOfText(line, PositionY, Margin, textAlign, paint);
                 }
             }
         }
 
         /// <summary>
-        /// A dashed rule across the page.
+        /// A dashed rule across the page under the cursor.
         /// </summary>
         public void Line()
         {
@@ -256,8 +250,8 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// Two rules across the page and an empty line under them, so stepping back one FontA line
-        /// puts the next text right under the rules.
+        /// Two rules across the page under the cursor and an empty line under them, so stepping back
+        /// one FontA line puts the next text right under the rules.
         /// </summary>
         public void DoubleLine()
         {
@@ -268,7 +262,7 @@ namespace lorlaria.Android.Printer
                 _canvas.DrawLine(Margin, PositionY + 11, Width - Margin, PositionY + 11, paint);
             }
 
-            PositionY += 16 + FontALine;
+            PositionY += 11 + FontALine;
         }
 
         public void EmptyLine()
@@ -277,15 +271,15 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// A Code 128 barcode from xStart at the cursor, yStart dots high.
+        /// A Code 128 barcode from xStart under the cursor, yStart dots high.
         /// </summary>
         public void Barcode(string data, int xStart, int yStart)
         {
             var matrix = new MultiFormatWriter().encode(data, BarcodeFormat.CODE_128, 0, yStart,
                 new Dictionary<EncodeHintType, object> { { EncodeHintType.MARGIN, 0 } });
             var scale = Math.Max(1, (Width - Margin - xStart) / matrix.Width);
-            DrawMatrix(matrix, xStart, PositionY, scale, Math.Max(1, yStart / matrix.Height));
-            PositionY += yStart;
+            DrawMatrix(matrix, xStart, PositionY + 6, scale, Math.Max(1, yStart / matrix.Height));
+            PositionY += 6 + yStart;
         }
 
         /// <summary>
@@ -332,7 +326,8 @@ namespace lorlaria.Android.Printer
             if (drawDoubleLineAtEnd)
                 DoubleLine();
 
-            var height = Math.Clamp(PositionY, 1, TemplateHeight);
+            // Below the baseline are the letters' descenders.
+            var height = Math.Clamp(PositionY + 10, 1, TemplateHeight);
             var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), fileName + ".png");
             using (var cropped = Bitmap.CreateBitmap(_bitmap, 0, 0, Width, height))
             using (var stream = File.Create(path))
