@@ -1,16 +1,14 @@
-using lorlaria.ExportModel;
-using lorlaria.Bussines;
-using lorlaria.Utils;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Business;
+using lorlaria.Android.Utils;
 using System.Collections.Generic;
 using System;
-using Xamarin.Forms;
 using System.Xml.Linq;
 using System.Threading.Tasks;
 using System.Linq;
-using lorlaria.Db;
-using lorlaria.ExportModel.Tables;
+using lorlaria.Android.Db;
 
-namespace lorlaria.Proxy
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Turns downloaded XML packages into typed records and stores them locally, one store call per
@@ -32,7 +30,7 @@ namespace lorlaria.Proxy
             {
                 // If unpacking any one document throws, the exception leaves this method before
                 // the grouping step, so nothing from any package in the list is saved.
-                var types = Packing.UnPackingFromXml(item);
+                var types = DataSerializer.DeserializeFromXml(item);
 
                 listType.AddRange(types);
             }
