@@ -319,9 +319,10 @@ namespace lorlaria.Android.Printer
 
         /// <summary>
         /// Crops the bitmap below the cursor (after a closing double rule when asked) and saves it as
-        /// PNG in the cache folder under the file name; returns the file's path.
+        /// PNG in the cache folder under the file name; returns the file's path. An image to print
+        /// is saved in black and white only, each pixel as the printer will print it.
         /// </summary>
-        public string SaveBitmap(string fileName, bool drawDoubleLineAtEnd = true)
+        public string SaveBitmap(string fileName, bool drawDoubleLineAtEnd = true, bool printint = true)
         {
             if (drawDoubleLineAtEnd)
                 DoubleLine();
@@ -330,9 +331,20 @@ namespace lorlaria.Android.Printer
             var height = Math.Clamp(PositionY + 10, 1, TemplateHeight);
             var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), fileName + ".png");
             using (var cropped = Bitmap.CreateBitmap(_bitmap, 0, 0, Width, height))
-            using (var stream = File.Create(path))
             {
-                cropped.Compress(Bitmap.CompressFormat.Png, 100, stream);
+                if (printint)
+                {
+                    var pixels = new int[Width * height];
+                    cropped.GetPixels(pixels, 0, Width, 0, 0, Width, height);
+                    for (var i = 0; i < pixels.Length; i++)
+                        pixels[i] = ESCPOSHelper.IsDark(pixels[i]) ? global::Android.Graphics.Color.Black : global::Android.Graphics.Color.White;
+                    cropped.SetPixels(pixels, 0, Width, 0, 0, Width, height);
+                }
+
+                using (var stream = File.Create(path))
+                {
+                    cropped.Compress(Bitmap.CompressFormat.Png, 100, stream);
+                }
             }
 
             _canvas.Dispose();

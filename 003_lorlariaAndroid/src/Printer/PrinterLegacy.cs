@@ -68,7 +68,7 @@ public class PrinterLegacy : IPrinterLegacy, IDisposable
         return (false, "error");
     }
 
-    public async Task<(bool success, string message)> Connect(PrinterData printerData)
+    public async Task<(bool success, string statusMessage)> Connect(PrinterData printerData)
     {
         try
         {

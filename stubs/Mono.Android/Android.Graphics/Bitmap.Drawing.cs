@@ -27,6 +27,22 @@ namespace Android.Graphics
 			return (int) (uint) Pixels.GetPixel (x, y);
 		}
 
+		/// <summary>Copies the pixels of the area x, y, width, height as packed ARGB ints, a row every stride ints.</summary>
+		public void GetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+			for (int row = 0; row < height; row++)
+				for (int col = 0; col < width; col++)
+					pixels [offset + row * stride + col] = GetPixel (x + col, y + row);
+		}
+
+		public void SetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+			var sk = Pixels;
+			for (int row = 0; row < height; row++)
+				for (int col = 0; col < width; col++)
+					sk.SetPixel (x + col, y + row, (SKColor) (uint) pixels [offset + row * stride + col]);
+		}
+
 		public Config GetConfig () => Config.Argb8888;
 
 		public Bitmap Copy (Config config, bool isMutable)
