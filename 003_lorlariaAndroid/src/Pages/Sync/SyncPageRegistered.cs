@@ -3,12 +3,12 @@ using lorlaria.Android.Resources;
 namespace lorlaria.Android.Pages.Sync;
 
 /// <summary>
-/// Exchange with the server from the admin area.
+/// The admin's exchange tab: the exchange page of a registered device.
 /// </summary>
-public class SyncPageRegistered : ContentPage
+public class SyncPageRegistered : SyncPage
 {
     public SyncPageRegistered()
     {
-        Title = AppResources.SyncPageTitle;
+        Title = AppResources.ExchangeData;
     }
 }
