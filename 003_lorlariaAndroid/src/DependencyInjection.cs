@@ -1,4 +1,5 @@
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Printing;
 using lorlaria.Android.Server;
 using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Bluetooth;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Printer;
+using lorlaria.Android.Printing;
+using Xunit;
+
+namespace Lorlaria.Tests
+{
+	public class PrintingTests
+	{
+		// the host puts the printer SDK's Java side on the JNI at start
+		static PrintingTests () => PrinterSdk.DocumentExPCL_LP.Register ();
+
+		static IPrinter Printer (string model, string address)
+		{
+			var data = new PrinterData { Type = model, Address = address };
+			return model switch {
+				PrinterData.Datamax2 => new ApexPrinter (data),
+				PrinterData.Datamax => new ApexPrinterFast (data),
+				PrinterData.ChinaTestFast => new FASTECPOS (data),
+				_ => new EscposPrinter (data),
+			};
+		}
+
+		static string DrawLabel (string number)
+		{
+			IDrawingCommands drawing = new DrawingCommands ();
+			drawing.CreateTemplateBitmap ();
+			drawing.Title ("БИРКА");
+			drawing.TextFontA ($"№ {number}", TextAlign.Center, true);
+			return drawing.SaveBitmap (Guid.NewGuid ().ToString ());
+		}
+
+		static async Task<byte[]> Print (string model, string address, string label, int copies = 1)
+		{
+			BluetoothAdapter.AddPairedDevice (address);
+			var path = DrawLabel (label);
+			using (var printer = Printer (model, address))
+				await printer.PrintBitmap (path, copies);
+			return BluetoothAdapter.ReceivedBy (address);
+		}
+
+		[Theory]
+		[InlineData (PrinterData.Datamax2, "00:1A:00:00:01:01", "00:1A:00:00:01:02")]
+		[InlineData (PrinterData.Datamax, "00:1A:00:00:02:01", "00:1A:00:00:02:02")]
+		[InlineData (PrinterData.ChinaTestFast, "00:1A:00:00:03:01", "00:1A:00:00:03:02")]
+		[InlineData (PrinterData.CitizenFast, "00:1A:00:00:04:01", "00:1A:00:00:04:02")]
+		public async Task EachModelSendsThePrinterTheDrawnLabel (string model, string address, string otherAddress)
+		{
+			var label = await Print (model, address, "000123");
+			var otherLabel = await Print (model, otherAddress, "000124");
+
+			Assert.True (label.Length > 1000);
+			Assert.NotEqual (label, otherLabel);
+		}
+
+		[Fact]
+		public async Task EachCopyAskedForIsSent ()
+		{
+			var one = await Print (PrinterData.ChinaTestFast, "00:1A:00:00:05:01", "000125");
+			var two = await Print (PrinterData.ChinaTestFast, "00:1A:00:00:05:02", "000125", 2);
+
+			Assert.Equal (one.Concat (one), two);
+		}
+
+		[Fact]
+		public async Task UnpairedPrinterStartsPairingAndGetsNothing ()
+		{
+			const string address = "00:1A:00:00:06:01";
+			var path = DrawLabel ("000126");
+
+			await Assert.ThrowsAsync<PairingException> (() => Printer (PrinterData.ChinaTestFast, address).PrintBitmap (path, 1));
+			Assert.Equal (Bond.Bonding, BluetoothAdapter.DefaultAdapter.GetRemoteDevice (address).BondState);
+			Assert.Empty (BluetoothAdapter.ReceivedBy (address));
+		}
+
+		[Fact]
+		public void AddressInLowercaseIsNotAValidPrinter ()
+		{
+			Assert.False (new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1a:00:00:07:01" }.IsValid);
+			Assert.True (new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
+		}
+	}
+}
