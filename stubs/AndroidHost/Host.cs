@@ -6,11 +6,14 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
+using Microsoft.Extensions.DependencyInjection;
+using Shiny.Jobs;
 
 namespace AndroidHost
 {
@@ -39,6 +42,7 @@ namespace AndroidHost
 			"  pick N CHOICE      choose in a picker by its number or text",
 			"  select N           select a list item (CollectionView, ListView)",
 			"  scan CODE          scan a barcode (the scanner's broadcast)",
+			"  job [NAME]         list the background jobs, or run one now as the OS's scheduler would",
 			"  back               the back button",
 			"  answer CHOICE      answer the open alert or action sheet (by number or text), or a prompt with TEXT",
 			"  cancel             dismiss the open dialog",
@@ -115,7 +119,7 @@ namespace AndroidHost
 				return;
 			var verb = parts [0].ToLowerInvariant ();
 			var rest = parts.Length > 1 ? parts [1].Trim () : "";
-			if (verb != "quit" && verb != "help" && verb != "?" && verb != "scan" && activity?.Window == null) {
+			if (verb != "quit" && verb != "help" && verb != "?" && verb != "scan" && verb != "job" && activity?.Window == null) {
 				Console.WriteLine ("no window");
 				return;
 			}
@@ -143,6 +147,9 @@ namespace AndroidHost
 				}
 				if (!((IWindow) activity.Window).BackButtonClicked ())
 					Console.WriteLine ("(back on the first page: Android would close the activity)");
+				return;
+			case "job":
+				Job (rest);
 				return;
 			case "answer":
 			case "cancel":
@@ -191,6 +198,28 @@ namespace AndroidHost
 			if (int.TryParse (key, NumberStyles.None, CultureInfo.InvariantCulture, out var n))
 				return n >= 1 && n <= screen.Targets.Count ? screen.Targets [n - 1] : null;
 			return screen.Targets.FirstOrDefault (t => screen.Labels [t].Contains (key, StringComparison.CurrentCultureIgnoreCase));
+		}
+
+		/// <summary>The OS's job scheduler: runs a registered job off the main thread and reports how it ended.</summary>
+		void Job (string name)
+		{
+			var jobs = IPlatformApplication.Current?.Services.GetService<IJobManager> ();
+			if (jobs == null) {
+				Console.WriteLine ("the app registers no jobs");
+				return;
+			}
+			if (name.Length == 0) {
+				foreach (var info in jobs.GetJobs ())
+					Console.WriteLine ($"  {info.Identifier}");
+				return;
+			}
+			if (jobs.GetJobs ().All (j => j.Identifier != name)) {
+				Console.WriteLine ($"no job \"{name}\"");
+				return;
+			}
+			Console.WriteLine ($"job {name} started");
+			Task.Run (() => jobs.Run (name)).ContinueWith (t => looper.Post (() =>
+				Console.WriteLine (t.Result.Success ? $"job {name} done" : $"job {name} failed: {t.Result.Exception}")));
 		}
 
 		void Answer (string answer)
