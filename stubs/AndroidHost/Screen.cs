@@ -66,13 +66,13 @@ namespace AndroidHost
 			if (page == null) {
 				sb.AppendLine ("(no page)");
 			} else {
-				var stack = window.Page.Navigation.NavigationStack.Count;
 				sb.AppendLine ($"==== {page.Title ?? page.GetType ().Name} ====" + (page.IsBusy ? " (busy)" : ""));
 				foreach (var item in page.ToolbarItems)
 					Line (0, item, $"(menu) {item.Text}");
-				if (page is TabbedPage tabs)
-					foreach (var tab in tabs.Children)
-						Line (0, tab, $"(tab) {tab.Title}" + (tab == tabs.CurrentPage ? " *" : ""));
+				for (Element e = page; e != null; e = e.Parent)
+					if (e.Parent is TabbedPage tabs)
+						foreach (var tab in tabs.Children)
+							Line (0, tab, $"(tab) {tab.Title}" + (tab == e ? " *" : ""));
 				Walk (page, 0);
 			}
 			foreach (var d in Dialogs.Open) {

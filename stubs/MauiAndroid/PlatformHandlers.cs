@@ -1,6 +1,7 @@
 // Stand-in for the platform views MAUI's Android handlers make for pages: a page that is shown gets a
 // handler whose platform view is an Android view; a navigation page's handler completes each
-// navigation request at once and gives the pages of its stack their handlers.
+// navigation request at once and gives the pages of its stack their handlers; the pages of a
+// tabbed page get theirs with it.
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Handlers;
 
@@ -16,6 +17,7 @@ namespace Microsoft.Maui.Platform
 				return;
 			IViewHandler handler = view switch {
 				IStackNavigationView => new StackNavigationHandler (),
+				ITabbedView => new TabsHandler (),
 				IContentView when view is Page => new ContentPageHandler (),
 				_ => null,
 			};
@@ -23,11 +25,21 @@ namespace Microsoft.Maui.Platform
 				return;
 			handler.SetMauiContext (mauiContext);
 			view.Handler = handler;
+			if (view is MultiPage<Page> tabs) {
+				foreach (var page in tabs.Children)
+					Attach (page, mauiContext);
+				tabs.ChildAdded += (s, e) => Attach ((IView) e.Element, mauiContext);
+			}
 		}
 
 		sealed class ContentPageHandler : PageHandler
 		{
-			protected override object CreatePlatformView () => new Android.Views.View (MauiContext.Context);
+			protected override object CreatePlatformView () => new global::Android.Views.View (MauiContext.Context);
+		}
+
+		sealed class TabsHandler : TabbedViewHandler
+		{
+			protected override object CreatePlatformView () => new global::Android.Views.View (MauiContext.Context);
 		}
 
 		sealed class StackNavigationHandler : NavigationViewHandler
@@ -40,7 +52,7 @@ namespace Microsoft.Maui.Platform
 			{
 			}
 
-			protected override object CreatePlatformView () => new Android.Views.View (MauiContext.Context);
+			protected override object CreatePlatformView () => new global::Android.Views.View (MauiContext.Context);
 
 			static void RequestNavigation (NavigationViewHandler handler, IStackNavigationView view, object arg)
 			{
