@@ -23,6 +23,7 @@ public static class ExchangeService
         var docNum = document switch
         {
             IDocument doc => doc.Docnum,
+            Journal_Accept_CuttingArea journal => journal.Docnum,
             CountPrint countPrint => countPrint.TtnNum,
             Specification specification => specification.DocNum,
             LabelRegistry labelRegistry => labelRegistry.Id.ToString(),

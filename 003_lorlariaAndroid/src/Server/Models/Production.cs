@@ -40,4 +40,11 @@ public class Production : anyType
 
     [XmlIgnore]
     public bool WithoutBark { get; set; }
+
+    /// <summary>
+    /// The accounting types (AccountingTypeEnum values) this production may be measured with.
+    /// </summary>
+    [XmlArray("accounting_types")]
+    [XmlArrayItem("type_id")]
+    public List<int> AccountingTypeIds { get; set; }
 }
