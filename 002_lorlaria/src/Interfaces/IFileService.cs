@@ -17,5 +17,6 @@ namespace lorlaria.Android.Interfaces
         Task SendPhoto(CancellationToken cancellationToken);
         void DropDbFile(string sqliteFilename);
         bool DbFileExist(string sqliteFilename);
+        void CleanupShinyFiles();
     }
 }

@@ -56,7 +56,7 @@ namespace lorlaria.Android.Server.Models
         /// else restores it.
         /// </summary>
         [XmlElement("isMark")]
-        public override string Marked
+        public string IsMark
         {
             get => IsRemoved ? "1" : "0";
             set => IsRemoved = value == "1";
