@@ -15,11 +15,6 @@ namespace Android.Graphics
 			color = (a << 24) | (r << 16) | (g << 8) | b;
 		}
 
-		public byte A => (byte) (color >> 24);
-		public byte R => (byte) (color >> 16);
-		public byte G => (byte) (color >> 8);
-		public byte B => (byte) color;
-
 		public int ToArgb () => color;
 
 		public static implicit operator int (Color c) => c.color;

@@ -3,8 +3,6 @@ namespace Android.OS
 {
 	public enum BuildVersionCodes
 	{
-		Q = 29,
-		S = 31,
 		Baklava = 36,
 	}
 }
