@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -18,8 +19,9 @@ public static class ExchangeServer
     public record SendDataRequest(string SessionId, byte[] Data, string MessageNo, int ProccesFile, bool IsBackground);
 
     /// <summary>
+    /// Files the app puts (its database, waybill photos) are kept under StoreFolder/files.
     /// Settings: DataFile (the reference data, XML as the app reads it) and StoreFolder (where sent
-    /// packages are kept); both default to beside the server. --urls picks the address.
+    /// packages are kept); both default to beside the server. --urls picks the addresses.
     /// </summary>
     public static WebApplication Build(string[] args)
     {
@@ -27,6 +29,10 @@ public static class ExchangeServer
         var dataFile = builder.Configuration["DataFile"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "data", "lorlaria-data.xml");
         var storeFolder = builder.Configuration["StoreFolder"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "store");
         builder.Services.AddSingleton(new ExchangeState(dataFile, storeFolder));
+        // The app's settings point at 127.0.0.1:5080, and its connection check asks for port 80 of
+        // the same host.
+        if (builder.Configuration["urls"] == null)
+            builder.WebHost.UseUrls("http://127.0.0.1:5080", "http://127.0.0.1:80");
         var app = builder.Build();
 
         app.MapPost("/api/auth", (AuthRequest r, ExchangeState s) => s.Auth(r.Imei, r.Phone));
@@ -36,6 +42,16 @@ public static class ExchangeServer
         app.MapPost("/api/senddata", (SendDataRequest r, ExchangeState s) =>
             s.SendData(r.SessionId, r.Data ?? Array.Empty<byte>(), r.MessageNo, r.ProccesFile, r.IsBackground));
         app.MapGet("/api/time", () => DateTime.UtcNow);
+        app.MapPut("/files/{bucket}/{imei}/{name}", async (string bucket, string imei, string name, HttpRequest request, ExchangeState s) =>
+        {
+            await s.PutFile(bucket, imei, name, request.Body);
+            return Results.Ok();
+        });
+        app.MapGet("/files/{bucket}/{imei}/{name}", (string bucket, string imei, string name, ExchangeState s) =>
+        {
+            var path = s.FilePath(bucket, imei, name);
+            return System.IO.File.Exists(path) ? Results.File(path, "application/octet-stream") : Results.NotFound();
+        });
         return app;
     }
 }

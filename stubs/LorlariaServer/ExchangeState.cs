@@ -160,6 +160,22 @@ public class ExchangeState
         return new PutDataResponse("0", "Received", null);
     }
 
+    /// <summary>
+    /// A file the app uploads, kept as files/{bucket}/{imei}/{name} in the store folder.
+    /// </summary>
+    public async Task PutFile(string bucket, string imei, string name, Stream content)
+    {
+        var path = FilePath(bucket, imei, name);
+        Directory.CreateDirectory(Path.GetDirectoryName(path)!);
+        await using var file = File.Create(path);
+        await content.CopyToAsync(file);
+    }
+
+    public string FilePath(string bucket, string imei, string name)
+    {
+        return Path.Combine(_storeFolder, "files", Path.GetFileName(bucket), Path.GetFileName(imei), Path.GetFileName(name));
+    }
+
     private string ImeiOf(string sessionId)
     {
         lock (_lock)
