@@ -56,10 +56,12 @@ namespace PrinterSdk
 			data.WriteByte ((byte) (height & 0xFF));
 			data.WriteByte ((byte) (height >> 8));
 			var row = new byte [rowBytes];
+			var pixels = new int [width * height];
+			bitmap.GetPixels (pixels, 0, width, 0, 0, width, height);
 			for (int y = 0; y < height; y++) {
 				Array.Clear (row);
 				for (int x = 0; x < width; x++) {
-					int argb = bitmap.GetPixel (x, y);
+					int argb = pixels [y * width + x];
 					int a = (argb >> 24) & 0xFF, r = (argb >> 16) & 0xFF, g = (argb >> 8) & 0xFF, b = argb & 0xFF;
 					if (a > 127 && r * 0.3 + g * 0.59 + b * 0.11 < 128)
 						row [x / 8] |= (byte) (0x80 >> (x % 8));

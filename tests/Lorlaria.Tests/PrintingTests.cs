@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Bluetooth;
+using lorlaria.Android;
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Preview;
 using lorlaria.Android.Printer;
 using lorlaria.Android.Printing;
+using lorlaria.Android.Server.Models;
 using Xunit;
 
 namespace Lorlaria.Tests
@@ -55,6 +59,25 @@ namespace Lorlaria.Tests
 
 			Assert.True (label.Length > 1000);
 			Assert.NotEqual (label, otherLabel);
+		}
+
+		[Fact]
+		public async Task WaybillPreviewIsDrawnAndPrinted ()
+		{
+			App.Division ??= new Division { FullName = "ДП Ліс", Okpo = "00991234", Address = "Київ" };
+			var waybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000127", CarrierName = "ТОВ Перевізник", StringForPDF417 = new [] { "A0001" + new string ('Q', 400) } };
+			var otherWaybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000128", CarrierName = "ТОВ Перевізник", StringForPDF417 = new [] { "A0001" + new string ('R', 400) } };
+			var printed = new List<byte[]> ();
+			foreach (var (model, address) in new [] { (waybill, "00:1A:00:00:08:01"), (otherWaybill, "00:1A:00:00:08:02") }) {
+				BluetoothAdapter.AddPairedDevice (address);
+				var path = GetTtnPreview.TtnContent (model, true);
+				using (var printer = Printer (PrinterData.ChinaTestFast, address))
+					await printer.PrintBitmap (path, 1);
+				printed.Add (BluetoothAdapter.ReceivedBy (address));
+			}
+
+			Assert.True (printed [0].Length > 50000);
+			Assert.NotEqual (printed [0], printed [1]);
 		}
 
 		[Fact]

@@ -4,6 +4,9 @@ using lorlaria.Android.Printing;
 using ZXing;
 using ZXing.Common;
 
+// The previews take the drawing commands from DependencyService.
+[assembly: Dependency(typeof(lorlaria.Android.Printer.DrawingCommands))]
+
 namespace lorlaria.Android.Printer
 {
     /// <summary>
@@ -24,6 +27,7 @@ namespace lorlaria.Android.Printer
         private const int FontBLine = 21;
         private const float TitleSize = 26;
         private const int TitleLine = 36;
+        private const int TitleGap = 20;
 
         private Bitmap _bitmap;
         private global::Android.Graphics.Canvas _canvas;
@@ -231,6 +235,9 @@ namespace lorlaria.Android.Printer
                     DrawLineOfText(line, PositionY, Margin, textAlign, paint);
                 }
             }
+
+            // A gap under the title sets it off from the text that follows.
+            PositionY += TitleGap;
         }
 
         /// <summary>

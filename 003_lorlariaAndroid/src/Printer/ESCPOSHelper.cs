@@ -27,10 +27,12 @@ namespace lorlaria.Android.Printer
                 data[5] = (byte)(rowBytes / 256);
                 data[6] = (byte)(height % 256);
                 data[7] = (byte)(height / 256);
+                var pixels = new int[width * height];
+                scaled.GetPixels(pixels, 0, width, 0, 0, width, height);
                 for (var y = 0; y < height; y++)
                 for (var x = 0; x < width; x++)
                 {
-                    if (IsDark(scaled.GetPixel(x, y)))
+                    if (IsDark(pixels[y * width + x]))
                         data[8 + y * rowBytes + x / 8] |= (byte)(0x80 >> (x % 8));
                 }
 

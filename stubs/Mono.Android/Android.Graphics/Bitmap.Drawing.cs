@@ -30,17 +30,22 @@ namespace Android.Graphics
 		/// <summary>Copies the pixels of the area x, y, width, height as packed ARGB ints, a row every stride ints.</summary>
 		public void GetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
 		{
+			var all = Pixels.Pixels;
+			int bitmapWidth = Width;
 			for (int row = 0; row < height; row++)
 				for (int col = 0; col < width; col++)
-					pixels [offset + row * stride + col] = GetPixel (x + col, y + row);
+					pixels [offset + row * stride + col] = (int) (uint) all [(y + row) * bitmapWidth + x + col];
 		}
 
 		public void SetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
 		{
 			var sk = Pixels;
+			var all = sk.Pixels;
+			int bitmapWidth = Width;
 			for (int row = 0; row < height; row++)
 				for (int col = 0; col < width; col++)
-					sk.SetPixel (x + col, y + row, (SKColor) (uint) pixels [offset + row * stride + col]);
+					all [(y + row) * bitmapWidth + x + col] = (SKColor) (uint) pixels [offset + row * stride + col];
+			sk.Pixels = all;
 		}
 
 		public Config GetConfig () => Config.Argb8888;
