@@ -2,6 +2,7 @@ using lorlaria.Android.Interfaces;
 using lorlaria.Android.Server;
 using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
+using lorlaria.Android.Printing;
 using lorlaria.Android.Service;
 using Microsoft.Extensions.DependencyInjection;
 using UraniumUI;

@@ -13,7 +13,7 @@ using lorlaria.Android.Service;
 using lorlaria.Android.Service.PrintServices;
 using LiteDB;
 
-namespace lorlaria.Android.Business
+namespace lorlaria.Android.Service
 {
     /// <summary>
     /// Builds the exchange payload from the outgoing document journal, then appends the application
