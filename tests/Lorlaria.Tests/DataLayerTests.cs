@@ -7,6 +7,7 @@ using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
@@ -27,6 +28,13 @@ namespace Lorlaria.Tests
 			var services = new ServiceCollection ()
 				.AddSingleton<IFileService> (new FolderFileService (Folder))
 				.AddSingleton<IDocumentNumberManager, DocumentNumberManager> ()
+				.AddHttpClient ()
+				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
+				.AddTransient<IDocumentService, DocumentService> ()
+				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
+				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
+				.AddTransient<IJournalService, JournalService> ()
+				.AddTransient<IDataService, DataService> ()
 				.BuildServiceProvider ();
 			GenericRepository.DisposeDb ();
 			ServiceHelper.Initialize (services);
@@ -120,6 +128,28 @@ namespace Lorlaria.Tests
 			Assert.Equal (new[] { "1001" }, GenericRepository.Find<Store> (x => x.OwnerId == "100").Select (x => x.Id));
 			Assert.Null (GenericRepository.FirstOrDefaultNotRemoved<Store> (x => x.Id == "1002"));
 			Assert.True (GenericRepository.FirstOrDefaultIncludeRemoved<Store> (x => x.Id == "1002").IsRemoved);
+		}
+
+		[Fact]
+		public void ClosedDocumentGoesToTheNextExchangeWithItsLabels ()
+		{
+			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+			GenericRepository.Upsert (new LabelRegistry { Id = 601 });
+			var accept = new Accept { Docnum = "A-7-601", Subdivision_id = "100", Type_id = AcceptType.StockRoom };
+			accept.Nomenclature.WfAcceptNomenclature.Add (new WfAcceptNomenclature { Line_no = "1", Number = 601 });
+			var labels = ServiceHelper.GetService<ILabelRegistryService> ();
+			labels.CreateNewLabelRegistryChildAndSave (601, ProductionStatus.Standart, accept);
+			GenericRepository.Upsert (accept);
+
+			new DocumentFinalizer (labels, imageService: null).Finalize (accept, "50.45,30.52");
+			var (documents, _) = ServiceHelper.GetService<IDataService> ().GetDataForSend (CancellationToken.None);
+
+			var sent = Assert.Single (documents.OfType<Accept> (), x => x.Docnum == "A-7-601");
+			Assert.Equal ("1", sent.Closed);
+			Assert.Equal ("50.45,30.52", sent.Coord);
+			var label = Assert.Single (documents.OfType<LabelRegistry> (), x => x.Id == 601);
+			Assert.Equal ("A-7-601", label.FirstChildOrDefault ().Docnum);
+			Assert.Contains (documents.OfType<ApplicationParameter> (), x => x.Name == "OpenDocs");
 		}
 	}
 }
