@@ -3,7 +3,6 @@ using lorlaria.Android.Printing;
 using lorlaria.Android.Server;
 using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Printing;
 using lorlaria.Android.Service;
 using Microsoft.Extensions.DependencyInjection;
 using UraniumUI;
