@@ -151,5 +151,27 @@ namespace Lorlaria.Tests
 			Assert.Equal ("A-7-601", label.FirstChildOrDefault ().Docnum);
 			Assert.Contains (documents.OfType<ApplicationParameter> (), x => x.Name == "OpenDocs");
 		}
+
+		[Fact]
+		public async Task TtnPhotoIsScaledCaptionedAndKeepsItsExif ()
+		{
+			var original = Path.Combine (Directory.CreateTempSubdirectory ("lorlaria-photo-").FullName, "IMG1.jpg");
+			using (var bitmap = new SkiaSharp.SKBitmap (2000, 1000))
+			using (var file = File.Create (original))
+				bitmap.Encode (file, SkiaSharp.SKEncodedImageFormat.Jpeg, 90);
+			var exif = new Android.Media.ExifInterface (original);
+			exif.SetAttribute ("DateTimeOriginal", "2026:03:01 10:15:00");
+			exif.SetAttribute ("GPSLatitude", "50/1,27/1,0/1");
+			exif.SaveAttributes ();
+
+			var prepared = await new lorlaria.Android.Services.ImageService ().PreparePhotoForTTN (original, "TTN T-7-1 2026-03-01");
+
+			Assert.Equal (Path.Combine (Path.GetDirectoryName (original), "IMG1_.jpg"), prepared);
+			using var photo = SkiaSharp.SKBitmap.Decode (prepared);
+			Assert.Equal ((1600, 800), (photo.Width, photo.Height));
+			var kept = new Android.Media.ExifInterface (prepared);
+			Assert.Equal ("2026:03:01 10:15:00", kept.GetAttribute ("DateTimeOriginal"));
+			Assert.Equal ("50/1,27/1,0/1", kept.GetAttribute ("GPSLatitude"));
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using Android.Graphics;
+using Android.Media;
 using lorlaria.Android.Interfaces;
 using AndroidColor = Android.Graphics.Color;
 using AndroidPaint = Android.Graphics.Paint;
@@ -7,8 +8,9 @@ namespace lorlaria.Android.Services;
 
 /// <summary>
 /// Readies a TTN photo for sending: scaled down to at most MaxSide pixels on its longer side, with
-/// the caption written on a band along its bottom, saved as JPEG beside the original under the same
-/// name with "_" added (TtnPhoto.Resend goes back to the original by dropping it).
+/// the caption written on a band along its bottom and the original's EXIF tags, saved as JPEG beside
+/// the original under the same name with "_" added (TtnPhoto.Resend goes back to the original by
+/// dropping it).
 /// </summary>
 public class ImageService : IImageService
 {
@@ -39,6 +41,11 @@ public class ImageService : IImageService
                 System.IO.Path.GetFileNameWithoutExtension(path) + "_" + System.IO.Path.GetExtension(path));
             using (var stream = File.Create(prepared))
                 photo.Compress(Bitmap.CompressFormat.Jpeg, JpegQuality, stream);
+
+            // The prepared photo keeps the original's EXIF tags (time, place, camera).
+            var exif = new ExifInterface(prepared);
+            exif.Copy(new ExifInterface(path));
+            exif.SaveAttributes();
 
             return prepared;
         });
