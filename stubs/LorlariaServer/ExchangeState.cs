@@ -111,12 +111,16 @@ public class ExchangeState
         return new PutDataResponse("0", "Confirmed", null);
     }
 
+    /// <summary>
+    /// A label as the devices last sent it, or as the data file holds it.
+    /// </summary>
     public LabelDataResponse LabelData(long tagNumber, string sessionId, int subdivisionId)
     {
         if (ImeiOf(sessionId) == null)
             return new LabelDataResponse("1", "Session not found", null);
 
-        var label = Records().FirstOrDefault(x => TypeOf(x) == "wfLabelRegistry" && (string)x.Element("id") == tagNumber.ToString());
+        var label = ReceivedRecords().Concat(Records())
+            .FirstOrDefault(x => TypeOf(x) == "wfLabelRegistry" && (string)x.Element("id") == tagNumber.ToString());
         if (label == null)
             return new LabelDataResponse("1", $"Label {tagNumber} not found", null);
         return new LabelDataResponse("0", $"Label {tagNumber}", Zip(new[] { label }, Md5(sessionId)));
@@ -185,6 +189,20 @@ public class ExchangeState
     private IEnumerable<XElement> Records()
     {
         return XDocument.Load(_dataFile).Root!.Elements("anyType");
+    }
+
+    /// <summary>
+    /// The records the devices have sent, the latest package first.
+    /// </summary>
+    private IEnumerable<XElement> ReceivedRecords()
+    {
+        if (!Directory.Exists(_storeFolder))
+            return Enumerable.Empty<XElement>();
+        return Directory.GetDirectories(_storeFolder)
+            .Where(x => Path.GetFileName(x) != "files")
+            .SelectMany(x => Directory.GetFiles(x, "*.xml"))
+            .OrderByDescending(Path.GetFileName, StringComparer.Ordinal)
+            .SelectMany(x => XDocument.Load(x).Root!.Elements("anyType"));
     }
 
     private static string TypeOf(XElement record) => (string)record.Attribute(Xsi + "type");

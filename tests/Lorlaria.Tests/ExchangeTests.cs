@@ -59,7 +59,7 @@ namespace Lorlaria.Tests
 		}
 
 		[Fact]
-		public async Task DataArrivesInTheDatabaseAndAQueuedDocumentReachesTheServer ()
+		public async Task DataArrivesInTheDatabaseAndAQueuedDocumentReachesTheServerWithItsLabel ()
 		{
 			var proxy = ServiceHelper.GetService<ILorlariaProxy> ();
 			GenericRepository.DeleteAll<PDA> ();
@@ -89,6 +89,11 @@ namespace Lorlaria.Tests
 
 			var held = Directory.GetFiles (Path.Combine (store, Imei), "*-background-0001.xml").Single ();
 			Assert.Contains ("<docnum>A-1-900</docnum>", File.ReadAllText (held));
+
+			// The label went with the document: a device without it loads it from the server.
+			GenericRepository.Delete<LabelRegistry> (x => x.Id == 2000001);
+			Assert.True ((await ServiceHelper.GetService<ILabelRegistryService> ().LoadLabelFromServer (2000001)).Check);
+			Assert.NotNull (GenericRepository.FirstOrDefaultIncludeRemoved<LabelRegistry> (x => x.Id == 2000001));
 		}
 
 		[Fact]
