@@ -1,7 +1,6 @@
 // Stand-in for the exchange server that the app's LorlariaProxy talks to: the HTTP endpoints
 // (JSON envelope, XML inside a zip as the app's DataSerializer/Archive read and write it).
 using System;
-using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
@@ -19,9 +18,9 @@ public static class ExchangeServer
     public record SendDataRequest(string SessionId, byte[] Data, string MessageNo, int ProccesFile, bool IsBackground);
 
     /// <summary>
-    /// Files the app puts (its database, waybill photos) are kept under StoreFolder/files.
     /// Settings: DataFile (the reference data, XML as the app reads it) and StoreFolder (where sent
-    /// packages are kept); both default to beside the server. --urls picks the addresses.
+    /// packages are kept, and under files/ what the app puts: its database, waybill photos); both
+    /// default to beside the server. --urls picks the addresses.
     /// </summary>
     public static WebApplication Build(string[] args)
     {
