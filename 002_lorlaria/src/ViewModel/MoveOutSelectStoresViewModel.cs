@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using lorlaria.Db;
-using lorlaria.Models;
-using lorlaria.Pages.GeneralPages;
-using lorlaria.Proxy;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Resources;
-using lorlaria.Service;
-using Xamarin.Forms;
+using lorlaria.Android.Db;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.ViewModel
+namespace lorlaria.Android.PageModels.Operations.ExportPageModels
 {
     /// <summary>
     /// Lets the user pick the source store and a destination, either another subdivision's store or
@@ -48,7 +48,7 @@ namespace lorlaria.ViewModel
 				await Create();
 			});
 
-			var docService = App.GetInstance<IDocumentService>();
+			var docService = ServiceHelper.GetService<IDocumentService>();
 			StoreFromList = docService.GetStoresFromCurrentSubDiv();
 
 			// Destinations are only stores owned by other subdivisions, and only of type StoreLow
@@ -71,7 +71,7 @@ namespace lorlaria.ViewModel
 			// number stays 0, so 99999 is shown and the notice is hidden.
 			var doc_num = CommonService.GetCurrentPda().Docnums?.WfPDADocNum?.FirstOrDefault(x => x.Doc_class == "wfMoveOut")?.Doc_num;
 			int.TryParse(doc_num, out var number);
-			InfoNumber = $"{Resource.Remains} {99999 - number} {Resource.NumberForOperations}";
+			InfoNumber = $"{AppResources.Remains} {99999 - number} {AppResources.NumberForOperations}";
 			InfoNumberVisible = number > 99900;
 		}
 
@@ -360,19 +360,19 @@ namespace lorlaria.ViewModel
 			// both is rejected with the same message as having neither.
 			if (StoreFrom == null)
 			{
-				DependencyService.Get<IMessage>().ShortMessage(Resource.SelectUnloadingPlace);
+				ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.SelectUnloadingPlace);
 				return;
 			}
 
 			if (StoreTo == null && OwnNeeds == null)
 			{
-				DependencyService.Get<IMessage>().ShortMessage(Resource.SelectAcceptedPlace);
+				ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.SelectAcceptedPlace);
 				return;
 			}
 
 			if (OwnNeeds != null && StoreTo != null)
 			{
-				DependencyService.Get<IMessage>().ShortMessage(Resource.SelectAcceptedPlace);
+				ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.SelectAcceptedPlace);
 				return;
 			}
 

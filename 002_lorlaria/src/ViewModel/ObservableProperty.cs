@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace lorlaria.ViewModel
+namespace lorlaria.Android.ViewModel
 {
     /// <summary>
     /// Base for view models; raises PropertyChanged for the given property name.

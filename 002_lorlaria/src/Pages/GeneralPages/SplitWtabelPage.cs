@@ -1,20 +1,20 @@
 using System;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
-using lorlaria.ExportModel;
-using lorlaria.Resources;
-using lorlaria.UIControls;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.UIControls;
 
 
-namespace lorlaria.Pages.GeneralPages
+namespace lorlaria.Android.Pages.GeneralPages
 {
     /// <summary>
     ///     Страница разделения пачки на 2 в случае W таблиц.
     /// </summary>
     public class SplitWtabelPage : BasePage
     {
-        private readonly lorlaria.ExportModel.LabelRegistry _selectItem;
-        private readonly lorlaria.ExportModel.IDocument _model;
+        private readonly lorlaria.Android.Server.Models.LabelRegistry _selectItem;
+        private readonly lorlaria.Android.Server.Models.IDocument _model;
 
         private SelectLabelsPage _page;
         private readonly Button _saveButton;
@@ -35,7 +35,7 @@ namespace lorlaria.Pages.GeneralPages
         {
             _saveButton = new LorlariaButton
             {
-                Text = Resource.Save,
+                Text = AppResources.Save,
                 VerticalOptions = LayoutOptions.EndAndExpand
             };
 
@@ -98,7 +98,7 @@ namespace lorlaria.Pages.GeneralPages
             _selectItem = selectItem;
             _model = model;
             _page = page;
-            Title = Resource.SplitStackFull;
+            Title = AppResources.SplitStackFull;
         }
 
         protected override void OnDisappearing()
@@ -182,20 +182,20 @@ namespace lorlaria.Pages.GeneralPages
             };
             // Row 0 holds the headers and row 1 the values. The column order H, L, W, K is
             // repeated in grid2x1 so the original and new values line up.
-            grid1x1.Children.Add(new MyLabel {Text = Resource.Hm},0,0);
+            grid1x1.Children.Add(new MyLabel {Text = AppResources.Hm},0,0);
             grid1x1.Children.Add(H_base, 0, 1);
-            grid1x1.Children.Add(new MyLabel { Text = Resource.Lm }, 1, 0);
+            grid1x1.Children.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
             grid1x1.Children.Add(L_base, 1, 1);
-            grid1x1.Children.Add(new MyLabel { Text = Resource.Wm }, 2, 0);
+            grid1x1.Children.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
             grid1x1.Children.Add(W_base, 2, 1);
-            grid1x1.Children.Add(new MyLabel{Text = Resource.K},3,0);
+            grid1x1.Children.Add(new MyLabel{Text = AppResources.K},3,0);
             grid1x1.Children.Add(K_base,3,1);
             
             StackLayout label1x1 = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal
             };
-            label1x1.Children.Add(new MyLabel { Text = Resource.NewLabel + ": " });
+            label1x1.Children.Add(new MyLabel { Text = AppResources.NewLabel + ": " });
             label1x1.Children.Add(_newLabelNumber);
 
             Grid grid2x1 = new Grid
@@ -217,13 +217,13 @@ namespace lorlaria.Pages.GeneralPages
                     new ColumnDefinition {Width = new GridLength(1, GridUnitType.Star)}
                 }
             };
-            grid2x1.Children.Add(new MyLabel { Text = Resource.Hm }, 0, 0);
+            grid2x1.Children.Add(new MyLabel { Text = AppResources.Hm }, 0, 0);
             grid2x1.Children.Add(H_new, 0, 1);
-            grid2x1.Children.Add(new MyLabel { Text = Resource.Lm }, 1, 0);
+            grid2x1.Children.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
             grid2x1.Children.Add(L_new, 1, 1);
-            grid2x1.Children.Add(new MyLabel { Text = Resource.Wm }, 2, 0);
+            grid2x1.Children.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
             grid2x1.Children.Add(W_new, 2, 1);
-            grid2x1.Children.Add(new MyLabel { Text = Resource.K }, 3, 0);
+            grid2x1.Children.Add(new MyLabel { Text = AppResources.K }, 3, 0);
             grid2x1.Children.Add(K_new, 3, 1);
 
             // The command comes from the view model created in this same call, so it is wired up
@@ -244,20 +244,20 @@ namespace lorlaria.Pages.GeneralPages
                             new StackLayout
                             {
                                 Orientation = StackOrientation.Horizontal,
-                                Children = { new MyLabel {Text = Resource.BaseLabel + ": "}, _baseLabelNumber}
+                                Children = { new MyLabel {Text = AppResources.BaseLabel + ": "}, _baseLabelNumber}
                             },
                             grid1x1,
                             new StackLayout
                             {
                                 Orientation = StackOrientation.Horizontal,
-                                Children = { new MyLabel {Text = $"{Resource.Volume},{Resource.CubicMeters}: "}, _baseVolumeLabel}
+                                Children = { new MyLabel {Text = $"{AppResources.Volume},{AppResources.CubicMeters}: "}, _baseVolumeLabel}
                             },
                             label1x1,
                             grid2x1,
                             new StackLayout
                             {
                                 Orientation = StackOrientation.Horizontal,
-                                Children = { new MyLabel {Text = $"{Resource.Volume},{Resource.CubicMeters}: "}, _newLabelVolume}
+                                Children = { new MyLabel {Text = $"{AppResources.Volume},{AppResources.CubicMeters}: "}, _newLabelVolume}
                             }
                         }
                     },

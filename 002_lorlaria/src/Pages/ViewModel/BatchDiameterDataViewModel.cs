@@ -1,11 +1,11 @@
-using lorlaria.Service;
-using lorlaria.Utils;
-using lorlaria.ViewModel;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using lorlaria.Android.ViewModel;
 using System;
 using System.Windows.Input;
-using Xamarin.Forms;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Pages.ViewModel
+namespace lorlaria.Android.Pages.ViewModel
 {
     /// <summary>
     /// View model for one diameter group row in a batch; quantity changes and deletion are

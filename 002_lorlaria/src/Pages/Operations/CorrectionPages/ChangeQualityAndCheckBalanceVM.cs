@@ -4,21 +4,21 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
-using lorlaria.Bussines;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Managers;
-using lorlaria.Models;
-using lorlaria.Pages.GeneralPages;
-using lorlaria.Proxy;
-using lorlaria.Resources;
-using lorlaria.Service;
-using lorlaria.Utils;
-using lorlaria.ViewModel;
-using Xamarin.Forms;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Managers;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using lorlaria.Android.ViewModel;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Pages.Operations.CorrectionPages
+namespace lorlaria.Android.Pages.Operations.CorrectionPages
 {
     /// <summary>
     /// View model for correcting one labelled lot inside an inventory document; it edits the lot's
@@ -40,9 +40,9 @@ namespace lorlaria.Pages.Operations.CorrectionPages
         {
             _searchLabel = searchLabel;
             _page = page;
-            _breedService = App.GetInstance<IBreedService>();
-            _productionService = App.GetInstance<IProductionService>();
-            _sortService = App.GetInstance<ISortService>();
+            _breedService = ServiceHelper.GetService<IBreedService>();
+            _productionService = ServiceHelper.GetService<IProductionService>();
+            _sortService = ServiceHelper.GetService<ISortService>();
             IsEnable = true;
             RootBreedList = _breedService.GetAllRootBreed().ToList();
             HeightClasseList = GenericRepository.Find<HeightClass>();
@@ -603,7 +603,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
                 string message;
                 if (!Validate(out message))
                 {
-                    DependencyService.Get<IMessage>().LongMessage(message);
+                    ServiceHelper.GetService<IMessage>().LongMessage(message);
                     return;
                 }
 
@@ -614,7 +614,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
                 // below take Docnum from it.
                 if (string.IsNullOrEmpty(_page._invent.Docnum))
                 {
-                    var docNumberManager = App.GetInstance<IDocumentNumberManager>();
+                    var docNumberManager = ServiceHelper.GetService<IDocumentNumberManager>();
                     _page._invent.Docnum = docNumberManager.CreateNumber("wfInvent");
                     _page._invent.Docdate = CommonService.GetRegDateTime();
                 }
@@ -670,8 +670,8 @@ namespace lorlaria.Pages.Operations.CorrectionPages
                 // caught below and shown through the "DisplayError" message; the modal then stays
                 // open with saving disabled.
                 GenericRepository.Update(_searchLabel);
-                App.GetInstance<IDocumentService>().Upsert(_page._invent);
-                DependencyService.Get<IMessage>().ShortMessage(Resource.InformationSaved);
+                ServiceHelper.GetService<IDocumentService>().Upsert(_page._invent);
+                ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.InformationSaved);
                 IsEnable = true;
                 IsEnableSaveButton = false;
                 await Navigation.PopModalAsync();
@@ -791,25 +791,25 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             message = "";
             if (string.IsNullOrEmpty(LabelNumber))
             {
-                message = Resource.SelectLabel;
+                message = AppResources.SelectLabel;
                 return false;
             }
 
             if (SelectedBreed == null)
             {
-                message = Resource.SelectBreed;
+                message = AppResources.SelectBreed;
                 return false;
             }
 
             if (Production == null)
             {
-                message = Resource.SelectProduction;
+                message = AppResources.SelectProduction;
                 return false;
             }
 
             if (Sort == null)
             {
-                message = Resource.SelectSort;
+                message = AppResources.SelectSort;
                 return false;
             }
 
@@ -817,7 +817,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             // present it must not exceed 1.
             if (string.IsNullOrEmpty(Koef) && SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
             {
-                message = Resource.SelectKoef;
+                message = AppResources.SelectKoef;
                 return false;
             }
 
@@ -826,19 +826,19 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             // upper bound applies.
             if ((SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель && koefDecimal <= 0) || koefDecimal > 1)
             {
-                message = Resource.KoefMustBeGr0AnrLeOrEq1;
+                message = AppResources.KoefMustBeGr0AnrLeOrEq1;
                 return false;
             }
 
             if (string.IsNullOrEmpty(Height) && SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
             {
-                message = Resource.EnterHeight;
+                message = AppResources.EnterHeight;
                 return false;
             }
 
             if (HeightClass == null && SelectedAccountingTypeEnum == AccountingTypeEnum.Хлист)
             {
-                message = Resource.SelectHeightLevel;
+                message = AppResources.SelectHeightLevel;
                 return false;
             }
 
@@ -847,20 +847,20 @@ namespace lorlaria.Pages.Operations.CorrectionPages
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Хлист ||
                     SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
-                    message = Resource.SelectDiameter;
+                    message = AppResources.SelectDiameter;
                     return false;
                 }
             }
 
             if (string.IsNullOrEmpty(Length))
             {
-                message = Resource.EnterLenght;
+                message = AppResources.EnterLenght;
                 return false;
             }
 
             if (string.IsNullOrEmpty(Width) && SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
             {
-                message = Resource.EnterWidth;
+                message = AppResources.EnterWidth;
                 return false;
             }
 
@@ -895,7 +895,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             {
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
-                    message = Resource.DiameterMustBeGr3smAndLe120sm;
+                    message = AppResources.DiameterMustBeGr3smAndLe120sm;
                     return false;
                 }
             }
@@ -905,7 +905,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             {
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
-                    message = Resource.LengthMustBeGr05mAndLe135m;
+                    message = AppResources.LengthMustBeGr05mAndLe135m;
                     return false;
                 }
             }
@@ -914,13 +914,13 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             var decimalValueVolume = Volume.GetDecimal(4);
             if (decimalValueVolume <= 0)
             {
-                message = Resource.VolumeMustBeGr0;
+                message = AppResources.VolumeMustBeGr0;
                 return false;
             }
 
             if (decimalValueVolume > 50)
             {
-                message = Resource.VolumeMustBeLe50m3;
+                message = AppResources.VolumeMustBeLe50m3;
                 return false;
             }
 

@@ -2,21 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
-using lorlaria.ExportModel;
-using lorlaria.Interfaces;
-using lorlaria.Proxy;
-using lorlaria.Resources;
-using lorlaria.Service;
-using Xamarin.Forms;
-using Store = lorlaria.Proxy.Store;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
+using Microsoft.Maui.Controls;
+using Store = lorlaria.Android.Server.Models.Store;
 
-namespace lorlaria.Pages.Operations.CorrectionPages
+namespace lorlaria.Android.Pages.Operations.CorrectionPages
 {
     /// <summary>
     /// View model for starting an inventory count: offers the stores and persons to pick from and
     /// builds the Invent header passed to label selection.
     /// </summary>
-    public class CreateInventViewModel : ViewModel.ObservableProperty
+    public class CreateInventViewModel : Android.ViewModel.ObservableProperty
     {
         private ICommand _createCommand;
         private INavigation _navigation;
@@ -43,7 +43,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
         public CreateInventViewModel()
         {
             CreateCommand = new Command(Create);
-            StoreList = App.GetInstance<IDocumentService>().GetStoresFromCurrentSubDiv();
+            StoreList = ServiceHelper.GetService<IDocumentService>().GetStoresFromCurrentSubDiv();
 
             PersonList = Db.GenericRepository.Find<Person>();
 
@@ -56,7 +56,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             int.TryParse(docNum, out var result);
             // Remaining count is 99999 minus the last used number, e.g. last number 99950 gives 49
             // left.
-            InfoNumber = Resource.Remains + " " + (99999 - result) + " " + Resource.NumberForOperations;
+            InfoNumber = AppResources.Remains + " " + (99999 - result) + " " + AppResources.NumberForOperations;
             // The warning shows only once more than 99900 numbers are used, i.e. fewer than 99
             // remain.
             InfoNumberVisible = result > 99900;
@@ -72,7 +72,7 @@ namespace lorlaria.Pages.Operations.CorrectionPages
             // through as null.
             if (Store == null)
             {
-                DependencyService.Get<IMessage>().ShortMessage(Resource.SelectStore);
+                ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.SelectStore);
                 return;
             }
             var model = new Invent

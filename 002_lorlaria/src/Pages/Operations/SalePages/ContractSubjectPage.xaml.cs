@@ -1,10 +1,10 @@
-using lorlaria.ExportModel;
-using lorlaria.Pages.Operations.SalePages;
-using lorlaria.Pages.Operations.SalePages.ViewModels;
-using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Pages.Operations.SalePages;
+using lorlaria.Android.Pages.Operations.SalePages.ViewModels;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 
-namespace lorlaria.Pages.Operations.SalePages
+namespace lorlaria.Android.Pages.Operations.SalePages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ContractSubjectPage : BasePage

@@ -2,17 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Managers;
-using lorlaria.Models;
-using lorlaria.Pages.GeneralPages;
-using lorlaria.Proxy;
-using lorlaria.Resources;
-using lorlaria.Service;
-using Xamarin.Forms;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Managers;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
+namespace lorlaria.Android.Pages.Operations.AcceptPages
 {
     /// <summary>
     /// Page for adding sawn pieces to a stock acceptance document by tag number; each added tag
@@ -28,8 +28,8 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
         public SelectLabelsSawAcceptPage(Accept accept)
             : base(OperationTypeEnum.wfAccept)
         {
-            _documentService = App.GetInstance<IDocumentService>();
-            _labelRegistryService = App.GetInstance<ILabelRegistryService>();
+            _documentService = ServiceHelper.GetService<IDocumentService>();
+            _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
             _accept = accept;
             GenerationElements();
             Init();
@@ -63,7 +63,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 LabelRegistryViewModel.RefreshCollection(_collectionForListView);
                 CountInfo();
                 _tagsListView.ItemsSource = _collectionForListView;
-                DependencyService.Get<Interfaces.IMessage>().LongMessage($"{Resource.LabelsForSawInDocument}:\n{Resource.Quantity} - {countLoadMessage} {Resource.ShtAbbr}\n{Resource.Volume} {countLoadVolumeMessage} {Resource.CubicMeters}");
+                ServiceHelper.GetService<Interfaces.IMessage>().LongMessage($"{AppResources.LabelsForSawInDocument}:\n{AppResources.Quantity} - {countLoadMessage} {AppResources.ShtAbbr}\n{AppResources.Volume} {countLoadVolumeMessage} {AppResources.CubicMeters}");
             }
         }
 
@@ -73,13 +73,13 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
             // volume.
             if (_accept.Nomenclature == null || _accept.Nomenclature.WfAcceptNomenclature.Count < 1)
             {
-                await DisplayAlert("", Resource.NoData, "Ok");
+                await DisplayAlert("", AppResources.NoData, "Ok");
                 return;
             }
 
             if (!ControlVolume())
             {
-                await DisplayAlert("", Resource.VolumeSawLabelsLessThanNew, "Ok");
+                await DisplayAlert("", AppResources.VolumeSawLabelsLessThanNew, "Ok");
                 return;
             }
 
@@ -93,7 +93,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 _downloadTagButton.IsEnabled = false;
                 if (string.IsNullOrEmpty(_inputTagEntry.Text))
                 {
-                    DependencyService.Get<Interfaces.IMessage>().LongMessage(Resource.EnterDataForSearch);
+                    ServiceHelper.GetService<Interfaces.IMessage>().LongMessage(AppResources.EnterDataForSearch);
                     _downloadTagButton.IsEnabled = true;
                     return;
                 }
@@ -105,8 +105,8 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 // server.
                 if (!_documentService.DocumentsExists(searchLabel))
                 {
-                    if (await DisplayAlert(Resource.NoDataInDbPda, Resource.DowloadViaGSMConnectionQuestion,
-                        Resource.Yes, Resource.No))
+                    if (await DisplayAlert(AppResources.NoDataInDbPda, AppResources.DowloadViaGSMConnectionQuestion,
+                        AppResources.Yes, AppResources.No))
                     {
                         // Back navigation stays blocked and the busy indicator is shown while the
                         // server request runs; both are reset on each path, but not if
@@ -139,7 +139,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 var lastChild = searchLabel.GetLastNotRemovedChild();
                 if (lastChild == null)
                 {
-                    await DisplayAlert("", Resource.LabelNotFull, "Ok");
+                    await DisplayAlert("", AppResources.LabelNotFull, "Ok");
                     _downloadTagButton.IsEnabled = true;
                     return;
                 }
@@ -147,7 +147,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 // checks.
                 if (lastChild.AccountingTypeEnum == AccountingTypeEnum.Партия)
                 {
-                    DependencyService.Get<Interfaces.IMessage>().ShortMessage($"Розкряжовка партії не підтримується!");
+                    ServiceHelper.GetService<Interfaces.IMessage>().ShortMessage($"Розкряжовка партії не підтримується!");
                     _downloadTagButton.IsEnabled = true;
                     return;
                 }
@@ -172,23 +172,23 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 var loadStatus = "";
                 if (_accept.AskLoading)
                 {
-                    loadStatus = await DisplayActionSheet(Resource.Download, Resource.Cancel, null, Resource.FullDocument,
-                        Resource.OneLabel, Resource.DoNotAskAgain);
+                    loadStatus = await DisplayActionSheet(AppResources.Download, AppResources.Cancel, null, AppResources.FullDocument,
+                        AppResources.OneLabel, AppResources.DoNotAskAgain);
                     // Choosing "do not ask again" turns off the prompt for this document and loads
                     // just the single label this time.
-                    if (loadStatus == Resource.DoNotAskAgain)
+                    if (loadStatus == AppResources.DoNotAskAgain)
                     {
                         _accept.AskLoading = false;
-                        loadStatus = Resource.OneLabel;
+                        loadStatus = AppResources.OneLabel;
                     }
                 }
                 else
                 {
-                    loadStatus = Resource.OneLabel;
+                    loadStatus = AppResources.OneLabel;
                 }
 
                 // A dismissed action sheet returns null or the cancel text; both stop the add.
-                if (loadStatus == Resource.Cancel || String.IsNullOrEmpty(loadStatus))
+                if (loadStatus == AppResources.Cancel || String.IsNullOrEmpty(loadStatus))
                 {
                     _downloadTagButton.IsEnabled = true;
                     return;
@@ -196,7 +196,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
 
                 var countLoadMessage = 0;
                 decimal countLoadVolumeMessage = 0;
-                if (loadStatus == Resource.FullDocument)
+                if (loadStatus == AppResources.FullDocument)
                 {
                     // In a full-document load, each sibling label goes through the same checks,
                     // and a label that fails is skipped without a message. Each sibling can still
@@ -225,7 +225,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                 // Saves right after each add, so the document and the registry children stay in
                 // step with the list.
                 SaveDocument();
-                await DisplayAlert(Resource.AddedToList, $"{Resource.Quantity} - {countLoadMessage} {Resource.ShtAbbr}\n{Resource.Volume} {countLoadVolumeMessage} {Resource.CubicMeters}",
+                await DisplayAlert(AppResources.AddedToList, $"{AppResources.Quantity} - {countLoadMessage} {AppResources.ShtAbbr}\n{AppResources.Volume} {countLoadVolumeMessage} {AppResources.CubicMeters}",
                     "Ok");
                 _downloadTagButton.IsEnabled = true;
             }
@@ -244,7 +244,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
             // take their registration time from this date.
             if (String.IsNullOrEmpty(_accept.Docnum))
             {
-                var docNumberManager = App.GetInstance<IDocumentNumberManager>();
+                var docNumberManager = ServiceHelper.GetService<IDocumentNumberManager>();
                 _accept.Docnum = docNumberManager.CreateNumber("wfAccept");
                 _accept.Docdate = CommonService.GetRegDateTime();
             }
@@ -275,17 +275,17 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
         {
             if (_tagsListView.SelectedItem == null)
             {
-                DependencyService.Get<Interfaces.IMessage>().ShortMessage(Resource.SelectItem);
+                ServiceHelper.GetService<Interfaces.IMessage>().ShortMessage(AppResources.SelectItem);
                 return;
             }
 
-            if (await DisplayAlert("", Resource.DeleteFromListQuestion, Resource.Yes, Resource.No))
+            if (await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
             {
                 // The volume is checked before the removal, not on the state that would follow it,
                 // so a removal that drops the sawn total below the original is still allowed.
                 if (!ControlVolume())
                 {
-                    await DisplayAlert("", Resource.CannotRemoveLabel + "\n" + Resource.VolumeSawLabelsLessThanNew,
+                    await DisplayAlert("", AppResources.CannotRemoveLabel + "\n" + AppResources.VolumeSawLabelsLessThanNew,
                         "Ok");
                     return;
                 }
@@ -387,7 +387,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                         if (accept.Closed == "0")
                             return (accept.NotClosedMessage(), labelsNumber);
                         if (_accept.Store_id != accept.Store_id)
-                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                            return (AppResources.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
                     }
                     else
                     {
@@ -397,7 +397,7 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                             return (result, labelsNumber);
                         }
                         else if (_accept.Store_id != lastSpec.Store_id)
-                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                            return (AppResources.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
                     }
 
                     break;
@@ -410,21 +410,21 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                         if (move.Closed == "0")
                             return (move.NotClosedMessage(), labelsNumber);
                         if (move.Destination_store_id != _accept.Store_id)
-                            return (Resource.LabelMovedOnAnotherStock, labelsNumber);
+                            return (AppResources.LabelMovedOnAnotherStock, labelsNumber);
                         // A closed move to this store is accepted only when the target store is of
                         // the StoreTrill type.
                         if (GenericRepository.FirstOrDefaultNotRemoved<Store>(x =>
                                 x.Id == move.Destination_store_id)?.TypeId == StoreTypeEnum.StoreTrill)
                             return ("Ok", labelsNumber);
-                        return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                        return (AppResources.LabelHasNotAcceptedOnStore, labelsNumber);
                     }
 
                     if (lastSpec?.Store_id != _accept.Store_id)
-                        return (Resource.LabelMovedOnAnotherStock, labelsNumber);
+                        return (AppResources.LabelMovedOnAnotherStock, labelsNumber);
                     if (GenericRepository.FirstOrDefaultNotRemoved<Store>(x => x.Id == lastSpec.Store_id)?.TypeId ==
                         StoreTypeEnum.StoreTrill)
                         return ("Ok", labelsNumber);
-                    return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                    return (AppResources.LabelHasNotAcceptedOnStore, labelsNumber);
                 }
                 case "wfSale":
                 {
@@ -442,15 +442,15 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                         if (moveOut.Closed == "0")
                             return (moveOut.NotClosedMessage(), labelsNumber);
                         if (moveOut.Destination_id != _accept.Store_id)
-                            return (Resource.LabelMoveOutInAnotherStock, labelsNumber);
+                            return (AppResources.LabelMoveOutInAnotherStock, labelsNumber);
                         // A closed move-out always rejects the tag, whatever the target store is.
-                        return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                        return (AppResources.LabelHasNotAcceptedOnStore, labelsNumber);
 
                     }
 
                     if (lastSpec?.Store_id != _accept.Store_id)
-                        return (Resource.LabelMoveOutInAnotherStock, labelsNumber);
-                    return (Resource.LabelHasNotAcceptedOnStore, labelsNumber);
+                        return (AppResources.LabelMoveOutInAnotherStock, labelsNumber);
+                    return (AppResources.LabelHasNotAcceptedOnStore, labelsNumber);
                 }
                 case "wfInvent":
                 {
@@ -460,12 +460,12 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
                         if (invent.Closed == "0")
                             return (invent.NotClosedMessage(), labelsNumber);
                         if (_accept.Store_id != invent.Store_id)
-                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                            return (AppResources.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
                     }
                     else
                     {
                         if (lastSpec?.Store_id != _accept.Store_id)
-                            return (Resource.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
+                            return (AppResources.LabelAcceptedOnBalanceAnotherStock, labelsNumber);
                     }
 
                     break;
@@ -479,8 +479,8 @@ namespace lorlaria.Pages.Operations.ImportPages.CreateNewImportPages
 
         private async Task<string> AskForLoadDataAsync(long labelNumber)
         {
-            if (await DisplayAlert(Resource.OperationNotFound, Resource.DowloadViaGSMConnectionQuestion,
-                Resource.Yes, Resource.No))
+            if (await DisplayAlert(AppResources.OperationNotFound, AppResources.DowloadViaGSMConnectionQuestion,
+                AppResources.Yes, AppResources.No))
             {
                 BlockBackButton = true;
                 bmd.IsVisible = true;

@@ -1,10 +1,10 @@
- namespace lorlaria.Pages.Operations.SalePages.Models
+ namespace lorlaria.Android.Pages.Operations.SalePages.Models
 {
     /// <summary>
     /// Buyer has no explicit access modifier, so it is internal and only visible inside this
     /// assembly.
     /// </summary>
-    class Buyer
+    public class Buyer
     {
         public string CompanyName { get; set; }
         public string ContractNumber { get; set; }

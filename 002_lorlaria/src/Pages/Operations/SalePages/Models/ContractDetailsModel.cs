@@ -1,4 +1,4 @@
-namespace lorlaria.Pages.Operations.SalePages.Models
+namespace lorlaria.Android.Pages.Operations.SalePages.Models
 {
     /// <summary>
     /// Every field is a string, including volume, length and price, so numeric comparisons or sums

@@ -1,4 +1,4 @@
-namespace lorlaria.Pages.Operations.SalePages.Models
+namespace lorlaria.Android.Pages.Operations.SalePages.Models
 {
     public class ContractModel
     {

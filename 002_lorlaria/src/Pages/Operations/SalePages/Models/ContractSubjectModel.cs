@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace lorlaria.Pages.Operations.SalePages.Models
+namespace lorlaria.Android.Pages.Operations.SalePages.Models
 {
     /// <summary>
     /// The subject itself is the list of its detail lines, with header properties added alongside

@@ -2,14 +2,14 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Pages.GeneralPages;
-using lorlaria.Proxy;
-using lorlaria.ViewModel;
-using Xamarin.Forms;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.ViewModel;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Pages.Operations.SalePages.ViewModels
+namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 {
     /// <summary>
     /// View model for the product-lines screen of one sub-contract, built once from the sale's
@@ -54,7 +54,7 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
 		    ContractDetails = new ObservableCollection<ContractDetailsModel>();
 		    // Removed contracts are skipped here; if none is found the screen stays empty, with no
 		    // number and no lines.
-		    var contractEntity = GenericRepository.FirstOrDefaultNotRemoved<Proxy.Contract>(x => x.Id == sale.Contract_id);
+		    var contractEntity = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == sale.Contract_id);
 		    if (contractEntity != null)
 		    {
 			    ContractNum = contractEntity.Name;

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Proxy;
-using lorlaria.ViewModel;
-using Xamarin.Forms;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.ViewModel;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Pages.Operations.SalePages.ViewModels
+namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 {
     /// <summary>
     /// View model for one contract: buyer, number, type and the list of its sub-contracts.
@@ -48,7 +48,7 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
 		    _sale = sale;
 		    ItemSelectedCommand = new Command(ItemSelected);
 
-			var contractEntity = GenericRepository.FirstOrDefaultNotRemoved<Proxy.Contract>(x => x.Id == _sale.Contract_id);
+			var contractEntity = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == _sale.Contract_id);
 			var partnerEntity = GenericRepository.FirstOrDefaultNotRemoved<Partner>(x => x.Id == _sale.Partner_id);
 			
 			// Both lookups skip removed records, and the lines below throw if either is missing.

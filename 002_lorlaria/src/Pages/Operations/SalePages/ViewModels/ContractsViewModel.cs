@@ -1,13 +1,13 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Input;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Proxy;
-using lorlaria.ViewModel;
-using Xamarin.Forms;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.ViewModel;
+using Microsoft.Maui.Controls;
 
-namespace lorlaria.Pages.Operations.SalePages.ViewModels
+namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 {
     /// <summary>
     /// View model for the list of contracts of the sale's buyer that are valid today.
@@ -50,7 +50,7 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
 
 		    // Both ends are inclusive: a contract ending today is still listed. The filter does
 		    // not check removed flags, unlike the lookups below.
-		    var contractsList = GenericRepository.Find<Proxy.Contract>(x => x.OwnerId == _sale.Partner_id && 
+		    var contractsList = GenericRepository.Find<Contract>(x => x.OwnerId == _sale.Partner_id && 
 			                                                                 x.DateToDateTime >= DateTime.Today &&
 			                                                                 x.DateFromDateTime <= DateTime.Today);
 		    
@@ -92,7 +92,7 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
 			    return;
 		    }
 		    
-		    var contract = GenericRepository.FirstOrDefaultNotRemoved<Proxy.Contract>(x => x.Id == selectedContract.Id);
+		    var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == selectedContract.Id);
 		    // Throws if the contract was removed after the list was built.
 		    _sale.Contract_id = contract.Id;
 		    _sale.Currency_id = contract.CurrencyId;

@@ -5,22 +5,22 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using lorlaria.Bussines;
-using lorlaria.Db;
-using lorlaria.ExportModel;
-using lorlaria.Models;
-using lorlaria.Pages;
-using lorlaria.Pages.GeneralPages;
-using lorlaria.Pages.ViewModel;
-using lorlaria.Proxy;
-using lorlaria.Resources;
-using lorlaria.Service;
-using lorlaria.Utils;
-using lorlaria.ViewModel;
-using Xamarin.Forms;
-using Breed = lorlaria.Proxy.Breed;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Pages;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Pages.ViewModel;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using lorlaria.Android.ViewModel;
+using Microsoft.Maui.Controls;
+using Breed = lorlaria.Android.Server.Models.Breed;
 
-namespace lorlaria.Pages.Operations.SalePages.ViewModels
+namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 {
     public class SaleBatchViewModel : ObservableProperty
     {
@@ -49,10 +49,10 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
 
         public SaleBatchViewModel(IDocument document, LabelRegistry labelRegistry, WfLabelRegistryChild child, ContractProduction contractProduction)
         {
-            _productionService = App.GetInstance<IProductionService>();
-            _breedService = App.GetInstance<IBreedService>();
-            _sortService = App.GetInstance<ISortService>();
-            _labelRegistryService = App.GetInstance<ILabelRegistryService>();
+            _productionService = ServiceHelper.GetService<IProductionService>();
+            _breedService = ServiceHelper.GetService<IBreedService>();
+            _sortService = ServiceHelper.GetService<ISortService>();
+            _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
             _sale = (Sale)document;
             _document = document;
             _contractProduction = contractProduction;
@@ -72,14 +72,14 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
 
         private void Initialize()
         {
-            LabelNumber = Resource.LabelRes + ": " + _labelRegistry.Name;
-            BreedName = Resource.Breed + ": " + _breedService.GetBreedById(_child.Breed_id)?.Name;
-            ProductionName = Resource.Production + ": " + _productionService.GetProductionById(_child.Production_id)?.Name;
+            LabelNumber = AppResources.LabelRes + ": " + _labelRegistry.Name;
+            BreedName = AppResources.Breed + ": " + _breedService.GetBreedById(_child.Breed_id)?.Name;
+            ProductionName = AppResources.Production + ": " + _productionService.GetProductionById(_child.Production_id)?.Name;
             // Unlike breed and production, the sort lookup is not null-guarded and throws when the
             // sort is missing.
-            SortName = Resource.Sort + ": " + _sortService.GetSortById(_child.Sort_id).Name;
+            SortName = AppResources.Sort + ": " + _sortService.GetSortById(_child.Sort_id).Name;
             var partner = GenericRepository.FirstOrDefaultNotRemoved<Partner>(x => x.Id == _sale.Partner_id);
-            Buyer = Resource.Buyer + ": " + partner.Name;
+            Buyer = AppResources.Buyer + ": " + partner.Name;
             if (_child.Batch?.BatchItems?.Any() == true)
             {
                 var diameterGroups = GenericRepository.FindAll<DiameterGroup>();
@@ -131,8 +131,8 @@ namespace lorlaria.Pages.Operations.SalePages.ViewModels
             // unpriced line blocks the whole step.
             if (!this.ListOfDiameters.All(x => x.PriceDecimal > 0))
             {
-                await Application.Current.MainPage.DisplayAlert(Resource.Attention,
-                    Resource.NotAllLinesInDocumentPriced, "Ok");
+                await Application.Current.MainPage.DisplayAlert(AppResources.Attention,
+                    AppResources.NotAllLinesInDocumentPriced, "Ok");
                 return;
             }
             // Looks for any sale child still marked "0"; if one exists it is reused instead of
