@@ -1,4 +1,6 @@
 using System;
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android.Models;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using lorlaria.Android.Server.Models;
@@ -49,8 +51,8 @@ namespace lorlaria.Android.Pages.GeneralPages
             _baseLabelNumber = new MyLabel
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                BackgroundColor = Color.Black,
-                TextColor = Color.White
+                BackgroundColor = Colors.Black,
+                TextColor = Colors.White
             };
 
             L_base = new MyLabel();
@@ -67,7 +69,7 @@ namespace lorlaria.Android.Pages.GeneralPages
                 HorizontalTextAlignment = TextAlignment.Center,
                 Keyboard = Keyboard.Numeric,
                 FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Entry)),
-                BackgroundColor = Color.White
+                BackgroundColor = Colors.White
             };
 
             H_new = new Entry
@@ -75,7 +77,7 @@ namespace lorlaria.Android.Pages.GeneralPages
                 HorizontalTextAlignment = TextAlignment.Center,
                 Keyboard = Keyboard.Numeric,
                 FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Entry)),
-                BackgroundColor = Color.White
+                BackgroundColor = Colors.White
             };
 
             W_new = new MyLabel();
@@ -85,7 +87,7 @@ namespace lorlaria.Android.Pages.GeneralPages
                 HorizontalTextAlignment = TextAlignment.Center,
                 Keyboard = Keyboard.Numeric,
                 FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Entry)),
-                BackgroundColor = Color.White
+                BackgroundColor = Colors.White
             };
 
             _newLabelVolume = new LorlariaLabel
@@ -106,23 +108,23 @@ namespace lorlaria.Android.Pages.GeneralPages
             base.OnDisappearing();
             // Unsubscribe while the page is hidden so that scans made on other screens do not
             // change the new label number here.
-            MessagingCenter.Unsubscribe<object, string>(this, "ScanBarcode");
+            WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
         }
         protected override void OnAppearing()
         {
             base.OnAppearing();
             // Drop any earlier handler before subscribing again. OnAppearing runs on every return
-            // to the page, and each Subscribe call adds another handler, so without this one scan
+            // to the page, and a second Register call throws, so without this one scan
             // would be handled several times.
-            MessagingCenter.Unsubscribe<object, string>(this, "ScanBarcode");
-            MessagingCenter.Subscribe<object, string>(this, "ScanBarcode",
+            WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+            WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this,
                                                        (sender, data) =>
                                                                           {
                                                                               // Only scans that parse as a whole long number are
                                                                               // taken; anything else is ignored. The text is
                                                                               // written back in normalised form, so "00123"
                                                                               // becomes "123" and "+5" becomes "5".
-                                                                              if (!string.IsNullOrEmpty(data) && long.TryParse(data, out long long_data))
+                                                                              if (!string.IsNullOrEmpty(data.Value) && long.TryParse(data.Value, out long long_data))
                                                                               {
                                                                                   // Setting Text passes the value to NewLabelNumber
                                                                                   // through the TwoWay binding, so a scan and typing
@@ -164,7 +166,7 @@ namespace lorlaria.Android.Pages.GeneralPages
             Grid grid1x1 = new Grid
             {
                 Padding = 1,
-                BackgroundColor = Color.Black,
+                BackgroundColor = Colors.Black,
                 RowSpacing = 1,
                 ColumnSpacing = 1,
                 RowDefinitions =
@@ -182,14 +184,14 @@ namespace lorlaria.Android.Pages.GeneralPages
             };
             // Row 0 holds the headers and row 1 the values. The column order H, L, W, K is
             // repeated in grid2x1 so the original and new values line up.
-            grid1x1.Children.Add(new MyLabel {Text = AppResources.Hm},0,0);
-            grid1x1.Children.Add(H_base, 0, 1);
-            grid1x1.Children.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
-            grid1x1.Children.Add(L_base, 1, 1);
-            grid1x1.Children.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
-            grid1x1.Children.Add(W_base, 2, 1);
-            grid1x1.Children.Add(new MyLabel{Text = AppResources.K},3,0);
-            grid1x1.Children.Add(K_base,3,1);
+            grid1x1.Add(new MyLabel {Text = AppResources.Hm}, 0, 0);
+            grid1x1.Add(H_base, 0, 1);
+            grid1x1.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
+            grid1x1.Add(L_base, 1, 1);
+            grid1x1.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
+            grid1x1.Add(W_base, 2, 1);
+            grid1x1.Add(new MyLabel{Text = AppResources.K}, 3, 0);
+            grid1x1.Add(K_base, 3, 1);
             
             StackLayout label1x1 = new StackLayout
             {
@@ -201,7 +203,7 @@ namespace lorlaria.Android.Pages.GeneralPages
             Grid grid2x1 = new Grid
             {
                 Padding = 1,
-                BackgroundColor = Color.Black,
+                BackgroundColor = Colors.Black,
                 RowSpacing = 1,
                 ColumnSpacing = 1,
                 RowDefinitions =
@@ -217,14 +219,14 @@ namespace lorlaria.Android.Pages.GeneralPages
                     new ColumnDefinition {Width = new GridLength(1, GridUnitType.Star)}
                 }
             };
-            grid2x1.Children.Add(new MyLabel { Text = AppResources.Hm }, 0, 0);
-            grid2x1.Children.Add(H_new, 0, 1);
-            grid2x1.Children.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
-            grid2x1.Children.Add(L_new, 1, 1);
-            grid2x1.Children.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
-            grid2x1.Children.Add(W_new, 2, 1);
-            grid2x1.Children.Add(new MyLabel { Text = AppResources.K }, 3, 0);
-            grid2x1.Children.Add(K_new, 3, 1);
+            grid2x1.Add(new MyLabel { Text = AppResources.Hm }, 0, 0);
+            grid2x1.Add(H_new, 0, 1);
+            grid2x1.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
+            grid2x1.Add(L_new, 1, 1);
+            grid2x1.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
+            grid2x1.Add(W_new, 2, 1);
+            grid2x1.Add(new MyLabel { Text = AppResources.K }, 3, 0);
+            grid2x1.Add(K_new, 3, 1);
 
             // The command comes from the view model created in this same call, so it is wired up
             // again on each appearance.
@@ -277,9 +279,9 @@ namespace lorlaria.Android.Pages.GeneralPages
             {
                 HorizontalTextAlignment = TextAlignment.Center;
                 VerticalTextAlignment = TextAlignment.Center;
-                BackgroundColor = Color.White;
+                BackgroundColor = Colors.White;
                 FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label));
-                TextColor = Color.Black;
+                TextColor = Colors.Black;
             }
         }
     }

@@ -2,6 +2,7 @@ using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
 using lorlaria.Android.ViewModel;
 using System;
+using CommunityToolkit.Mvvm.Messaging;
 using System.Windows.Input;
 using Microsoft.Maui.Controls;
 
@@ -9,7 +10,7 @@ namespace lorlaria.Android.Pages.ViewModel
 {
     /// <summary>
     /// View model for one diameter group row in a batch; quantity changes and deletion are
-    /// announced through MessagingCenter so the owning page can react.
+    /// announced through the messenger so the owning page can react.
     /// </summary>
     public class BatchDiameterDataViewModel : ObservableProperty
     {
@@ -112,7 +113,7 @@ namespace lorlaria.Android.Pages.ViewModel
         /// <summary>
         /// Цвет диаметра. 
         /// </summary>
-        public Color ColorDiameter => IsValidDiameter ? Color.Transparent : Color.Red;
+        public Color ColorDiameter => IsValidDiameter ? Colors.Transparent : Colors.Red;
 
         /// <summary>
         /// Computed from Price on each read; the Price setter raises its notification.
@@ -153,7 +154,7 @@ namespace lorlaria.Android.Pages.ViewModel
         private void DeleteItem(object obj)
         {
             // Carries no payload; subscribers identify the row by the sender instance.
-            MessagingCenter.Send(this, "DeleteBatchItemMessage");
+            WeakReferenceMessenger.Default.Send(this, "DeleteBatchItemMessage");
         }
 
         /// <summary>
@@ -166,7 +167,7 @@ namespace lorlaria.Android.Pages.ViewModel
             if (Convert.ToDecimal(obj) == DiameterLabel)
             {
                 DiameterItemQuantity++;
-                MessagingCenter.Send(this, "UpdateDiameterQuantityMessage");
+                WeakReferenceMessenger.Default.Send(this, "UpdateDiameterQuantityMessage");
             }
         }
 
@@ -176,7 +177,7 @@ namespace lorlaria.Android.Pages.ViewModel
             if (DiameterLabel == Convert.ToDecimal(obj) && DiameterItemQuantity >= 1)
             {
                 DiameterItemQuantity--;
-                MessagingCenter.Send(this, "UpdateDiameterQuantityMessage");
+                WeakReferenceMessenger.Default.Send(this, "UpdateDiameterQuantityMessage");
             }
         }
     }

@@ -1,6 +1,4 @@
 using System.Text.RegularExpressions;
-using lorlaria.Android.Controls;
-using lorlaria.Android.GlobalData;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;
 using UraniumUI.Material.Controls;

@@ -4,6 +4,8 @@ using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android.Models;
 using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
@@ -558,7 +560,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 }
 
                 var breed = _breedService.GetBreedById(child.Breed_id);
-                var hardcodeProductionNames = _productionService.GetHardcodeProductionName();
+                var hardcodeProductionNames = _productionService.DrovaProductions();
                 Production = ProductionList.FirstOrDefault(x => x.Id == child.Production_id);
                 // Hardcoded products can store a root breed directly (ParentId -1). In that case
                 // the root breed is selected and SelectedBreed is left null; Save fills it in.
@@ -591,7 +593,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
         {
             try
             {
-                var hardcodeProductionNames = _productionService.GetHardcodeProductionName();
+                var hardcodeProductionNames = _productionService.DrovaProductions();
                 // Completes the root-breed-only case from PopulateModelFromChild, so validation
                 // and saving have a breed.
                 if (hardcodeProductionNames.Contains(Production?.Name) && SelectedBreed == null &&
@@ -667,7 +669,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 }
 
                 // The label is updated before the document is upserted. A failure in either is
-                // caught below and shown through the "DisplayError" message; the modal then stays
+                // caught below and shown through an alert message; the modal then stays
                 // open with saving disabled.
                 GenericRepository.Update(_searchLabel);
                 ServiceHelper.GetService<IDocumentService>().Upsert(_page._invent);
@@ -678,7 +680,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
             }
             catch (Exception exc)
             {
-                MessagingCenter.Send<object, Exception>(this, "DisplayError", exc);
+                WeakReferenceMessenger.Default.Send(new AlertMessage(exc.Message));
                 IsEnable = true;
                 IsEnableSaveButton = false;
             }
@@ -706,7 +708,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                     child.Diameter = Diameter.GetDecimal(4);
                     child.Length = Length.GetDecimal(4);
                     child.Diameter_group_id =
-                        GetDiameterGroup.GetDiameterGroupId(child.Diameter, child.Length, child.Production_id,
+                        DiameterGroupResolver.GetDiameterGroupId(child.Diameter, child.Length, child.Production_id,
                             SelectedBreed);
                 }
                 else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
@@ -760,7 +762,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 child.Diameter = Diameter.GetDecimal(4);
                 child.Length = Length.GetDecimal(4);
                 child.Diameter_group_id =
-                    GetDiameterGroup.GetDiameterGroupId(child.Diameter, child.Length, child.Production_id,
+                    DiameterGroupResolver.GetDiameterGroupId(child.Diameter, child.Length, child.Production_id,
                         SelectedBreed);
             }
             else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)

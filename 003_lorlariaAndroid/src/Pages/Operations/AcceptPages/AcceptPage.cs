@@ -549,7 +549,7 @@ public class AcceptPage : BasePage
         // Drops the scan and alert subscriptions while the page is hidden. Otherwise scans and
         // alerts would act on a page that is not visible.
         WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
-        MessagingCenter.Unsubscribe<object, string>(this, "DisplayAlert");
+        WeakReferenceMessenger.Default.Unregister<AlertMessage>(this);
     }
 
     protected override async void OnAppearing()
@@ -570,10 +570,9 @@ public class AcceptPage : BasePage
                     _labelEntry.Text = labelNumber.ToString();
             });
 
-        // MessagingCenter keeps duplicate subscriptions. Without this, every message could show
-        // the alert once per subscription.
-        MessagingCenter.Unsubscribe<object, string>(this, "DisplayAlert");
-        MessagingCenter.Subscribe<object, string>(this, "DisplayAlert", async (sender, str) => { await DisplayAlert("", str, "Ok"); });
+        // The messenger throws on a second registration, so the alert subscription is dropped first too.
+        WeakReferenceMessenger.Default.Unregister<AlertMessage>(this);
+        WeakReferenceMessenger.Default.Register<AlertMessage>(this, async (r, str) => { await DisplayAlert("", str.Value, "Ok"); });
 
         // The total is recomputed each time the page comes back into view rather than only once at
         // construction.

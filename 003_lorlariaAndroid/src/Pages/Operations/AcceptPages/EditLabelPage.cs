@@ -1,6 +1,5 @@
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Managers;
-using lorlaria.Android.ViewModels;
 
 namespace lorlaria.Android.Pages.Operations.AcceptPages;
 

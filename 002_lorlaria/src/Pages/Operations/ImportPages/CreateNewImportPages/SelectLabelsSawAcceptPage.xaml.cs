@@ -1,4 +1,6 @@
 using System;
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android.Models;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -510,12 +512,12 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
             base.OnAppearing();
             // Unsubscribing first keeps a repeated OnAppearing from adding a second handler, which
             // would process each scan twice.
-            MessagingCenter.Unsubscribe<object, string>(this, "ScanBarcode");
-            MessagingCenter.Subscribe<object, string>(this, "ScanBarcode", (sender, data) =>
+            WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+            WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (sender, data) =>
             {
-                if (!string.IsNullOrEmpty(data))
+                if (!string.IsNullOrEmpty(data.Value))
                 {
-                    if (long.TryParse(data, out var number))
+                    if (long.TryParse(data.Value, out var number))
                     {
                         _inputTagEntry.Text = number.ToString();
                         // The handler is async void and is not awaited, so this call returns at
@@ -534,7 +536,7 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
         {
             base.OnDisappearing();
             // Stops scans from reaching this page while another page is on top.
-            MessagingCenter.Unsubscribe<object, string>(this, "ScanBarcode");
+            WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
         }
     }
 }

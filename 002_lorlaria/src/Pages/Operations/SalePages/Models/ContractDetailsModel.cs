@@ -15,5 +15,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.Models
         public string Volume { get; set; }
         public string VolumeAvailable { get; set; }
         public string Price { get; set; }
+        public string SublotNumber { get; set; }
+        public string DeliveryTerms { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using lorlaria.Android.Pages.Operations.SalePages.Models;
 using System.Linq;
 using System.Windows.Input;
 using lorlaria.Android.Db;
@@ -70,11 +71,11 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 				    {
 					    var contractDetail = new ContractDetailsModel()
 					    {
-						    Price = contractProduction.Price,
-						    LengthFrom = contractProduction.Length_from,
-						    LengthTo = contractProduction.Length_to,
-						    Volume = contractProduction.Volume,
-						    VolumeAvailable = contractProduction.VolumeAvailable,
+						    Price = contractProduction.Price.ToString(),
+						    LengthFrom = contractProduction.Length_from.ToString(),
+						    LengthTo = contractProduction.Length_to.ToString(),
+						    Volume = contractProduction.Volume.ToString(),
+						    VolumeAvailable = contractProduction.VolumeAvailable.ToString(),
 						    SublotNumber = contractProduction.Sublot_number
 					    };
 						

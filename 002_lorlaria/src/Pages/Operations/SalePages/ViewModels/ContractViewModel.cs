@@ -1,5 +1,8 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Pages.Operations.SalePages.Models;
 using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
@@ -41,12 +44,17 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 
 	    public ICommand ItemSelectedCommand { get; }
 
+	    public ICommand ForwardCommand { get; }
+
+	    public ContractModel ContractModel { get; }
+
 	    #endregion
 	    
 	    public ContractViewModel(Sale sale)
 	    {
 		    _sale = sale;
 		    ItemSelectedCommand = new Command(ItemSelected);
+		    ForwardCommand = new Command(Forward);
 
 			var contractEntity = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == _sale.Contract_id);
 			var partnerEntity = GenericRepository.FirstOrDefaultNotRemoved<Partner>(x => x.Id == _sale.Partner_id);
@@ -55,6 +63,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 			PartnerName = "Контрагент: " + partnerEntity.Name;
 			ContractNum = "№: " + contractEntity.Name;
 			ContractType = "Тип: " + GetTypeById(contractEntity.TypeId);
+			ContractModel = new ContractModel { Id = contractEntity.Id, Name = contractEntity.Name, PartnerName = partnerEntity.Name };
 			
 			ContractSubjects = new ObservableCollection<ContractSubjectModel>();
 			// Row Ids are 1-based positions in SubContracts, not database keys; the next screen
@@ -62,14 +71,25 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 			var index = 1;
 			foreach (var contractSubjectEntity in contractEntity.SubContracts)
 			{
-				ContractSubjects.Add(new ContractSubjectModel()
+				var subject = new ContractSubjectModel()
 				{
 					Id = index.ToString(),
 					Name = contractSubjectEntity.DocNum,
-					VolumeAvailable = contractSubjectEntity.VolumeAvailable,
-					Volume = contractSubjectEntity.Volume,
-					VolumeSold = contractSubjectEntity.VolumeSold
-				});
+					VolumeAvailable = contractSubjectEntity.VolumeAvailable.ToString(),
+					Volume = contractSubjectEntity.Volume.ToString(),
+					VolumeSold = contractSubjectEntity.VolumeSold.ToString()
+				};
+				// The lines of each subject are listed under it.
+				subject.AddRange(contractSubjectEntity.ProductionList.Select(x => new ContractDetailsModel
+				{
+					Breed = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(b => b.Id == x.Breed_id)?.Name ?? "-",
+					Production = GenericRepository.FirstOrDefaultIncludeRemoved<Production>(p => p.Id == x.Production_id)?.Name ?? "-",
+					Sort = GenericRepository.FirstOrDefaultIncludeRemoved<Sort>(p => p.Id == x.Sort_id)?.Name ?? "-",
+					DiameterGroup = GenericRepository.FirstOrDefaultIncludeRemoved<DiameterGroup>(p => p.Id == x.Diameter_group_id)?.Name ?? "-",
+					LengthFrom = x.Length_from.ToString(), LengthTo = x.Length_to.ToString(), Volume = x.Volume.ToString(),
+					VolumeAvailable = x.VolumeAvailable.ToString(), Price = x.Price.ToString(), SublotNumber = x.Sublot_number
+				}));
+				ContractSubjects.Add(subject);
 				index++;
 			}
 		    
@@ -96,11 +116,22 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 
 			// Only a sub-contract with volume left is recorded on the sale and opened; other taps
 			// do nothing.
-			if (selectedContractSubject.VolumeAvailable > decimal.Zero)
+			if (decimal.Parse(selectedContractSubject.VolumeAvailable) > decimal.Zero)
 			{
 				_sale.ContractSubjectNum = selectedContractSubject.Name;
 				await Navigation.PushAsync(new ContractSubjectPage(_sale));
 			}
+	    }
+
+	    /// <summary>
+	    /// Goes on to the labels of the sale under the first subject that has volume left, unless
+	    /// a subject was already chosen.
+	    /// </summary>
+	    private async void Forward()
+	    {
+		    if (string.IsNullOrEmpty(_sale.ContractSubjectNum))
+			    _sale.ContractSubjectNum = ContractSubjects.FirstOrDefault(x => decimal.Parse(x.VolumeAvailable) > decimal.Zero)?.Name;
+		    await Navigation.PushAsync(new SelectLabelsPage(_sale));
 	    }
 
 	    /// <summary>

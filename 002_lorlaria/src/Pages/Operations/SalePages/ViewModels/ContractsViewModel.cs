@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using lorlaria.Android.Pages.Operations.SalePages.Models;
 using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;

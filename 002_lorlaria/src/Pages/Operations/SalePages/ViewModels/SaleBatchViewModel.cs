@@ -202,7 +202,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
             // The VAT rate is stored as text and defaults to "20".
             _sale.Pdv = SelectedVAT;
             GenericRepository.Upsert(_sale);
-            await Navigation.PushAsync(new InputTransportInfoPage(this._document,
+            await Navigation.PushAsync(new TransportPage(this._document,
                 _child.Volume));
         }
 

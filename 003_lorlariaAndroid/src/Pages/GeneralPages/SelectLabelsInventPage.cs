@@ -1,0 +1,140 @@
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Models;
+using lorlaria.Android.Pages.Operations.CorrectionPages;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+
+namespace lorlaria.Android.Pages.GeneralPages;
+
+/// <summary>
+/// Labels of a correction: a label of the correction's store opens the replacement of its number
+/// (type "2") or the change of its quality and balance (type "3"); ">>>" opens the preview.
+/// </summary>
+public class SelectLabelsInventPage : SelectLabelsBasePage
+{
+    public readonly Invent _invent;
+    private readonly IDocumentService _documentService;
+    private readonly ILabelRegistryService _labelRegistryService;
+
+    public SelectLabelsInventPage(Invent invent) : base(OperationTypeEnum.wfInvent)
+    {
+        _invent = invent;
+        _documentService = ServiceHelper.GetService<IDocumentService>();
+        _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
+        Title = _invent.Type_id == "2" ? AppResources.ReplaceLabel : AppResources.ChangeQuality;
+        GenerationElements();
+        var count = 0;
+        var volume = 0m;
+        foreach (var item in _invent.Nomenclature.WfInventNomenclature)
+        {
+            var label = _labelRegistryService.GetLabelRegistryById(item.Number);
+            var child = label?.GetLastNotRemovedChild();
+            if (child != null)
+                AddInCollection(label, child, ref count, ref volume);
+        }
+
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
+    }
+
+    protected override async void _downloadTagButton_Clicked(object sender, EventArgs e)
+    {
+        try
+        {
+            if (!long.TryParse(_inputTagEntry.Text, out var number))
+            {
+                await DisplayAlert("", AppResources.EnterDataForSearch, "Ok");
+                return;
+            }
+
+            var label = _labelRegistryService.GetLabelRegistryById(number);
+            if (label == null)
+            {
+                await DisplayAlert("", AppResources.LabelNotFound, "Ok");
+                return;
+            }
+
+            var lastChild = label.GetLastNotRemovedChild();
+            if (lastChild == null)
+            {
+                await DisplayAlert("", AppResources.LabelNotFull, "Ok");
+                return;
+            }
+
+            var lastSpec = _documentService.GetLastSpecByLabelId(number);
+            if (lastSpec != null && lastSpec.Store_id != _invent.Store_id)
+            {
+                await DisplayAlert("", AppResources.LabelAcceptedOnBalanceAnotherStock, "Ok");
+                return;
+            }
+
+            _inputTagEntry.Text = string.Empty;
+            if (_invent.Type_id == "2")
+                await Navigation.PushModalAsync(new ReplaceLabelNumberPage(this, label));
+            else
+                await Navigation.PushModalAsync(new ChangeQualityAndBalancePage(this, label));
+        }
+        catch (Exception ex)
+        {
+            await DisplayError(ex);
+        }
+    }
+
+    protected override async void _removeButton_Clicked(object sender, EventArgs e)
+    {
+        if (_tagsListView.SelectedItem is not LabelRegistryViewModel delItem)
+        {
+            await DisplayAlert("", AppResources.SelectItem, "Ok");
+            return;
+        }
+
+        if (!await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
+        {
+            _tagsListView.SelectedItem = null;
+            return;
+        }
+
+        _invent.Nomenclature.WfInventNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel);
+        _labelRegistryService.RemoveCurrentChild(new List<long> { delItem.NumberLabel }, _invent);
+        _documentService.Upsert(_invent);
+        _tagsListView.SelectedItem = null;
+        _collectionForListView.Remove(delItem);
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
+    }
+
+    protected override async void _pushButton_Clicked(object sender, EventArgs e)
+    {
+        if (!_invent.Nomenclature.WfInventNomenclature.Any())
+        {
+            await DisplayAlert("", AppResources.NoData, "Ok");
+            return;
+        }
+
+        await Navigation.PushAsync(new ViewAndPrintDataPage(OperationTypeEnum.wfInvent, _invent.Docnum, true));
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        CountInfo();
+        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+        WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (r, data) =>
+        {
+            if (long.TryParse(data.Value, out var number))
+            {
+                _inputTagEntry.Text = number.ToString();
+                _downloadTagButton_Clicked(null, null);
+            }
+        });
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+    }
+}

@@ -1,0 +1,288 @@
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Managers;
+using lorlaria.Android.Models;
+using lorlaria.Android.Pages.Operations.SalePages;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using lorlaria.Android.UIControls;
+
+namespace lorlaria.Android.Pages.GeneralPages;
+
+/// <summary>
+/// Labels of a move, a move-out or a sale: each label must lie on the document's store; a sale
+/// takes only labels its contract allows, and a batch label opens the batch sale. A listed stack
+/// can be split in two; ">>>" goes on to the transport.
+/// </summary>
+public class SelectLabelsPage : SelectLabelsBasePage
+{
+    private readonly IDocument _document;
+    private readonly IDocumentService _documentService;
+    private readonly ILabelRegistryService _labelRegistryService;
+    public readonly ContractProductionService _contractProductionService;
+
+    public SelectLabelsPage(IDocument document) : base(document.OperationTypeEnum)
+    {
+        _document = document;
+        _documentService = ServiceHelper.GetService<IDocumentService>();
+        _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
+        if (document is Sale sale)
+        {
+            var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == sale.Contract_id);
+            _contractProductionService = new ContractProductionService(sale.IsStrictContract, contract, sale.ContractSubjectNum, ServiceHelper.GetService<IBreedService>());
+        }
+        else
+        {
+            _contractProductionService = new ContractProductionService(false);
+        }
+
+        Title = AppResources.Labels;
+        var splitButton = new LorlariaButton { Text = AppResources.SplitStack };
+        splitButton.Clicked += SplitButton_Clicked;
+        GenerationElements(splitButton);
+
+        var count = 0;
+        var volume = 0m;
+        foreach (var number in LabelNumbers())
+        {
+            var label = _labelRegistryService.GetLabelRegistryById(number);
+            var child = label?.GetLastNotRemovedChild();
+            if (child != null)
+                AddInCollection(label, child, ref count, ref volume);
+        }
+
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
+    }
+
+    private string StoreId => _document switch
+    {
+        Move move => move.Store_from_id,
+        MoveOut moveOut => moveOut.Store_id,
+        Sale sale => sale.Store_id,
+        _ => null
+    };
+
+    private IEnumerable<long> LabelNumbers() => _document switch
+    {
+        Move move => move.Nomenclature.ListMoveOutNomenclature.Select(x => x.Number),
+        MoveOut moveOut => moveOut.Nomenclature.ListMoveOutNomenclature.Select(x => x.Number),
+        Sale sale => sale.Nomenclature.WfSaleNomenclature.Select(x => x.Number),
+        _ => Enumerable.Empty<long>()
+    };
+
+    protected override async void _downloadTagButton_Clicked(object sender, EventArgs e)
+    {
+        try
+        {
+            if (!long.TryParse(_inputTagEntry.Text, out var number))
+            {
+                await DisplayAlert("", AppResources.EnterDataForSearch, "Ok");
+                return;
+            }
+
+            var label = _labelRegistryService.GetLabelRegistryById(number);
+            if (label == null)
+            {
+                await DisplayAlert("", AppResources.LabelNotFound, "Ok");
+                return;
+            }
+
+            var lastChild = label.GetLastNotRemovedChild();
+            if (lastChild == null)
+            {
+                await DisplayAlert("", AppResources.LabelNotFull, "Ok");
+                return;
+            }
+
+            if (LabelNumbers().Contains(number))
+            {
+                await DisplayAlert("", AppResources.ThisBarcodeAlreadyScanned, "Ok");
+                return;
+            }
+
+            var checkStatus = _labelRegistryService.CheckStatus(lastChild);
+            if (checkStatus != "Ok")
+            {
+                await DisplayAlert("", checkStatus, "Ok");
+                return;
+            }
+
+            var lastSpec = _documentService.GetLastSpecByLabelId(number);
+            if (lastSpec != null && lastSpec.Store_id != StoreId)
+            {
+                await DisplayAlert("", AppResources.LabelAcceptedOnBalanceAnotherStock, "Ok");
+                return;
+            }
+
+            if (_document is Sale sale)
+            {
+                if (lastChild.AccountingTypeEnum == AccountingTypeEnum.Хлист)
+                {
+                    await DisplayAlert("", AppResources.WhipsNotSale, "Ok");
+                    return;
+                }
+
+                if (!_contractProductionService.CanSale(new LabelModel(lastChild, number)))
+                {
+                    await DisplayAlert("", "Увага! Бирка № не відповідає умовам предмету договору!", "Ok");
+                    return;
+                }
+
+                if (lastChild.AccountingTypeEnum == AccountingTypeEnum.Партия)
+                {
+                    NumberDocument();
+                    SaveDocument();
+                    await Navigation.PushAsync(new SaleBatchesPage(sale, label));
+                    return;
+                }
+            }
+
+            NumberDocument();
+            AddNewLabel(label, -1);
+            GenericRepository.Update(_labelRegistryService.AppendNewLabelRegistryChild(label,
+                _document is Sale ? ProductionStatus.Sale : ProductionStatus.Standart, _document));
+            SaveDocument();
+            _inputTagEntry.Text = string.Empty;
+        }
+        catch (Exception ex)
+        {
+            await DisplayError(ex);
+        }
+    }
+
+    /// <summary>
+    /// Puts a label on the document and into the list; a label split off another one keeps its
+    /// parent's number on the document line.
+    /// </summary>
+    public void AddNewLabel(LabelRegistry label, long parentLabel)
+    {
+        var added = _document switch
+        {
+            Move move => move.AddLabel(label, parentLabel),
+            MoveOut moveOut => moveOut.AddLabel(label, parentLabel),
+            Sale sale => sale.AddLabel(label, parentLabel,
+                _contractProductionService.GetProduction(label.GetLastNotRemovedChild())?.Sublot_number,
+                _contractProductionService.GetProduction(label.GetLastNotRemovedChild())?.Docnum,
+                _contractProductionService.GetPriceFromProduction(_contractProductionService.GetProduction(label.GetLastNotRemovedChild()), label)?.ToString()),
+            _ => false
+        };
+        if (!added) return;
+        var count = 0;
+        var volume = 0m;
+        AddInCollection(label, label.GetLastNotRemovedChild(), ref count, ref volume);
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
+        SaveDocument();
+    }
+
+    private void NumberDocument()
+    {
+        if (!string.IsNullOrEmpty(_document.Docnum)) return;
+        var number = ServiceHelper.GetService<IDocumentNumberManager>().CreateNumber(_document.OperationTypeEnum.ToString());
+        var date = CommonService.GetRegDateTime();
+        switch (_document)
+        {
+            case Move move: move.Docnum = number; move.Docdate = date; break;
+            case MoveOut moveOut: moveOut.Docnum = number; moveOut.Docdate = date; break;
+            case Sale sale: sale.Docnum = number; sale.Docdate = date; break;
+        }
+    }
+
+    private void SaveDocument()
+    {
+        switch (_document)
+        {
+            case Move move: GenericRepository.Upsert(move); break;
+            case MoveOut moveOut: GenericRepository.Upsert(moveOut); break;
+            case Sale sale: GenericRepository.Upsert(sale); break;
+        }
+    }
+
+    protected override async void _removeButton_Clicked(object sender, EventArgs e)
+    {
+        if (_tagsListView.SelectedItem is not LabelRegistryViewModel delItem)
+        {
+            await DisplayAlert("", AppResources.SelectItem, "Ok");
+            return;
+        }
+
+        if (!await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
+        {
+            _tagsListView.SelectedItem = null;
+            return;
+        }
+
+        switch (_document)
+        {
+            case Move move: move.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel); break;
+            case MoveOut moveOut: moveOut.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel); break;
+            case Sale sale:
+                sale.Nomenclature.WfSaleNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel);
+                _contractProductionService.RemoveFromSold(delItem.NumberLabel);
+                break;
+        }
+
+        _labelRegistryService.RemoveCurrentChild(new List<long> { delItem.NumberLabel }, _document);
+        SaveDocument();
+        _tagsListView.SelectedItem = null;
+        _collectionForListView.Remove(delItem);
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
+    }
+
+    private async void SplitButton_Clicked(object sender, EventArgs e)
+    {
+        if (_tagsListView.SelectedItem is not LabelRegistryViewModel item)
+        {
+            await DisplayAlert("", AppResources.SelectItem, "Ok");
+            return;
+        }
+
+        var label = _labelRegistryService.GetLabelRegistryById(item.NumberLabel);
+        if (label.GetLastNotRemovedChild()?.AccountingTypeEnum != AccountingTypeEnum.Штабель)
+        {
+            await DisplayAlert("", AppResources.YouCanSplitOnlyStack, "Ok");
+            return;
+        }
+
+        _tagsListView.SelectedItem = null;
+        await Navigation.PushModalAsync(new SplitWtabelPage(label, this, _document));
+    }
+
+    protected override async void _pushButton_Clicked(object sender, EventArgs e)
+    {
+        if (!_collectionForListView.Any())
+        {
+            await DisplayAlert("", AppResources.NoData, "Ok");
+            return;
+        }
+
+        var volume = _collectionForListView.Sum(x => decimal.TryParse(x.Volume, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : 0);
+        await Navigation.PushAsync(new TransportPage(_document, volume));
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+        WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (r, data) =>
+        {
+            if (long.TryParse(data.Value, out var number))
+            {
+                _inputTagEntry.Text = number.ToString();
+                _downloadTagButton_Clicked(null, null);
+            }
+        });
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+    }
+}
