@@ -5,7 +5,6 @@ using UraniumUI.Material.Controls;
 
 namespace lorlaria.Android.Pages.GeneralPages;
 
-[XamlFilePath("Pages/GeneralPages/TransportPage.xaml")]
 public partial class TransportPage : BasePage
 {
     private readonly IDocument _document;

@@ -1,6 +1,5 @@
 using lorlaria.Android.UIControls;
 using lorlaria.Android.Pages.Operations.CorrectionPages;
-using lorlaria.Android.Pages.Operations.InventPages;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using lorlaria.Android.Server.Models;

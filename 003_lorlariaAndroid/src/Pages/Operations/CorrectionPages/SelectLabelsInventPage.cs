@@ -2,12 +2,12 @@ using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Models;
-using lorlaria.Android.Pages.Operations.CorrectionPages;
+using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 
-namespace lorlaria.Android.Pages.GeneralPages;
+namespace lorlaria.Android.Pages.Operations.CorrectionPages;
 
 /// <summary>
 /// Labels of a correction: a label of the correction's store opens the replacement of its number
