@@ -11,6 +11,7 @@ using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Service;
+using lorlaria.Android.ViewModel;
 using Microsoft.Maui.Controls;
 
 namespace lorlaria.Android.PageModels.Operations.ExportPageModels
