@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
 using System.Security.Cryptography;
-using lorlaria.Db;
-using lorlaria.Proxy;
+using lorlaria.Android.Db;
+using lorlaria.Android.Server.Models;
 using LiteDB;
-using lorlaria.Utils;
+using lorlaria.Android.Utils;
 
-namespace lorlaria.Bussines
+namespace lorlaria.Android.Business
 {
     public class CalculateData
     {
@@ -125,6 +125,11 @@ namespace lorlaria.Bussines
         /// Rounds half away from zero by flipping the sign of the factor for values that are not
         /// positive. For example, 2.345 at 2 decimals gives 2.35 and −2.345 gives −2.35.
         /// </summary>
+        public static decimal Round(decimal d)
+        {
+            return Round(d, 2);
+        }
+
         public static decimal Round(decimal d, int decimals)
         {
             int sign = d > 0 ? 1 : -1; 

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using LiteDB;
 using System.Xml.Serialization;
-using lorlaria.Models;
+using lorlaria.Android.Domain.Models;
 
-namespace lorlaria.ExportModel
+namespace lorlaria.Android.Server.Models
 {
     /// <summary>
     /// Serialised under the root element "anyType" with the type name "wfSale", so the exchange XML
@@ -134,6 +134,8 @@ namespace lorlaria.ExportModel
         [XmlIgnore] public string PhotoSidePath { get; set; }
 
         [XmlIgnore] public string PhotoBackPath { get; set; }
+
+        [XmlIgnore] public string PhotoSortimentPath { get; set; }
 
         [XmlIgnore] public bool IsBatch { get; set; }
 

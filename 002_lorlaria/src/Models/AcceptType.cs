@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace lorlaria.Models
+namespace lorlaria.Android.Domain.Models
 {
     /// <summary>
     /// The XmlEnum values equal the numbers, so XML carries "1" to "5" rather than member names.
@@ -33,6 +33,12 @@ namespace lorlaria.Models
         /// [Склад] Другое
         /// </summary>
         [XmlEnum("5")]
-        Other = 5
+        Other = 5,
+        [XmlEnum("6")]
+        acceptTapesFromReeling = 6,
+        [XmlEnum("7")]
+        outGoods = 7,
+        [XmlEnum("8")]
+        MoveBetweenOperationsInventory = 8
     }
 }
