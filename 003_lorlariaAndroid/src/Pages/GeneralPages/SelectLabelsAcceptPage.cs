@@ -2,7 +2,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Managers;
 using lorlaria.Android.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;

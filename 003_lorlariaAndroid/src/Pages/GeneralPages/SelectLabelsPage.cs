@@ -3,7 +3,6 @@ using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Managers;
 using lorlaria.Android.Models;
 using lorlaria.Android.Pages.Operations.SalePages;
 using lorlaria.Android.Resources;

@@ -10,7 +10,6 @@ using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Managers;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Server.Models;

@@ -1,5 +1,5 @@
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Managers;
+using lorlaria.Android.Interfaces;
 
 namespace lorlaria.Android.Pages.Operations.AcceptPages;
 

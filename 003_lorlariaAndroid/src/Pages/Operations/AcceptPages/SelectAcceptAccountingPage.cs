@@ -1,4 +1,4 @@
-using lorlaria.Android.Managers;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.UIControls;

@@ -2,7 +2,6 @@ using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Managers;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Managers;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Server.Models;

@@ -14,6 +14,7 @@ using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.ViewModel;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
 using lorlaria.Android.ViewModel;

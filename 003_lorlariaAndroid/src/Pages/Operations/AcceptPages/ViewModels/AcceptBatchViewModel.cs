@@ -3,7 +3,6 @@ using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Managers;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
