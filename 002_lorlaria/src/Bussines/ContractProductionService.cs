@@ -1,11 +1,9 @@
 using System.Linq;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Server.Models;
-using lorlaria.MvvmBase.Interfaces;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
-using lorlaria.ModelForView;
 using lorlaria.Android.Service;
 
 namespace lorlaria.Android.Business
@@ -131,6 +129,23 @@ namespace lorlaria.Android.Business
 		}
 
 		/// <summary>
+		/// Whether the label may be sold under the sub-contract: with a strict contract a product
+		/// line must match it, and the label's volume is then counted as sold on that line.
+		/// </summary>
+		public bool CanSale(LabelModel label)
+		{
+			if (!_isStrictContract)
+				return true;
+
+			var production = GetProduction(label.Child);
+			if (production == null)
+				return false;
+
+			production.SoldLabels.Add(new SaleLabel { Label = label.LabelNumber, Volume = label.Child.Volume });
+			return true;
+		}
+
+		/// <summary>
 		/// A price is returned only when the line's diameter group equals the label's last child's;
 		/// the label must have such a child.
 		/// </summary>
@@ -159,14 +174,8 @@ namespace lorlaria.Android.Business
 			if (contract == null)
 				return;
 
-			// Sub-contract is picked by document number; the extra volume comes from the annex
-			// with the same number, or 0 when none is listed.
+			// Sub-contract is picked by document number; its annex carries the extra volume.
 			_subContract = contract.SubContracts.FirstOrDefault(x => x.DocNum == subContract);
-			if (_subContract != null)
-			{
-				_subContract.ExtraVolume = contract.AnexTotals?.FirstOrDefault(x => x.AnnexDocnum == subContract)
-					?.AnexExtraVolume ?? 0m;
-			}
 
 			_contract = contract;
 		}

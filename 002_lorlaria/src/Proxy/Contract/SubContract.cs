@@ -27,6 +27,12 @@ namespace lorlaria.Android.Server.Models
         /// <summary>
         /// Based on Volume rather than TotalVolume, and floored at zero.
         /// </summary>
+        /// <summary>
+        /// Volume outside the annex's product lines may be sold up to the annex's extra volume,
+        /// as long as the annex has volume left.
+        /// </summary>
+        public decimal ExtraAvailable => System.Math.Min(AnexTotal.ExtraVolume, VolumeAvailable);
+
         public decimal VolumeRemainingAfterSales => System.Math.Max(0, Volume - VolumeSold);
     }
 }

@@ -1,5 +1,6 @@
 using System.Text.RegularExpressions;
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using UraniumUI.Material.Controls;
 
