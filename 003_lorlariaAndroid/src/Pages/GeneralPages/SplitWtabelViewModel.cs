@@ -268,7 +268,7 @@ namespace lorlaria.Android.Pages.GeneralPages
 						                   Volume        = NewVolume.GetDecimal(),
 						                   Quantity      = child.Quantity,
 						                   Status_id     = ProductionStatus.Standart,
-						                   Stack_volume  = WoodMeasurementUtility.CalculateStackVolume(NewVolume.GetDecimal(), NewKoef.GetDecimal()),
+						                   Stack_volume  = CalculateData.CalculateStackVolume(NewVolume.GetDecimal(), NewKoef.GetDecimal()),
 					                   };
 					wfLabelChild.Docnum = _model.Docnum;
 					wfLabelChild.Reg_datetime = _model.Docdate;
@@ -301,12 +301,12 @@ namespace lorlaria.Android.Pages.GeneralPages
 					if (height <= 0)
 						height = 1;
 					height = Math.Max(height, 0.1M);
-					var stVolume = WoodMeasurementUtility.CalculateStackVolume(BaseVolume.GetDecimal(), BaseKoef.GetDecimal());
+					var stVolume = CalculateData.CalculateStackVolume(BaseVolume.GetDecimal(), BaseKoef.GetDecimal());
 					// Length is refitted from the stacked volume at the reduced height, then
 					// height is refitted from that length, so height times length times width
 					// reproduces the stacked volume after rounding. Both are floored at 0.1.
-					lenght = Math.Max(WoodMeasurementUtility.Round(stVolume / height /  BaseWidth.GetDecimal()), 0.1M);
-					height = Math.Max(WoodMeasurementUtility.Round(stVolume / lenght / BaseWidth.GetDecimal()), 0.1M);
+					lenght = Math.Max(CalculateData.Round(stVolume / height /  BaseWidth.GetDecimal()), 0.1M);
+					height = Math.Max(CalculateData.Round(stVolume / lenght / BaseWidth.GetDecimal()), 0.1M);
 					BaseHeight = height.ToString();
 					BaseLenght = lenght.ToString();
 					
@@ -323,7 +323,7 @@ namespace lorlaria.Android.Pages.GeneralPages
 					baseWfLabelChild.IsSplitted = true;
 					baseWfLabelChild.Delta_volume = NewVolume.GetDecimal();
 					baseWfLabelChild.Volume = BaseVolume.GetDecimal();
-					baseWfLabelChild.Stack_volume = WoodMeasurementUtility.CalculateStackVolume(baseWfLabelChild.Volume, BaseKoef.GetDecimal());
+					baseWfLabelChild.Stack_volume = CalculateData.CalculateStackVolume(baseWfLabelChild.Volume, BaseKoef.GetDecimal());
 					baseWfLabelChild.Height = height;
 					baseWfLabelChild.Length = lenght;
 					baseWfLabelChild.Width = BaseWidth.GetDecimal();
@@ -398,7 +398,7 @@ namespace lorlaria.Android.Pages.GeneralPages
 			// always comes from the base stack, and the result is formatted with four decimals in
 			// invariant culture.
 			if (!string.IsNullOrEmpty(NewKoef) && !string.IsNullOrEmpty(NewHeight) && !string.IsNullOrEmpty(NewLenght))
-				NewVolume = WoodMeasurementUtility.CalculateWtabelVolume(NewLenght, NewHeight, BaseWidth, NewKoef).ToString("0.0000", CultureInfo.InvariantCulture);
+				NewVolume = CalculateData.CalculateWtabelVolume(NewLenght, NewHeight, BaseWidth, NewKoef).ToString("0.0000", CultureInfo.InvariantCulture);
 		}
 	}
 }

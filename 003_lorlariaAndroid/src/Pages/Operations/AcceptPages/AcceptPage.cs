@@ -197,7 +197,7 @@ public class AcceptPage : BasePage
         var productionCounter = new MyPicker();
         productionCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "ProductionList");
         productionCounter.Picker.SetBinding(Picker.SelectedItemProperty, "Production");
-        productionCounter.Picker.ItemDisplayBinding = new Binding(nameof(ProductionClassificator.Name));
+        productionCounter.Picker.ItemDisplayBinding = new Binding(nameof(Production.Name));
 
         //Ярус
         var heightClasseCounter = new MyPicker();

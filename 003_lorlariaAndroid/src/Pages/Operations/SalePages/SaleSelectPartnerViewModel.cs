@@ -53,7 +53,7 @@ public partial class SaleSelectPartnerViewModel : ObservableObject
         Buyers.Clear();
         FilteredBuyers.Clear();
 
-        List<Contract> allContracts = await Task.Run(CommonService.GetActualContracts);
+        List<Contract> allContracts = await Task.Run(CommonService.GetActualContract);
         // A contract counts only when today falls within its start and end dates, both inclusive;
         // Distinct keeps one id per partner even with several such contracts.
         IEnumerable<string> partnerIdsWithActualContracts = allContracts

@@ -42,7 +42,15 @@ public class ViewAndPrintSalePage : BasePage
         {
             if (!_sale.IsClosed)
             {
-                ServiceHelper.GetService<IDocumentFinalizer>().Finalize(_sale);
+                // Like the other documents, a sale is closed with the place it was closed at.
+                var location = await ServiceHelper.GetService<ILocationService>().GetLocationAsync();
+                if (!location.AccessLocationAvailable)
+                {
+                    await DisplayAlert(string.Empty, location.CoordOrMessage, "Ok");
+                    return;
+                }
+
+                await ServiceHelper.GetService<IDocumentFinalizer>().Finalize(_sale, location.CoordOrMessage);
                 await ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.DocumentIsSaved);
             }
 
