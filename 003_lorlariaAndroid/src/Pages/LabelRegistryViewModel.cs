@@ -464,14 +464,14 @@ namespace lorlaria.Android.Pages
                 }
 
                 var number = long.Parse(LabelNumber);
-                var label = _editLabel ?? new LabelRegistry
-                {
-                    Id = number,
-                    Name = number.ToString(),
-                    Wood_ticket_docnum = _accept.Wood_ticket_docnum,
-                    Field_id = _accept.Field_id,
-                    Labels = new Labels { WfLabelRegistryChild = new List<WfLabelRegistryChild>() }
-                };
+                // The label is the free record of this device's labels; it takes the accept's
+                // cutting area.
+                var label = _editLabel ?? ServiceHelper.GetService<ILabelRegistryService>().GetLabelRegistryById(number);
+                label.Name ??= number.ToString();
+                label.Wood_ticket_docnum ??= _accept.Wood_ticket_docnum;
+                if (label.Field_id == 0) label.Field_id = _accept.Field_id;
+                label.Labels ??= new Labels();
+                label.Labels.WfLabelRegistryChild ??= new List<WfLabelRegistryChild>();
                 var child = label.Labels.WfLabelRegistryChild.LastOrDefault(x => x.Docnum == _accept.Docnum && x.Doctype == OperationTypeEnum.wfAccept);
                 if (child == null)
                 {

@@ -90,14 +90,13 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 child.Docnum = invent.Docnum;
                 child.Doctype = OperationTypeEnum.wfInvent;
                 child.Reg_datetime = invent.Docdate;
-                var newLabel = new LabelRegistry
-                {
-                    Id = number,
-                    Name = number.ToString(),
-                    Wood_ticket_docnum = _labelRegistry.Wood_ticket_docnum,
-                    Field_id = _labelRegistry.Field_id,
-                    Labels = new Labels { WfLabelRegistryChild = new List<WfLabelRegistryChild> { child } }
-                };
+                // The new number is a free record of this device's labels.
+                var newLabel = ServiceHelper.GetService<ILabelRegistryService>().GetLabelRegistryById(number);
+                newLabel.Name ??= number.ToString();
+                newLabel.Wood_ticket_docnum ??= _labelRegistry.Wood_ticket_docnum;
+                if (newLabel.Field_id == 0) newLabel.Field_id = _labelRegistry.Field_id;
+                newLabel.Parent_id = _labelRegistry.Id;
+                newLabel.Labels = new Labels { WfLabelRegistryChild = new List<WfLabelRegistryChild> { child } };
                 var oldChild = child.Clone();
                 oldChild.Status_id = ProductionStatus.NumberChange;
                 _labelRegistry.Labels.WfLabelRegistryChild.Add(oldChild);

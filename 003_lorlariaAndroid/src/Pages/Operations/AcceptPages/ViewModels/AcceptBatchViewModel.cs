@@ -204,31 +204,24 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages.ViewModels
                 _accept.Docdate = CommonService.GetRegDateTime();
             }
 
-            var label = new LabelRegistry
+            // The label is the free record of this device's labels.
+            var label = ServiceHelper.GetService<ILabelRegistryService>().GetLabelRegistryById(LabelNumber);
+            label.Name ??= LabelNumber.ToString();
+            label.Wood_ticket_docnum ??= _accept.Wood_ticket_docnum;
+            label.Labels ??= new Labels();
+            label.Labels.WfLabelRegistryChild ??= new List<WfLabelRegistryChild>();
+            label.Labels.WfLabelRegistryChild.Add(new WfLabelRegistryChild
             {
-                Id = LabelNumber,
-                Name = LabelNumber.ToString(),
-                Wood_ticket_docnum = _accept.Wood_ticket_docnum,
-                Field_id = _accept.Field_id,
-                Labels = new Labels
-                {
-                    WfLabelRegistryChild = new List<WfLabelRegistryChild>
-                    {
-                        new()
-                        {
-                            Docnum = _accept.Docnum,
-                            Doctype = OperationTypeEnum.wfAccept,
-                            Reg_datetime = _accept.Docdate,
-                            Status_id = ProductionStatus.Standart,
-                            Breed_id = SelectedBreed.Id,
-                            Production_id = SelectedProduction.Id,
-                            Sort_id = SelectedSort.Id,
-                            Length = Length.GetDecimal(4),
-                            Batch = new Batch { BatchItems = new List<BatchItem>() }
-                        }
-                    }
-                }
-            };
+                Docnum = _accept.Docnum,
+                Doctype = OperationTypeEnum.wfAccept,
+                Reg_datetime = _accept.Docdate,
+                Status_id = ProductionStatus.Standart,
+                Breed_id = SelectedBreed.Id,
+                Production_id = SelectedProduction.Id,
+                Sort_id = SelectedSort.Id,
+                Length = Length.GetDecimal(4),
+                Batch = new Batch { BatchItems = new List<BatchItem>() }
+            });
             _accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature
             {
                 Line_no = (_accept.Nomenclature.WfAcceptNomenclature.Count + 1).ToString(),
