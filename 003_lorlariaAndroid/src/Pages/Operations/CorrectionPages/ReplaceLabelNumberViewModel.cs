@@ -95,7 +95,6 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 newLabel.Name ??= number.ToString();
                 newLabel.Wood_ticket_docnum ??= _labelRegistry.Wood_ticket_docnum;
                 if (newLabel.Field_id == 0) newLabel.Field_id = _labelRegistry.Field_id;
-                newLabel.Parent_id = _labelRegistry.Id;
                 newLabel.Labels = new Labels { WfLabelRegistryChild = new List<WfLabelRegistryChild> { child } };
                 var oldChild = child.Clone();
                 oldChild.Status_id = ProductionStatus.NumberChange;
