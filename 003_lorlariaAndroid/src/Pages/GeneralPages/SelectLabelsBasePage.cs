@@ -21,7 +21,6 @@ public abstract class SelectLabelsBasePage : BasePage
     protected Button _downloadTagButton;
     protected Button _removeButton;
     protected Button _pushButton;
-    protected ActivityIndicator bmd;
     protected readonly Label _countInfoLabel = new LorlariaLabel { HorizontalTextAlignment = TextAlignment.Center };
 
     protected SelectLabelsBasePage(OperationTypeEnum operationType)
@@ -38,7 +37,6 @@ public abstract class SelectLabelsBasePage : BasePage
         _removeButton.Clicked += _removeButton_Clicked;
         _pushButton = new LorlariaButton { Text = ">>>" };
         _pushButton.Clicked += _pushButton_Clicked;
-        bmd = new ActivityIndicator { IsVisible = false, IsRunning = true };
 
         _tagsListView = new ListView
         {
