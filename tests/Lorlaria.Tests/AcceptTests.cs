@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Models;
+using lorlaria.Android.Pages;
+using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Pages.Operations.AcceptPages.ViewModels;
+using lorlaria.Android.Resources;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Xunit;
+
+namespace Lorlaria.Tests
+{
+	/// <summary>
+	/// The operations' services as the app registers them, over a database in a folder of its own
+	/// with a signed-in device; the messages the screens would show are kept for the test to read.
+	/// The services the tests found before are given back at the end.
+	/// </summary>
+	public sealed class OperationsScope : IDisposable
+	{
+		readonly IServiceProvider previous = ServiceHelper.Current;
+
+		public OperationsScope ()
+		{
+			Folder = Directory.CreateTempSubdirectory ("lorlaria-ops-").FullName;
+			GenericRepository.DisposeDb ();
+			ServiceHelper.Initialize (new ServiceCollection ()
+				.AddSingleton<IFileService> (new FolderFileService (Folder))
+				.AddSingleton<IMessage> (new KeptMessages (Messages))
+				.AddHttpClient ()
+				.AddTransient<ILorlariaProxy, lorlaria.Android.Server.LorlariaClient.LorlariaProxy> ()
+				.AddTransient<IDocumentService, DocumentService> ()
+				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
+				.AddTransient<IDocumentNumberManager, DocumentNumberManager> ()
+				.AddTransient<ILabelRegistryManager, LabelRegistryManager> ()
+				.AddTransient<IBreedService, BreedService> ()
+				.AddTransient<IProductionService, ProductionService> ()
+				.AddTransient<ISortService, SortService> ()
+				.BuildServiceProvider ());
+			WeakReferenceMessenger.Default.Register<AlertMessage> (this, (r, m) => Messages.Add (m.Value));
+			// Pages the operations open are built: their named font sizes are the platform's.
+			DependencyService.Register<IFontNamedSizeService, FontSizes> ();
+
+			App.PDA = new PDA { Id = 7, Docnums = new Docnums { WfPDADocNum = new () } };
+			GenericRepository.Upsert (App.PDA);
+			App.Division = new Division { Id = "1" };
+			App.SubDivision = new SubDivision { Id = "100", Name = "Forestry" };
+			App.User = new User { Id = "1", Name = "Ivanenko" };
+			App.PersonId = "1";
+			GenericRepository.Upsert (new Store { Id = "1001", Name = "Upper store", OwnerId = "100", TypeId = StoreTypeEnum.StoreMedium });
+			GenericRepository.Upsert (new Store { Id = "1002", Name = "Lower store", OwnerId = "100", TypeId = StoreTypeEnum.StoreLow });
+			GenericRepository.Upsert (new Breed { Id = 1, Name = "Pine", IsFolder = "1", ParentId = -1 });
+			GenericRepository.Upsert (new Breed { Id = 11, Name = "Scots pine", ParentId = 1, FlagEN = true });
+			GenericRepository.Upsert (new Production { Id = "5", Name = "Firewood", UseSort = "1", AccountingTypeIds = new () { 1, 2, 4 } });
+			GenericRepository.Upsert (new Sort { Id = "9", Name = "C" });
+		}
+
+		public string Folder { get; }
+
+		public List<string> Messages { get; } = new ();
+
+		/// <summary>
+		/// A label the server bound to this device, with the state a document left it in (or none).
+		/// </summary>
+		public LabelRegistry Label (long number, params WfLabelRegistryChild[] children)
+		{
+			var label = new LabelRegistry { Id = number, Name = number.ToString (), Labels = new Labels { WfLabelRegistryChild = children.ToList () } };
+			GenericRepository.Upsert (label);
+			return label;
+		}
+
+		public static WfLabelRegistryChild Stack (string docnum, OperationTypeEnum doctype, decimal volume) => new () {
+			Docnum = docnum, Doctype = doctype, Status_id = ProductionStatus.Standart, Breed_id = 11, Production_id = "5", Sort_id = "9",
+			Length = 3, Height = 2, Width = 1, Koef = 0.7m, Volume = volume, Quantity = "1",
+		};
+
+		public static LabelRegistry Stored (long number) => GenericRepository.FirstOrDefaultNotRemoved<LabelRegistry> (x => x.Id == number);
+
+		public void Dispose ()
+		{
+			WeakReferenceMessenger.Default.UnregisterAll (this);
+			GenericRepository.DisposeDb ();
+			ServiceHelper.Initialize (previous);
+			Directory.Delete (Folder, true);
+		}
+
+		sealed class FolderFileService (string folder) : lorlaria.Android.Services.FileService, IFileService
+		{
+			string IFileService.GetDatabasePath (string filename) => Path.Combine (folder, filename);
+			bool IFileService.DbFileExist (string filename) => File.Exists (Path.Combine (folder, filename));
+		}
+
+		sealed class FontSizes : IFontNamedSizeService
+		{
+			public double GetNamedSize (NamedSize size, Type targetElementType, bool useOldSizes) => 14;
+		}
+
+		sealed class KeptMessages (List<string> messages) : IMessage
+		{
+			public Task LongMessage (string text) { messages.Add (text); return Task.CompletedTask; }
+			public Task ShortMessage (string text) { messages.Add (text); return Task.CompletedTask; }
+			public Task DisplayAlert (string title, string message, string cancel) { messages.Add (message); return Task.CompletedTask; }
+			public Task<string> DisplayActionSheet (string title, string cancel, string destruction, params string[] buttons) => Task.FromResult (cancel);
+			public Task DisplayError (Exception ex, string title = "Error") { messages.Add (ex.Message); return Task.CompletedTask; }
+		}
+	}
+
+	[Collection ("AppDatabase")]
+	public sealed class AcceptTests : IDisposable
+	{
+		readonly OperationsScope scope = new ();
+
+		public void Dispose () => scope.Dispose ();
+
+		static LabelRegistryViewModel StackForm (Accept accept)
+		{
+			var form = new LabelRegistryViewModel (null, accept);
+			form.Init ();
+			form.SelectedRootBreed = form.RootBreedList.Single ();
+			form.SelectedBreed = form.BreedList.Single ();
+			form.Production = form.ProductionList.Single ();
+			form.Sort = form.SortList.Single ();
+			form.Height = "2";
+			form.Length = "3";
+			form.Width = "1";
+			form.Koef = "0.7";
+			return form;
+		}
+
+		[Fact]
+		public void LabelsTypedIntoAnAcceptAreSavedWithTheirStack ()
+		{
+			scope.Label (501);
+			scope.Label (502);
+			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", Pda_id = 7 };
+			var form = StackForm (accept);
+
+			form.LabelNumber = "501";
+			form.SaveCommand.Execute (null);
+			form.LabelNumber = "502";
+			form.Height = "2";
+			form.Length = "3";
+			form.SaveCommand.Execute (null);
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+			var child = OperationsScope.Stored (502).GetLastNotRemovedChild ();
+			Assert.Equal ((accept.Docnum, AccountingTypeEnum.Штабель, 4.2m), (child.Docnum, child.AccountingTypeEnum, child.Volume));
+			Assert.Equal ("2", form.CountLabels);
+		}
+
+		[Fact]
+		public void AnEmptyTakenOrForeignLabelNumberIsRefused ()
+		{
+			scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
+			var form = StackForm (new Accept { Type_id = AcceptType.Violator, Store_id = "1001" });
+
+			form.LabelNumber = "";
+			form.SaveCommand.Execute (null);
+			form.LabelNumber = "501";
+			form.SaveCommand.Execute (null);
+			form.LabelNumber = "777";
+			form.SaveCommand.Execute (null);
+
+			Assert.Equal (AppResources.FillFieldWithLabelNumber, scope.Messages[0]);
+			Assert.Equal (AppResources.SelectFreeLabel, scope.Messages[1]);
+			Assert.Contains (AppResources.NotRegisteredInThisPda, scope.Messages[2]);
+			Assert.False (GenericRepository.Exist<Accept> ());
+		}
+
+		[Fact]
+		public void ACuttingAreaAcceptPutsItsWoodTicketOnTheLabel ()
+		{
+			scope.Label (501);
+			var accept = new Accept { Type_id = AcceptType.CuttingArea, Store_id = "1001", Wood_ticket_docnum = "WT-1" };
+			var form = StackForm (accept);
+
+			form.LabelNumber = "501";
+			form.SaveCommand.Execute (null);
+
+			Assert.Equal ("WT-1", OperationsScope.Stored (501).Wood_ticket_docnum);
+		}
+
+		[Fact]
+		public void ABatchAcceptSavesItsBatchLabel ()
+		{
+			scope.Label (601);
+			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", IsBatchAccept = true };
+			var batch = new AcceptBatchViewModel (accept) { Navigation = new NavigationPage (new ContentPage ()).Navigation };
+			batch.SelectedRootBreed = batch.RootBreedList.Single ();
+			batch.SelectedBreed = batch.BreedList.Single ();
+			batch.SelectedProduction = batch.ProductionList.Single ();
+			batch.SelectedSort = batch.SortList.Single ();
+			batch.Length = "4";
+			batch.LabelNumber = 601;
+
+			batch.ForwardCommand.Execute (null);
+
+			var child = OperationsScope.Stored (601).GetLastNotRemovedChild ();
+			Assert.Equal ((accept.Docnum, 4m), (child.Docnum, child.Length));
+			Assert.Single (GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum).Nomenclature.WfAcceptNomenclature);
+		}
+
+		[Fact]
+		public void AStockRoomTakesOnlyLabelsMovedToIt ()
+		{
+			GenericRepository.Upsert (new Move { Docnum = "M-7-1", Destination_store_id = "1001", Closed = "1" });
+			GenericRepository.Upsert (new Move { Docnum = "M-7-2", Destination_store_id = "1002", Closed = "1" });
+			var documents = ServiceHelper.GetService<IDocumentService> ();
+			Specification Spec (string docnum, long label) => new () {
+				Base_doc_type = "wfMove", Base_doc_num = docnum, Store_id = "1002",
+				SpecificationLabels = new () { new SpecificationLabel { Label_id = label } },
+			};
+
+			var validator = new AcceptOnStoreValidator (documents, "1001");
+
+			Assert.True (validator.Validate (501, Spec ("M-7-1", 501)).IsT0);
+			Assert.Equal (AppResources.LabelMovedOnAnotherStock, validator.Validate (502, Spec ("M-7-2", 502)).AsT1);
+		}
+	}
+}
