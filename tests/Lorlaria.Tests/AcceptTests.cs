@@ -18,6 +18,7 @@ using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Controls.Internals;
 using Xunit;
 
@@ -52,6 +53,7 @@ namespace Lorlaria.Tests
 			WeakReferenceMessenger.Default.Register<AlertMessage> (this, (r, m) => Messages.Add (m.Value));
 			// Pages the operations open are built: their named font sizes are the platform's.
 			DependencyService.Register<IFontNamedSizeService, FontSizes> ();
+			DispatcherProvider.SetCurrent (new ImmediateDispatcher ());
 
 			App.PDA = new PDA { Id = 7, Docnums = new Docnums { WfPDADocNum = new () } };
 			GenericRepository.Upsert (App.PDA);
@@ -100,6 +102,18 @@ namespace Lorlaria.Tests
 		{
 			string IFileService.GetDatabasePath (string filename) => Path.Combine (folder, filename);
 			bool IFileService.DbFileExist (string filename) => File.Exists (Path.Combine (folder, filename));
+		}
+
+		/// <summary>
+		/// The screens' main thread: work handed to it runs at once.
+		/// </summary>
+		sealed class ImmediateDispatcher : IDispatcherProvider, IDispatcher
+		{
+			public IDispatcher GetForCurrentThread () => this;
+			public bool IsDispatchRequired => false;
+			public bool Dispatch (Action action) { action (); return true; }
+			public bool DispatchDelayed (TimeSpan delay, Action action) { Task.Delay (delay).ContinueWith (_ => action ()); return true; }
+			public IDispatcherTimer CreateTimer () => throw new NotSupportedException ();
 		}
 
 		sealed class FontSizes : IFontNamedSizeService

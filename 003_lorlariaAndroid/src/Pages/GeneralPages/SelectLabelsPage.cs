@@ -134,7 +134,9 @@ public class SelectLabelsPage : SelectLabelsBasePage
 
                 if (lastChild.AccountingTypeEnum == AccountingTypeEnum.Партия)
                 {
+                    // The batch page prices the sale's own entry on the label.
                     NumberDocument();
+                    GenericRepository.Update(_labelRegistryService.AppendNewLabelRegistryChild(label, ProductionStatus.Sale, _document));
                     SaveDocument();
                     await Navigation.PushAsync(new SaleBatchesPage(sale, label));
                     return;
