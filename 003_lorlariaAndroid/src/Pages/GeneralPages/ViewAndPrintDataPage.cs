@@ -123,7 +123,7 @@ public class ViewAndPrintDataPage : BasePage
                     // A null or "0" TtnType gets the ordinary waybill layout; any other value gets
                     // the railway layout.
                     _imagePath = _ttnPreviewModel.TtnType is "0" or null
-                                     ? GetTtnPreview.TtnContent(_ttnPreviewModel)
+                                     ? GetTtnPreview.TtnContent(_ttnPreviewModel, _ttnPreviewModel.StringForPDF417 != null)
                                      : GetTtnPreview.RailwayTtnContent(_ttnPreviewModel);
 
                     // Copies left are 4 minus the prints already made. At 4 or more, or with no
