@@ -7,6 +7,7 @@ using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
@@ -27,6 +28,13 @@ namespace Lorlaria.Tests
 			var services = new ServiceCollection ()
 				.AddSingleton<IFileService> (new FolderFileService (Folder))
 				.AddSingleton<IDocumentNumberManager, DocumentNumberManager> ()
+				.AddHttpClient ()
+				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
+				.AddTransient<IDocumentService, DocumentService> ()
+				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
+				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
+				.AddTransient<IJournalService, JournalService> ()
+				.AddTransient<IDataService, DataService> ()
 				.BuildServiceProvider ();
 			GenericRepository.DisposeDb ();
 			ServiceHelper.Initialize (services);
@@ -120,6 +128,74 @@ namespace Lorlaria.Tests
 			Assert.Equal (new[] { "1001" }, GenericRepository.Find<Store> (x => x.OwnerId == "100").Select (x => x.Id));
 			Assert.Null (GenericRepository.FirstOrDefaultNotRemoved<Store> (x => x.Id == "1002"));
 			Assert.True (GenericRepository.FirstOrDefaultIncludeRemoved<Store> (x => x.Id == "1002").IsRemoved);
+		}
+
+		[Fact]
+		public void ClosedDocumentGoesToTheNextExchangeWithItsLabels ()
+		{
+			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+			GenericRepository.Upsert (new LabelRegistry { Id = 601 });
+			var accept = new Accept { Docnum = "A-7-601", Subdivision_id = "100", Type_id = AcceptType.StockRoom };
+			accept.Nomenclature.WfAcceptNomenclature.Add (new WfAcceptNomenclature { Line_no = "1", Number = 601 });
+			var labels = ServiceHelper.GetService<ILabelRegistryService> ();
+			labels.CreateNewLabelRegistryChildAndSave (601, ProductionStatus.Standart, accept);
+			GenericRepository.Upsert (accept);
+
+			new DocumentFinalizer (labels, imageService: null).Finalize (accept, "50.45,30.52");
+			var (documents, _) = ServiceHelper.GetService<IDataService> ().GetDataForSend (CancellationToken.None);
+
+			var sent = Assert.Single (documents.OfType<Accept> (), x => x.Docnum == "A-7-601");
+			Assert.Equal ("1", sent.Closed);
+			Assert.Equal ("50.45,30.52", sent.Coord);
+			var label = Assert.Single (documents.OfType<LabelRegistry> (), x => x.Id == 601);
+			Assert.Equal ("A-7-601", label.FirstChildOrDefault ().Docnum);
+			Assert.Contains (documents.OfType<ApplicationParameter> (), x => x.Name == "OpenDocs");
+		}
+
+		[Fact]
+		public async Task TtnPhotoIsScaledCaptionedAndKeepsItsExif ()
+		{
+			var original = Path.Combine (Directory.CreateTempSubdirectory ("lorlaria-photo-").FullName, "IMG1.jpg");
+			using (var bitmap = new SkiaSharp.SKBitmap (2000, 1000))
+			using (var file = File.Create (original))
+				bitmap.Encode (file, SkiaSharp.SKEncodedImageFormat.Jpeg, 90);
+			var exif = new Android.Media.ExifInterface (original);
+			exif.SetAttribute ("DateTimeOriginal", "2026:03:01 10:15:00");
+			exif.SetAttribute ("GPSLatitude", "50/1,27/1,0/1");
+			exif.SaveAttributes ();
+
+			var prepared = await new lorlaria.Android.Services.ImageService ().PreparePhotoForTTN (original, "TTN T-7-1 2026-03-01");
+
+			Assert.Equal (Path.Combine (Path.GetDirectoryName (original), "IMG1_.jpg"), prepared);
+			using var photo = SkiaSharp.SKBitmap.Decode (prepared);
+			Assert.Equal ((1600, 800), (photo.Width, photo.Height));
+			var kept = new Android.Media.ExifInterface (prepared);
+			Assert.Equal ("2026:03:01 10:15:00", kept.GetAttribute ("DateTimeOriginal"));
+			Assert.Equal ("50/1,27/1,0/1", kept.GetAttribute ("GPSLatitude"));
+		}
+
+		[Fact]
+		public async Task JournalsJobClosesTheCuttingAreaJournalsOfEarlierDays ()
+		{
+			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+			GenericRepository.Upsert (new Accept { Docnum = "A-7-900", Person_id = "5" });
+			var journal = new Journal_Accept_CuttingArea { Docnum = "J-7-9", Subdivision_id = "100", CreatedOn = DateTime.Today.AddDays (-1) };
+			journal.Content.WfJournalTable.Add (new wfJournalTable { Line_no = "1", Docnum = "A-7-900" });
+			GenericRepository.Upsert (journal);
+			var jobs = new ServiceCollection ()
+				.AddLogging ()
+				.AddTransient<ILabelRegistryService> (_ => ServiceHelper.GetService<ILabelRegistryService> ())
+				.AddTransient<IImageService, lorlaria.Android.Services.ImageService> ()
+				.AddTransient<IDocumentFinalizer, DocumentFinalizer> ();
+			Shiny.ShinyJobsServiceCollectionExtensions.AddJob (jobs, new Shiny.Jobs.JobInfo ("JournalsJob", typeof (lorlaria.Android.Jobs.JournalsJob), true, null, Shiny.Jobs.InternetAccess.Any));
+
+			var result = await jobs.BuildServiceProvider ().GetRequiredService<Shiny.Jobs.IJobManager> ().Run ("JournalsJob");
+
+			Assert.True (result.Success);
+			var closed = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea> (x => x.Docnum == "J-7-9");
+			Assert.True (closed.IsClosed);
+			Assert.Equal ("5", closed.Person_id);
+			Assert.Contains (ExchangeService.GetDocumentsForExchange (), x => x.DocNum == "J-7-9");
 		}
 	}
 }
