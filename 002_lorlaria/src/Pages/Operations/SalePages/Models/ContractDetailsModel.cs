@@ -1,4 +1,4 @@
-namespace lorlaria.Pages.Operations.SalePages.Models
+namespace lorlaria.Android.Pages.Operations.SalePages.Models
 {
     /// <summary>
     /// Every field is a string, including volume, length and price, so numeric comparisons or sums
@@ -15,5 +15,7 @@ namespace lorlaria.Pages.Operations.SalePages.Models
         public string Volume { get; set; }
         public string VolumeAvailable { get; set; }
         public string Price { get; set; }
+        public string SublotNumber { get; set; }
+        public string DeliveryTerms { get; set; }
     }
 }
