@@ -20,8 +20,8 @@ using Xunit;
 namespace Lorlaria.Tests
 {
 	/// <summary>
-	/// The app's exchange with the exchange server (stubs/LorlariaServer, started here on
-	/// 127.0.0.1:80, where the app's connection check looks), through the app's own proxy,
+	/// The app's exchange with the exchange server (stubs/LorlariaServer, started here on port 80,
+	/// where the app's connection check looks), through the app's own proxy,
 	/// unpacking, synchronization and background send.
 	/// </summary>
 	[Collection ("AppDatabase")]
@@ -33,9 +33,12 @@ namespace Lorlaria.Tests
 		readonly string store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
 		WebApplication server;
 
+		// An address of the loopback network of its own, so runs at the same time don't meet on port 80.
+		readonly string host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
+
 		public async Task InitializeAsync ()
 		{
-			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", "http://127.0.0.1:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
 			await server.StartAsync ();
 			ServiceHelper.Initialize (new ServiceCollection ()
 				.AddSingleton (previous.GetRequiredService<IFileService> ())
@@ -46,7 +49,7 @@ namespace Lorlaria.Tests
 				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
 				.AddTransient<IDataService, DataService> ()
 				.BuildServiceProvider ());
-			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = "http://127.0.0.1/" });
+			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
 		}
 
 		public async Task DisposeAsync ()
