@@ -6,32 +6,32 @@ using Android.Bluetooth;
 using lorlaria.Android;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Preview;
-using lorlaria.Android.Printer;
 using lorlaria.Android.Printing;
 using lorlaria.Android.Server.Models;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Hosting;
 using Xunit;
 
 namespace Lorlaria.Tests
 {
 	public class PrintingTests
 	{
-		// the host puts the printer SDK's Java side on the JNI at start
-		static PrintingTests () => PrinterSdk.DocumentExPCL_LP.Register ();
+		static readonly IServiceProvider services;
 
-		static IPrinter Printer (string model, string address)
+		static PrintingTests ()
 		{
-			var data = new PrinterData { Type = model, Address = address };
-			return model switch {
-				PrinterData.Datamax2 => new ApexPrinter (data),
-				PrinterData.Datamax => new ApexPrinterFast (data),
-				PrinterData.ChinaTestFast => new FASTECPOS (data),
-				_ => new EscposPrinter (data),
-			};
+			// the host puts the printer SDK's Java side on the JNI at start
+			PrinterSdk.DocumentExPCL_LP.Register ();
+			var builder = MauiApp.CreateBuilder ();
+			builder.RegisterServices ();
+			services = builder.Build ().Services;
 		}
+
+		static IPrinter Printer (string model, string address) => services.GetRequiredService<Func<PrinterData, IPrinter>> () (new PrinterData { Type = model, Address = address });
 
 		static string DrawLabel (string number)
 		{
-			IDrawingCommands drawing = new DrawingCommands ();
+			var drawing = services.GetRequiredService<IDrawingCommands> ();
 			drawing.CreateTemplateBitmap ();
 			drawing.Title ("БИРКА");
 			drawing.TextFontA ($"№ {number}", TextAlign.Center, true);
