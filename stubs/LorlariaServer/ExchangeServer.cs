@@ -19,7 +19,8 @@ public static class ExchangeServer
 
     /// <summary>
     /// Settings: DataFile (the reference data, XML as the app reads it) and StoreFolder (where sent
-    /// packages are kept, and under files/ what the app puts: its database, waybill photos); both
+    /// packages are kept, and under files/ what the app puts: its database, waybill photos by TTN
+    /// number); both
     /// default to beside the server. --urls picks the addresses.
     /// </summary>
     public static WebApplication Build(string[] args)
@@ -44,6 +45,16 @@ public static class ExchangeServer
         app.MapPut("/files/{bucket}/{imei}/{name}", async (string bucket, string imei, string name, HttpRequest request, ExchangeState s) =>
         {
             await s.PutFile(bucket, imei, name, request.Body);
+            return Results.Ok();
+        });
+        app.MapPost("/photos", async (HttpRequest request, ExchangeState s) =>
+        {
+            var form = await request.ReadFormAsync();
+            var file = form.Files["file"];
+            if (file == null)
+                return Results.BadRequest();
+            await using var content = file.OpenReadStream();
+            await s.PutFile("photos", form["imei"], System.IO.Path.Combine(form["ttnNum"], file.FileName), content);
             return Results.Ok();
         });
         app.MapGet("/files/{bucket}/{imei}/{name}", (string bucket, string imei, string name, ExchangeState s) =>

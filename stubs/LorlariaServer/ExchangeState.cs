@@ -175,9 +175,13 @@ public class ExchangeState
         await content.CopyToAsync(file);
     }
 
+    /// <summary>
+    /// name may hold one folder (a waybill's photos are kept by its TTN number).
+    /// </summary>
     public string FilePath(string bucket, string imei, string name)
     {
-        return Path.Combine(_storeFolder, "files", Path.GetFileName(bucket), Path.GetFileName(imei), Path.GetFileName(name));
+        return Path.Combine(_storeFolder, "files", Path.GetFileName(bucket), Path.GetFileName(imei),
+            Path.GetFileName(Path.GetDirectoryName(name) ?? ""), Path.GetFileName(name));
     }
 
     private string ImeiOf(string sessionId)
