@@ -43,6 +43,8 @@ namespace AndroidHost
 			"  select N           select a list item (CollectionView, ListView)",
 			"  scan CODE          scan a barcode (the scanner's broadcast)",
 			"  job [NAME]         list the background jobs, or run one now as the OS's scheduler would",
+			"  pair ADDRESS       pair the Bluetooth printer at ADDRESS with the phone (system settings)",
+			"  printed ADDRESS    what the printer at ADDRESS has received: its length and first bytes",
 			"  back               the back button",
 			"  answer CHOICE      answer the open alert or action sheet (by number or text), or a prompt with TEXT",
 			"  cancel             dismiss the open dialog",
@@ -119,7 +121,7 @@ namespace AndroidHost
 				return;
 			var verb = parts [0].ToLowerInvariant ();
 			var rest = parts.Length > 1 ? parts [1].Trim () : "";
-			if (verb != "quit" && verb != "help" && verb != "?" && verb != "scan" && verb != "job" && activity?.Window == null) {
+			if (verb != "quit" && verb != "help" && verb != "?" && verb != "scan" && verb != "job" && verb != "pair" && verb != "printed" && activity?.Window == null) {
 				Console.WriteLine ("no window");
 				return;
 			}
@@ -150,6 +152,12 @@ namespace AndroidHost
 				return;
 			case "job":
 				Job (rest);
+				return;
+			case "pair":
+				Printers.Pair (rest);
+				return;
+			case "printed":
+				Printers.Printed (rest);
 				return;
 			case "answer":
 			case "cancel":
