@@ -9,6 +9,7 @@ using lorlaria.Android.Preview;
 using lorlaria.Android.Printing;
 using lorlaria.Android.Server.Models;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
 using Microsoft.Maui.Hosting;
 using Xunit;
 
@@ -78,6 +79,21 @@ namespace Lorlaria.Tests
 
 			Assert.True (printed [0].Length > 50000);
 			Assert.NotEqual (printed [0], printed [1]);
+		}
+
+		[Fact]
+		public async Task TestPrintMarksTheDocumentAsATest ()
+		{
+			const string address = "00:1A:00:00:0A:01", testAddress = "00:1A:00:00:0A:02";
+			Microsoft.Maui.ApplicationModel.Platform.Init (new Android.App.Activity (), null);
+			var document = await Print (PrinterData.CitizenFast, address, "000129");
+			BluetoothAdapter.AddPairedDevice (testAddress);
+			using (var printer = Printer (PrinterData.CitizenFast, testAddress))
+				await printer.PrintTest (DrawLabel ("000129"));
+			var test = BluetoothAdapter.ReceivedBy (testAddress);
+
+			Assert.Equal (document.Length, test.Length);
+			Assert.NotEqual (document, test);
 		}
 
 		[Fact]
