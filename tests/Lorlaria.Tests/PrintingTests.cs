@@ -123,4 +123,24 @@ namespace Lorlaria.Tests
 			Assert.True (new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
 		}
 	}
+
+	[Collection ("AppDatabase")]
+	public class PrinterSettingsTests
+	{
+		[Fact]
+		public void SavedPrinterSettingsAreReadBack ()
+		{
+			var provider = new PrinterInfoProvider ();
+			var settings = provider.GetSettings ();
+			settings.Type = PrinterData.Datamax2;
+			settings.Address = "00:1A:00:00:0B:01";
+			provider.SaveSettings (settings);
+			settings.Address = "00:1A:00:00:0B:02";
+			provider.SaveSettings (settings);
+
+			var kept = new PrinterInfoProvider ().GetSettings ();
+			Assert.Equal ((PrinterData.Datamax2, "00:1A:00:00:0B:02"), (kept.Type, kept.Address));
+			Assert.True (kept.IsValid);
+		}
+	}
 }
