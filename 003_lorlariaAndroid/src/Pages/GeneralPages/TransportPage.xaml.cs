@@ -1,13 +1,11 @@
 using System.Text.RegularExpressions;
-using lorlaria.Android.Controls;
-using lorlaria.Android.GlobalData;
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using UraniumUI.Material.Controls;
 
 namespace lorlaria.Android.Pages.GeneralPages;
 
-[XamlFilePath("Pages/GeneralPages/TransportPage.xaml")]
 public partial class TransportPage : BasePage
 {
     private readonly IDocument _document;
