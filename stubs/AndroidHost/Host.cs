@@ -45,6 +45,7 @@ namespace AndroidHost
 			"  job [NAME]         list the background jobs, or run one now as the OS's scheduler would",
 			"  pair ADDRESS       pair the Bluetooth printer at ADDRESS with the phone (system settings)",
 			"  printed ADDRESS    what the printer at ADDRESS has received: its length and first bytes",
+			"  gps LAT LON        the phone's GPS fix (turns GPS on at that position)",
 			"  back               the back button",
 			"  answer CHOICE      answer the open alert or action sheet (by number or text), or a prompt with TEXT",
 			"  cancel             dismiss the open dialog",
@@ -121,7 +122,7 @@ namespace AndroidHost
 				return;
 			var verb = parts [0].ToLowerInvariant ();
 			var rest = parts.Length > 1 ? parts [1].Trim () : "";
-			if (verb != "quit" && verb != "help" && verb != "?" && verb != "scan" && verb != "job" && verb != "pair" && verb != "printed" && activity?.Window == null) {
+			if (verb != "quit" && verb != "help" && verb != "?" && verb != "scan" && verb != "job" && verb != "pair" && verb != "printed" && verb != "gps" && activity?.Window == null) {
 				Console.WriteLine ("no window");
 				return;
 			}
@@ -158,6 +159,9 @@ namespace AndroidHost
 				return;
 			case "printed":
 				Printers.Printed (rest);
+				return;
+			case "gps":
+				Gps.Fix (rest);
 				return;
 			case "answer":
 			case "cancel":
