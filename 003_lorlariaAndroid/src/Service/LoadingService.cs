@@ -1,31 +1,27 @@
 namespace lorlaria.Android.Service;
 
 /// <summary>
-/// Shows a busy indicator as a modal page over the current one until the returned handle is
-/// disposed.
+/// Shows the current page as busy until the returned handle is disposed. It is no page of its own:
+/// a page that shows it from OnAppearing is not made to appear again when it ends.
 /// </summary>
 public class LoadingService : ILoadingService
 {
     public async Task<IAsyncDisposable> Show()
     {
-        var navigation = Application.Current?.Windows.FirstOrDefault()?.Page?.Navigation;
-        var page = new ContentPage
-        {
-            BackgroundColor = Color.FromArgb("#80000000"),
-            Content = new ActivityIndicator { IsRunning = true, VerticalOptions = LayoutOptions.Center }
-        };
-        if (navigation != null)
-            await MainThread.InvokeOnMainThreadAsync(() => navigation.PushModalAsync(page, false));
+        var root = Application.Current?.Windows.FirstOrDefault()?.Page;
+        var page = (root as NavigationPage)?.CurrentPage ?? root;
+        if (page != null)
+            await MainThread.InvokeOnMainThreadAsync(() => page.IsBusy = true);
 
-        return new Loading(navigation, page);
+        return new Loading(page);
     }
 
-    private sealed class Loading(INavigation navigation, Page page) : IAsyncDisposable
+    private sealed class Loading(Page page) : IAsyncDisposable
     {
         public async ValueTask DisposeAsync()
         {
-            if (navigation != null && navigation.ModalStack.LastOrDefault() == page)
-                await MainThread.InvokeOnMainThreadAsync(() => navigation.PopModalAsync(false));
+            if (page != null)
+                await MainThread.InvokeOnMainThreadAsync(() => page.IsBusy = false);
         }
     }
 }
