@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Threading;
+using lorlaria.Android;
+using lorlaria.Android.Db;
+using lorlaria.Android.Models;
+using lorlaria.Android.Pages;
+using lorlaria.Android.Pages.AdminPages;
+using lorlaria.Android.Pages.Sync;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using Microsoft.Maui.Controls;
+using Xunit;
+using static Lorlaria.Tests.AppStart;
+
+namespace Lorlaria.Tests
+{
+	/// <summary>
+	/// Sign-in on the page the app starts on, through the page's own controls.
+	/// </summary>
+	[Collection ("AppDatabase")]
+	public class SignInTests
+	{
+		static NavigationPage Start (AppStart app, string minVersion = null)
+		{
+			app.SeedDevice (minVersion);
+			// No exchange server at this address: the clock is checked against the local records.
+			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = "http://127.0.0.1:9/" });
+			return app.Launch ();
+		}
+
+		static void SignIn (NavigationPage nav, string user, string password)
+		{
+			var page = (LoginPage) nav.RootPage;
+			var users = All (page).OfType<Picker> ().First (p => p.ItemsSource.OfType<User> ().Any ());
+			users.SelectedItem = users.ItemsSource.OfType<User> ().First (u => u.Name == user);
+			All (page).OfType<Entry> ().Single ().Text = password;
+			Tap (All (page).OfType<Button> ().Single ());
+		}
+
+		[Fact]
+		public void RightPasswordOpensTheMainMenu ()
+		{
+			using var app = new AppStart ();
+			var nav = Start (app);
+
+			SignIn (nav, "Petrenko", "2222");
+
+			Assert.True (WaitFor (() => nav.RootPage is MainPage));
+			Assert.Equal ("2", App.User.Id);
+			Assert.Equal ("100", App.SubDivision.Id);
+		}
+
+		[Fact]
+		public void WrongOrEmptyPasswordIsRefused ()
+		{
+			using var app = new AppStart ();
+			var nav = Start (app);
+
+			SignIn (nav, "Petrenko", "1111");
+			SignIn (nav, "Petrenko", "");
+
+			Assert.True (WaitFor (() => app.Alerts.Count == 2));
+			Assert.IsType<LoginPage> (nav.RootPage);
+			Assert.Null (App.User);
+		}
+
+		[Fact]
+		public void ServiceAdminOpensTheAdminPage ()
+		{
+			using var app = new AppStart ();
+			var nav = Start (app);
+
+			SignIn (nav, "ServiceAdmin", "7777");
+
+			Assert.True (WaitFor (() => nav.RootPage is AdminPage));
+		}
+
+		[Fact]
+		public void ClockBehindTheLastExchangeOpensTimePage ()
+		{
+			using var app = new AppStart ();
+			var nav = Start (app);
+			GenericRepository.Db.GetCollection<ExchangeModel> ().Upsert (new ExchangeModel { Id = 1, ExchangedOn = DateTime.Now.AddHours (1) });
+
+			SignIn (nav, "Petrenko", "2222");
+
+			Assert.True (WaitFor (() => nav.CurrentPage is TimePage));
+			Assert.Null (App.User);
+		}
+
+		[Fact]
+		public void AnAppOlderThanTheDeviceMinimumIsToldToUpdate ()
+		{
+			using var app = new AppStart ();
+			var nav = Start (app, minVersion: "99.0");
+			SignIn (nav, "Petrenko", "2222");
+			Assert.True (WaitFor (() => nav.RootPage is MainPage));
+
+			Tap (All (nav.RootPage).OfType<Button> ().First ());
+
+			Assert.True (WaitFor (() => nav.CurrentPage is UpdateAppPage));
+		}
+
+		[Fact]
+		public void SessionEndsAfterIdleTimeAndATouchExtendsIt ()
+		{
+			using var app = new AppStart ();
+			SessionManager.Instance.IdleTime = TimeSpan.FromMilliseconds (600);
+			try {
+				var nav = Start (app);
+				SignIn (nav, "Petrenko", "2222");
+				Assert.True (WaitFor (() => App.User != null));
+
+				Thread.Sleep (400);
+				app.Activity.OnUserInteraction ();
+				Thread.Sleep (400);
+				Assert.NotNull (App.User);
+
+				Assert.True (WaitFor (() => App.User == null));
+				Assert.IsType<LoginPage> (((NavigationPage) Application.Current.MainPage).RootPage);
+			} finally {
+				SessionManager.Instance.IdleTime = TimeSpan.FromMinutes (30);
+			}
+		}
+	}
+}
