@@ -29,15 +29,6 @@ namespace Lorlaria.Tests
 			return app.Launch ();
 		}
 
-		static void SignIn (NavigationPage nav, string user, string password)
-		{
-			var page = (LoginPage) nav.RootPage;
-			var users = All (page).OfType<Picker> ().First (p => p.ItemsSource.OfType<User> ().Any ());
-			users.SelectedItem = users.ItemsSource.OfType<User> ().First (u => u.Name == user);
-			All (page).OfType<Entry> ().Single ().Text = password;
-			Tap (All (page).OfType<Button> ().Single ());
-		}
-
 		[Fact]
 		public void RightPasswordOpensTheMainMenu ()
 		{

@@ -40,7 +40,8 @@ namespace Lorlaria.Tests
 			Directory.CreateDirectory (Path.Combine (Folder, "Documents"));
 			GenericRepository.DisposeDb ();
 			DispatcherProvider.SetCurrent (new ImmediateDispatcher ());
-			PlatformDialogs.Alert = (page, args) => { Alerts.Add (args.Message); return Task.FromResult (false); };
+			PlatformDialogs.Alert = (page, args) => { Alerts.Add (args.Message); return Task.FromResult (AlertAnswer); };
+			PlatformDialogs.ActionSheet = (page, args) => Task.FromResult (args.Buttons.ElementAtOrDefault (ActionSheetChoice));
 			App.User = null;
 			App.PDA = null;
 			// The app's services (its file service among them) before anything is stored.
@@ -49,6 +50,9 @@ namespace Lorlaria.Tests
 
 		public string Folder { get; }
 		public List<string> Alerts { get; } = new ();
+		/// <summary>The answer to an alert (its accept button when true) and the action sheet's button.</summary>
+		public bool AlertAnswer { get; set; }
+		public int ActionSheetChoice { get; set; }
 
 		/// <summary>A registered device of subdivision 100 with users 1 ("1111") and 2 ("2222").</summary>
 		public void SeedDevice (string minVersion = null)
@@ -77,6 +81,26 @@ namespace Lorlaria.Tests
 
 		public MainActivity Activity { get; private set; }
 
+		/// <summary>A start on the sign-in page, signed in as Petrenko of subdivision 100.</summary>
+		public NavigationPage SignedIn ()
+		{
+			SeedDevice ();
+			GenericRepository.Upsert (new lorlaria.Android.Models.LorlariaServiceSettings { Id = 1, Url = "http://127.0.0.1:9/" });
+			var nav = Launch ();
+			SignIn (nav, "Petrenko", "2222");
+			Assert.True (WaitFor (() => nav.RootPage is MainPage));
+			return nav;
+		}
+
+		public static void SignIn (NavigationPage nav, string user, string password)
+		{
+			var page = (LoginPage) nav.RootPage;
+			var users = All (page).OfType<Picker> ().First (p => p.ItemsSource.OfType<User> ().Any ());
+			users.SelectedItem = users.ItemsSource.OfType<User> ().First (u => u.Name == user);
+			All (page).OfType<Entry> ().Single ().Text = password;
+			Tap (All (page).OfType<Button> ().Single ());
+		}
+
 		public static IEnumerable<Element> All (Element root)
 			=> ((IVisualTreeElement) root).GetVisualChildren ().OfType<Element> ().SelectMany (All).Prepend (root);
 
@@ -93,6 +117,7 @@ namespace Lorlaria.Tests
 		{
 			SessionManager.Instance.EndTrackSession ();
 			PlatformDialogs.Alert = null;
+			PlatformDialogs.ActionSheet = null;
 			GenericRepository.DisposeDb ();
 			ServiceHelper.Initialize (previous);
 			App.User = null;
