@@ -71,7 +71,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                     return textCell;
                 })
             };
-            AcceptList.SetBinding(ItemsView.ItemsSourceProperty, nameof(arhiveAcceptPageViewModel.ListAcceptForView));
+            AcceptList.SetBinding(ListView.ItemsSourceProperty, nameof(arhiveAcceptPageViewModel.ListAcceptForView));
             // The binding is two-way so that a tap writes SelectedItem, whose setter opens the
             // document and then clears the selection.
             AcceptList.SetBinding(ListView.SelectedItemProperty, nameof(arhiveAcceptPageViewModel.SelectedItem), BindingMode.TwoWay);

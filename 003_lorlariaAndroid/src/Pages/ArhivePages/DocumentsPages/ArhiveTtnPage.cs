@@ -68,7 +68,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                     return textCell;
                 })
             };
-            TtnList.SetBinding(ItemsView.ItemsSourceProperty, nameof(arhiveTtnViewModel.ListTtnForView));
+            TtnList.SetBinding(ListView.ItemsSourceProperty, nameof(arhiveTtnViewModel.ListTtnForView));
             // A two-way selection lets the view model open the document and then reset the
             // selection.
             TtnList.SetBinding(ListView.SelectedItemProperty, nameof(arhiveTtnViewModel.SelectedItem), BindingMode.TwoWay);
