@@ -1,6 +1,5 @@
-using Xamarin.Forms;
 
-namespace lorlaria.UIControls
+namespace lorlaria.Android.UIControls
 {
     /// <summary>
     /// Adds nothing to Picker; it only gives a separate type to target.

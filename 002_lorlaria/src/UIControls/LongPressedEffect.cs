@@ -1,7 +1,6 @@
 using System.Windows.Input;
-using Xamarin.Forms;
 
-namespace lorlaria.UIControls
+namespace lorlaria.Android.UIControls
 {
     public class LongPressedEffect : RoutingEffect
     {
