@@ -1,132 +1,211 @@
+using System;
 using System.Linq;
+using System.Threading.Tasks;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
-using lorlaria.Android.Pages;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages.ArhivePages.DocumentsPages;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.Operations.AcceptPages;
 using lorlaria.Android.Pages.ViewModel;
+using lorlaria.Android.Printing;
+using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Platform;
 using Xunit;
-using static Lorlaria.Tests.AppStart;
 
 namespace Lorlaria.Tests
 {
-	/// <summary>
-	/// The archive lists and the unfinished documents, opened from the main menu of a signed-in user.
-	/// </summary>
 	[Collection ("AppDatabase")]
-	public class ArchiveTests
+	public sealed class ArchiveTests : IDisposable
 	{
-		/// <summary>Main menu -> archive -> the archive button with this text.</summary>
-		static Page OpenArchive (NavigationPage nav, string button)
+		readonly OperationsScope scope = new ();
+
+		public ArchiveTests ()
 		{
-			Tap (All (nav.RootPage).OfType<Button> ().Single (b => b.Text == "Arhive"));
-			Assert.True (WaitFor (() => nav.CurrentPage is ArhivePage));
-			var menu = ((ArhivePage) nav.CurrentPage).Children.Single ();
-			Tap (All (menu).OfType<Button> ().Single (b => b.Text == button));
-			Assert.True (WaitFor (() => nav.CurrentPage is not ArhivePage));
-			return nav.CurrentPage;
+			// the previews draw through the app's drawing commands; the unfinished documents are the app's service's
+			var services = ServiceHelper.Current;
+			ServiceHelper.Initialize (new Services (type =>
+				type == typeof (IDrawingCommands) ? new lorlaria.Android.Printer.DrawingCommands ()
+				: type == typeof (IUnfinishedDocumentService) ? new UnfinishedDocumentService (services.GetService<IDocumentService> ())
+				: services.GetService (type)));
 		}
 
-		static Accept ClosedAccept (int n, AcceptType type = AcceptType.CuttingArea)
-			=> new () { Docnum = $"{n:00000}", Docdate = $"2025-01-{n:00}T10:00:00", Closed = "1", Type_id = type, Subdivision_id = "100" };
+		public void Dispose () => scope.Dispose ();
 
-		[Fact]
-		public void AcceptanceArchiveListsSearchesExtendsSendsAndReopens ()
+		static DocumentFinalizer Finalizer => new (ServiceHelper.GetService<ILabelRegistryService> (), null);
+
+		/// <summary>
+		/// The exchange sent what it queued: the queue is empty again.
+		/// </summary>
+		static void Sent ()
 		{
-			using var app = new AppStart ();
-			var nav = app.SignedIn ();
-			for (var n = 1; n <= 12; n++)
-				GenericRepository.Upsert (ClosedAccept (n));
-			GenericRepository.Upsert (ClosedAccept (13, AcceptType.Saw));
+			foreach (var document in ExchangeService.GetDocumentsForExchange ())
+				ExchangeService.RemoveDocument (document);
+		}
 
-			var vm = (ArhiveAcceptPageViewModel) OpenArchive (nav, "On cutting area").BindingContext;
+		static Accept ClosedAccept (string docnum, AcceptType type)
+		{
+			var accept = new Accept { Docnum = docnum, Type_id = type, Subdivision_id = "100", Store_id = "1001", Closed = "0" };
+			ServiceHelper.GetService<IDocumentService> ().Upsert (accept);
+			Finalizer.Finalize (accept, null);
+			return accept;
+		}
 
-			Assert.Equal (10, vm.ListAcceptForView.Count);
-			vm.AddItemsCommand.Execute (null);
-			Assert.Equal (12, vm.ListAcceptForView.Count);
-			vm.SearchText = "11";
-			Assert.Equal ("00011", vm.ListAcceptForView.Single ().DocNum);
+		static T Shown<T> (Page page) => ((IVisualTreeElement) page).GetVisualTreeDescendants ().OfType<T> ().First ();
 
-			vm.AddForExchangeCommand.Execute (vm.ListAcceptForView.Single ());
-			Assert.Contains (ExchangeService.GetDocumentsForExchange (), x => x.DocType == "Accept" && x.DocNum == "00011");
+		sealed class Services (Func<Type, object> services) : IServiceProvider
+		{
+			public object GetService (Type serviceType) => services (serviceType);
+		}
 
-			vm.SelectedItem = vm.ListAcceptForView.Single ();
-			Assert.True (WaitFor (() => nav.CurrentPage is ViewAndPrintDataPage));
+		/// <summary>
+		/// The phone's screen: the page in a navigation page on a window, whose dialogs get the given answers.
+		/// </summary>
+		sealed class Screen : IServiceProvider, IKeyedServiceProvider
+		{
+			public string Choice;
+
+			public Screen (Page page, string choice)
+			{
+				Choice = choice;
+				var app = new Application ();
+				var context = new MauiContext (this);
+				app.MainPage = new NavigationPage (page);
+				var window = (Window) ((IApplication) app).CreateWindow (new ActivationState (context));
+				var handler = new ActivityWindowHandler (new global::Android.App.Activity ());
+				handler.SetMauiContext (context);
+				window.Handler = handler;
+			}
+
+			public object GetService (Type serviceType) => ServiceHelper.Current.GetService (serviceType);
+
+			public object GetKeyedService (Type serviceType, object serviceKey) => serviceKey switch {
+				"Microsoft.Maui.Controls.DisplayActionSheet" => new Func<Page, ActionSheetArguments, Task<string>> ((p, a) => Task.FromResult (Choice)),
+				"Microsoft.Maui.Controls.DisplayAlert" => new Func<Page, AlertArguments, Task<bool>> ((p, a) => Task.FromResult (true)),
+				_ => null,
+			};
+
+			public object GetRequiredKeyedService (Type serviceType, object serviceKey) => GetKeyedService (serviceType, serviceKey);
 		}
 
 		[Fact]
-		public void WaybillArchiveListsThePrintedMovesAndSendsOne ()
+		public void AcceptanceArchiveShowsTenThenMoreAndSearchNarrowsIt ()
 		{
-			using var app = new AppStart ();
-			var nav = app.SignedIn ();
-			GenericRepository.Upsert (new Move { Docnum = "00021", Docdate = "2025-02-01T10:00:00", Closed = "1", Subdivision_id = "100", Ttn_doc_num = "T21" });
-			GenericRepository.Upsert (new Move { Docnum = "00022", Docdate = "2025-02-02T10:00:00", Closed = "0", Subdivision_id = "100", Ttn_doc_num = "T22" });
+			for (var i = 1; i <= 12; i++)
+				ClosedAccept ($"7-{i:0000}", AcceptType.Other);
+			ClosedAccept ("7-0013", AcceptType.StockRoom);
+			var page = new ArhiveAcceptPage (AcceptType.Other, AppResources.OtherAccepts);
+			var list = Shown<ListView> (page);
 
-			var vm = (ArhiveTtnPageViewModel) OpenArchive (nav, "Ttn move").BindingContext;
-
-			Assert.StartsWith ("T21 - ", vm.ListTtnForView.Single ().DetailInfo);
-			vm.AddForExchangeCommand.Execute (vm.ListTtnForView.Single ());
-			Assert.Contains (ExchangeService.GetDocumentsForExchange (), x => x.DocType == "Move" && x.DocNum == "00021");
+			Assert.Equal (10, list.ItemsSource.Cast<ArhiveViewModel> ().Count ());
+			((IButtonController) Shown<Button> (page)).SendClicked ();
+			Assert.Equal (12, list.ItemsSource.Cast<ArhiveViewModel> ().Count ());
+			Shown<Entry> (page).Text = "0011";
+			Assert.Equal (new [] { "7-0011" }, list.ItemsSource.Cast<ArhiveViewModel> ().Select (x => x.DocNum));
 		}
 
 		[Fact]
-		public void CorrectionAndJournalArchivesListTheClosedOnes ()
+		public void AnArchivedAcceptanceOpensItsPreviewAgain ()
 		{
-			using var app = new AppStart ();
-			var nav = app.SignedIn ();
-			GenericRepository.Upsert (new Invent { Docnum = "00031", Docdate = "2025-03-01T10:00:00", Closed = "1", Subdivision_id = "100" });
-			GenericRepository.Upsert (new Journal_Accept_CuttingArea { Docnum = "00041", Docdate = "2025-04-01T10:00:00", Closed = "1", Subdivision_id = "100" });
+			ClosedAccept ("7-0001", AcceptType.Other);
+			var page = new ArhiveAcceptPage (AcceptType.Other, AppResources.OtherAccepts);
+			new Screen (page, null);
+			var list = Shown<ListView> (page);
 
-			var corrections = (CorrectionPageViewModel) OpenArchive (nav, "Correction").BindingContext;
-			Assert.Equal ("00031", corrections.ListInventForView.Single ().DocNum);
-			nav.Navigation.PopToRootAsync ();
+			list.SelectedItem = list.ItemsSource.Cast<ArhiveViewModel> ().Single ();
 
-			var journals = (JournalPageViewModel) OpenArchive (nav, "Journals").BindingContext;
-			journals.AddForExchangeCommand.Execute (journals.ListJournalForView.Single ());
-			Assert.Contains (ExchangeService.GetDocumentsForExchange (), x => x.DocType == "Journal_Accept_CuttingArea" && x.DocNum == "00041");
+			Assert.IsType<ViewAndPrintDataPage> (page.Navigation.NavigationStack.Last ());
+			Assert.Empty (scope.Messages);
 		}
 
 		[Fact]
-		public void LabelArchiveSearchesByNumber ()
+		public void WaybillArchiveFindsAMoveByItsWaybillNumber ()
 		{
-			using var app = new AppStart ();
-			var nav = app.SignedIn ();
-			GenericRepository.Upsert (new LabelRegistry { Id = 500101, Name = "500101" });
-			GenericRepository.Upsert (new LabelRegistry { Id = 500202, Name = "500202" });
+			foreach (var (docnum, ttn) in new [] { ("7-0001", "ТТН-0041"), ("7-0002", "ТТН-0042") }) {
+				GenericRepository.Upsert (new Ttn { Docnum = ttn });
+				var move = new Move { Docnum = docnum, Ttn_doc_num = ttn, Subdivision_id = "100", Store_from_id = "1001", Destination_store_id = "1002", Closed = "0" };
+				ServiceHelper.GetService<IDocumentService> ().Upsert (move);
+				Finalizer.Finalize (move);
+			}
+			var page = new ArhiveTtnPage (OperationTypeEnum.wfMove, AppResources.TtnMove);
+			var list = Shown<ListView> (page);
 
-			var vm = (TagsPageViewModel) OpenArchive (nav, "Labels").BindingContext;
-			Assert.Equal (2, vm.ListTagsForView.Count);
-			vm.SearchText = "02";
-			Assert.Equal ("500202", vm.ListTagsForView.Single ().DocNum);
+			Shown<Entry> (page).Text = "0042";
+
+			Assert.Equal (new [] { "7-0002" }, list.ItemsSource.Cast<ArhiveViewModel> ().Select (x => x.DocNum));
+		}
+
+		[Fact]
+		public void SendQueuesAnArchivedCorrectionForTheExchange ()
+		{
+			var invent = new Invent { Docnum = "7-0001", Type_id = "1", Subdivision_id = "100", Closed = "0" };
+			ServiceHelper.GetService<IDocumentService> ().Upsert (invent);
+			Finalizer.Finalize (invent);
+			Sent ();
+			var page = new CorrectionPage ();
+			var row = Shown<ListView> (page).ItemsSource.Cast<ArhiveViewModel> ().Single ();
+
+			((CorrectionPageViewModel) page.BindingContext).AddForExchangeCommand.Execute (row);
+
+			Assert.Equal (new [] { ("7-0001", "Invent") }, ExchangeService.GetDocumentsForExchange ().Select (x => (x.DocNum, x.DocType)));
+		}
+
+		[Fact]
+		public void JournalArchiveListsTheClosedJournals ()
+		{
+			foreach (var docnum in new [] { "7-0001", "7-0002" }) {
+				var journal = new Journal_Accept_CuttingArea { Docnum = docnum, Subdivision_id = "100", Closed = "0" };
+				journal.Content.WfJournalTable.Add (new wfJournalTable { Line_no = "1", Docnum = "7-0101" });
+				GenericRepository.Upsert (journal);
+				if (docnum == "7-0001")
+					Finalizer.Finalize (journal, "1");
+			}
+
+			var rows = Shown<ListView> (new JournalPage ()).ItemsSource.Cast<JournalViewModel> ();
+
+			Assert.Equal (new [] { "7-0001" }, rows.Select (x => x.DocNumber));
+		}
+
+		[Fact]
+		public void LabelArchiveShowsEachLabelWithItsLastDocument ()
+		{
+			scope.Label (501, OperationsScope.Stack ("7-0001", OperationTypeEnum.wfAccept, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("7-0002", OperationTypeEnum.wfAccept, 2.1m));
+			var page = new TagsPage ();
+			var list = Shown<ListView> (page);
+
+			Shown<Entry> (page).Text = "02";
+
+			var row = list.ItemsSource.Cast<ArhiveViewModel> ().Single ();
+			Assert.Equal ("502", row.DocNum);
+			Assert.StartsWith ("wfAccept 7-0002", row.DetailInfo);
 		}
 
 		[Fact]
 		public void AnUnfinishedDocumentIsContinuedAndAnotherDeleted ()
 		{
-			using var app = new AppStart ();
-			var nav = app.SignedIn ();
-			GenericRepository.Upsert (new Accept { Docnum = "00051", Docdate = "2025-05-01T10:00:00", Type_id = AcceptType.Violator, Subdivision_id = "100" });
-			GenericRepository.Upsert (new Accept { Docnum = "00052", Docdate = "2025-05-02T10:00:00", Type_id = AcceptType.Violator, Subdivision_id = "100" });
+			var accept = new Accept { Docnum = "7-0001", Type_id = AcceptType.Other, Subdivision_id = "100", Store_id = "1001", Closed = "0" };
+			ServiceHelper.GetService<IDocumentService> ().Upsert (accept);
+			GenericRepository.Upsert (new Ttn { Docnum = "ТТН-0042" });
+			ServiceHelper.GetService<IDocumentService> ().Upsert (new Move { Docnum = "7-0002", Ttn_doc_num = "ТТН-0042", Subdivision_id = "100", Store_from_id = "1001", Closed = "0" });
+			var page = new UnFinishedPage ();
+			var screen = new Screen (page, AppResources.Delete);
+			var list = Shown<ListView> (page);
 
-			Tap (All (nav.RootPage).OfType<Button> ().Single (b => b.Text == "Un finisheds"));
-			Assert.True (WaitFor (() => nav.CurrentPage is UnFinishedPage));
-			var list = nav.CurrentPage;
-			var vm = (UnFinishedPageViewModel) list.BindingContext;
-			Assert.Equal (2, vm.ListUnfinishedForView.Count);
+			list.SelectedItem = list.ItemsSource.Cast<UnfinishedOperationsVm> ().Single (x => x.Type == OperationTypeEnum.wfMove);
+			screen.Choice = AppResources.Continue;
+			list.SelectedItem = list.ItemsSource.Cast<UnfinishedOperationsVm> ().Single ();
 
-			app.ActionSheetChoice = 1; // delete, confirmed
-			app.AlertAnswer = true;
-			vm.SelectedItem = vm.ListUnfinishedForView.Single (x => x.DocNum == "00052");
-			Assert.True (WaitFor (() => vm.ListUnfinishedForView.Count == 1));
-			Assert.Null (GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == "00052"));
-
-			app.ActionSheetChoice = 0; // continue
-			vm.SelectedItem = vm.ListUnfinishedForView.Single ();
-			Assert.True (WaitFor (() => nav.CurrentPage is AcceptPage));
+			Assert.False (GenericRepository.Exist<Move> ());
+			Assert.False (GenericRepository.Exist<Ttn> ());
+			Assert.IsType<AcceptPage> (page.Navigation.NavigationStack.Last ());
+			Assert.True (GenericRepository.Exist<Accept> (x => x.Docnum == "7-0001"));
 		}
 	}
 }
