@@ -108,8 +108,8 @@ namespace Lorlaria.Tests
 				Thread.Sleep (400);
 				Assert.NotNull (App.User);
 
-				Assert.True (WaitFor (() => App.User == null));
-				Assert.IsType<LoginPage> (((NavigationPage) Application.Current.MainPage).RootPage);
+				Assert.True (WaitFor (() => (Application.Current.MainPage as NavigationPage)?.RootPage is LoginPage));
+				Assert.Null (App.User);
 			} finally {
 				SessionManager.Instance.IdleTime = TimeSpan.FromMinutes (30);
 			}
