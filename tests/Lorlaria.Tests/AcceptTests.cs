@@ -12,11 +12,13 @@ using lorlaria.Android.Interfaces;
 using lorlaria.Android.Models;
 using lorlaria.Android.Pages;
 using lorlaria.Android.Pages.GeneralPages;
+using lorlaria.Android.Pages.Operations.AcceptPages;
 using lorlaria.Android.Pages.Operations.AcceptPages.ViewModels;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Dispatching;
 using Microsoft.Maui.Controls.Internals;
@@ -178,7 +180,7 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void AnEmptyTakenOrForeignLabelNumberIsRefused ()
 		{
-			scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
+			scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
 			var form = StackForm (new Accept { Type_id = AcceptType.Violator, Store_id = "1001" });
 
 			form.LabelNumber = "";
@@ -225,6 +227,39 @@ namespace Lorlaria.Tests
 			var child = OperationsScope.Stored (601).GetLastNotRemovedChild ();
 			Assert.Equal ((accept.Docnum, 4m), (child.Docnum, child.Length));
 			Assert.Single (GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum).Nomenclature.WfAcceptNomenclature);
+		}
+
+		/// <summary>
+		/// Types the label numbers into a label page, as a scan would.
+		/// </summary>
+		static void TypeLabels (Page page, params long[] numbers)
+		{
+			var views = ((IVisualTreeElement) page).GetVisualTreeDescendants ();
+			var entry = views.OfType<Entry> ().First ();
+			var download = views.OfType<Button> ().First (x => x.Text == AppResources.Download);
+			foreach (var number in numbers) {
+				entry.Text = number.ToString ();
+				((IButtonController) download).SendClicked ();
+			}
+		}
+
+		[Fact]
+		public void AStockRoomAcceptTakesTheLabelsMovedToIt ()
+		{
+			scope.Label (501, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 2.1m));
+			GenericRepository.Upsert (new Move { Docnum = "M-7-1", Destination_store_id = "1001", Closed = "1" });
+			GenericRepository.Upsert (new Specification {
+				Base_doc_type = "wfMove", Base_doc_num = "M-7-1", Store_id = "1002",
+				SpecificationLabels = new () { new SpecificationLabel { Label_id = 501 }, new SpecificationLabel { Label_id = 502 } },
+			});
+			var accept = new Accept { Type_id = AcceptType.StockRoom, Store_id = "1001" };
+
+			TypeLabels (new SelectLabelsAcceptPage (accept), 501, 502);
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+			Assert.Equal (OperationTypeEnum.wfAccept, OperationsScope.Stored (501).GetLastNotRemovedChild ().Doctype);
 		}
 
 		[Fact]

@@ -32,8 +32,8 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void ReplacedNumbersMoveTheLabelsStateToTheNewLabels ()
 		{
-			var old1 = scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
-			var old2 = scope.Label (502, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 2.1m));
+			var old1 = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+			var old2 = scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
 			scope.Label (601);
 			scope.Label (602);
 			var page = Correction ("2");
@@ -54,8 +54,8 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void ANewNumberAlreadyInUseIsRefused ()
 		{
-			var old = scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 2.1m));
+			var old = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
 			var replace = new ReplaceLabelNumberViewModel (Correction ("2"), old) { Navigation = navigation };
 
 			replace.NewLabelNumber = "502";
@@ -69,8 +69,8 @@ namespace Lorlaria.Tests
 		public void AChangedQualityAndBalanceIsSavedOnTheLabels ()
 		{
 			var labels = new[] {
-				scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m)),
-				scope.Label (502, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m)),
+				scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
+				scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
 			};
 			var page = Correction ("3");
 

@@ -42,8 +42,8 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void AMoveCarriesItsLabelsToTheOtherStoreOnAWaybill ()
 		{
-			scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 2.1m));
+			scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
 			var create = new CreateNewMoveViewModel { Navigation = navigation };
 			create.StoreFrom = create.StoreFromList.Single (x => x.Id == "1001");
 			create.StoreTo = create.StoreToList.Single ();
@@ -71,8 +71,8 @@ namespace Lorlaria.Tests
 		public void AMoveOutForOwnNeedsTakesTheLabelsOfItsStore ()
 		{
 			GenericRepository.Upsert (new OwnNeeds { Id = "3", Name = "Heating" });
-			scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 2.1m));
+			scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
 			var create = new MoveOutSelectStoresViewModel { Navigation = navigation };
 			create.StoreFrom = create.StoreFromList.Single (x => x.Id == "1001");
 			create.SwitchToggled = true;
@@ -90,7 +90,7 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void ASplitStackMakesTwoLabelsWhoseVolumesAddUp ()
 		{
-			var baseLabel = scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
+			var baseLabel = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
 			scope.Label (503);
 			var move = new Move { Docnum = "M-7-1", Store_from_id = "1001", Destination_store_id = "1002" };
 			var page = new SelectLabelsPage (move);

@@ -57,8 +57,8 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void LabelsAreSoldUnderTheContractSubject ()
 		{
-			scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 2.1m));
+			scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
 			var sale = NewSale ();
 
 			new ContractViewModel (sale) { Navigation = navigation }.ForwardCommand.Execute (null);
@@ -73,7 +73,7 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void APartPastTheContractsRemainingVolumeIsRefused ()
 		{
-			var stack = scope.Label (501, OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.2m));
+			var stack = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
 			scope.Label (503);
 			var sale = NewSale ();
 			sale.ContractSubjectNum = "S1";
@@ -95,7 +95,7 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void ABatchIsSoldAtThePricesOfItsDiameters ()
 		{
-			var batch = OperationsScope.Stack ("A-7-1", OperationTypeEnum.wfAccept, 4.5m);
+			var batch = OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
 			batch.Production_id = "6";
 			batch.Width = 0;
 			batch.Length = 4;
