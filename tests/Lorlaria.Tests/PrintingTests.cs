@@ -1,33 +1,38 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Bluetooth;
+using lorlaria.Android;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Printer;
+using lorlaria.Android.Preview;
 using lorlaria.Android.Printing;
+using lorlaria.Android.Server.Models;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui;
+using Microsoft.Maui.Hosting;
 using Xunit;
 
 namespace Lorlaria.Tests
 {
 	public class PrintingTests
 	{
-		// the host puts the printer SDK's Java side on the JNI at start
-		static PrintingTests () => PrinterSdk.DocumentExPCL_LP.Register ();
+		static readonly IServiceProvider services;
 
-		static IPrinter Printer (string model, string address)
+		static PrintingTests ()
 		{
-			var data = new PrinterData { Type = model, Address = address };
-			return model switch {
-				PrinterData.Datamax2 => new ApexPrinter (data),
-				PrinterData.Datamax => new ApexPrinterFast (data),
-				PrinterData.ChinaTestFast => new FASTECPOS (data),
-				_ => new EscposPrinter (data),
-			};
+			// the host puts the printer SDK's Java side on the JNI at start
+			PrinterSdk.DocumentExPCL_LP.Register ();
+			var builder = MauiApp.CreateBuilder ();
+			builder.RegisterServices ();
+			services = builder.Build ().Services;
 		}
+
+		static IPrinter Printer (string model, string address) => services.GetRequiredService<Func<PrinterData, IPrinter>> () (new PrinterData { Type = model, Address = address });
 
 		static string DrawLabel (string number)
 		{
-			IDrawingCommands drawing = new DrawingCommands ();
+			var drawing = services.GetRequiredService<IDrawingCommands> ();
 			drawing.CreateTemplateBitmap ();
 			drawing.Title ("БИРКА");
 			drawing.TextFontA ($"№ {number}", TextAlign.Center, true);
@@ -58,6 +63,40 @@ namespace Lorlaria.Tests
 		}
 
 		[Fact]
+		public async Task WaybillPreviewIsDrawnAndPrinted ()
+		{
+			App.Division ??= new Division { FullName = "ДП Ліс", Okpo = "00991234", Address = "Київ" };
+			var waybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000127", CarrierName = "ТОВ Перевізник", StringForPDF417 = new [] { "A0001" + new string ('Q', 400) } };
+			var otherWaybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000128", CarrierName = "ТОВ Перевізник", StringForPDF417 = new [] { "A0001" + new string ('R', 400) } };
+			var printed = new List<byte[]> ();
+			foreach (var (model, address) in new [] { (waybill, "00:1A:00:00:08:01"), (otherWaybill, "00:1A:00:00:08:02") }) {
+				BluetoothAdapter.AddPairedDevice (address);
+				var path = GetTtnPreview.TtnContent (model, true);
+				using (var printer = Printer (PrinterData.ChinaTestFast, address))
+					await printer.PrintBitmap (path, 1);
+				printed.Add (BluetoothAdapter.ReceivedBy (address));
+			}
+
+			Assert.True (printed [0].Length > 50000);
+			Assert.NotEqual (printed [0], printed [1]);
+		}
+
+		[Fact]
+		public async Task TestPrintMarksTheDocumentAsATest ()
+		{
+			const string address = "00:1A:00:00:0A:01", testAddress = "00:1A:00:00:0A:02";
+			Microsoft.Maui.ApplicationModel.Platform.Init (new Android.App.Activity (), null);
+			var document = await Print (PrinterData.CitizenFast, address, "000129");
+			BluetoothAdapter.AddPairedDevice (testAddress);
+			using (var printer = Printer (PrinterData.CitizenFast, testAddress))
+				await printer.PrintTest (DrawLabel ("000129"));
+			var test = BluetoothAdapter.ReceivedBy (testAddress);
+
+			Assert.Equal (document.Length, test.Length);
+			Assert.NotEqual (document, test);
+		}
+
+		[Fact]
 		public async Task EachCopyAskedForIsSent ()
 		{
 			var one = await Print (PrinterData.ChinaTestFast, "00:1A:00:00:05:01", "000125");
@@ -82,6 +121,26 @@ namespace Lorlaria.Tests
 		{
 			Assert.False (new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1a:00:00:07:01" }.IsValid);
 			Assert.True (new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
+		}
+	}
+
+	[Collection ("AppDatabase")]
+	public class PrinterSettingsTests
+	{
+		[Fact]
+		public void SavedPrinterSettingsAreReadBack ()
+		{
+			var provider = new PrinterInfoProvider ();
+			var settings = provider.GetSettings ();
+			settings.Type = PrinterData.Datamax2;
+			settings.Address = "00:1A:00:00:0B:01";
+			provider.SaveSettings (settings);
+			settings.Address = "00:1A:00:00:0B:02";
+			provider.SaveSettings (settings);
+
+			var kept = new PrinterInfoProvider ().GetSettings ();
+			Assert.Equal ((PrinterData.Datamax2, "00:1A:00:00:0B:02"), (kept.Type, kept.Address));
+			Assert.True (kept.IsValid);
 		}
 	}
 }
