@@ -112,6 +112,9 @@ public class SelectLabelsPage : SelectLabelsBasePage
             }
 
             var lastSpec = _documentService.GetLastSpecByLabelId(number);
+            // A sale takes its store from its first label; the later labels must lie on it.
+            if (_document is Sale { Store_id: "-1" } saleWithoutStore && lastSpec != null)
+                saleWithoutStore.Store_id = lastSpec.Store_id;
             if (lastSpec != null && lastSpec.Store_id != StoreId)
             {
                 await DisplayAlert("", AppResources.LabelAcceptedOnBalanceAnotherStock, "Ok");

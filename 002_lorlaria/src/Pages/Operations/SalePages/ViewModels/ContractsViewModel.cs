@@ -97,6 +97,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 		    // Throws if the contract was removed after the list was built.
 		    _sale.Contract_id = contract.Id;
 		    _sale.Currency_id = contract.CurrencyId;
+		    _sale.IsStrictContract = contract.UseControl;
 		    
 		    ((ListView)sender).SelectedItem = null;
 		    
