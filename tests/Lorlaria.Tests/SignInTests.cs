@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Threading.Tasks;
 using System.Linq;
 using System.Threading;
 using lorlaria.Android;
@@ -16,6 +19,27 @@ using static Lorlaria.Tests.AppStart;
 namespace Lorlaria.Tests
 {
 	/// <summary>
+	/// A thread that runs what is posted to it, one at a time, as the device's main thread does.
+	/// </summary>
+	sealed class MainThread : SynchronizationContext, IDisposable
+	{
+		readonly BlockingCollection<(SendOrPostCallback, object)> queue = new ();
+
+		public MainThread ()
+		{
+			new Thread (() => {
+				SetSynchronizationContext (this);
+				foreach (var (callback, state) in queue.GetConsumingEnumerable ())
+					callback (state);
+			}) { IsBackground = true }.Start ();
+		}
+
+		public override void Post (SendOrPostCallback d, object state) => queue.Add ((d, state));
+
+		public void Dispose () => queue.CompleteAdding ();
+	}
+
+	/// <summary>
 	/// Sign-in on the page the app starts on, through the page's own controls.
 	/// </summary>
 	[Collection ("AppDatabase")]
@@ -27,6 +51,33 @@ namespace Lorlaria.Tests
 			// No exchange server at this address: the clock is checked against the local records.
 			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = "http://127.0.0.1:9/" });
 			return app.Launch ();
+		}
+
+		[Fact]
+		public async Task ANewInstallExchangesWithTheServerAndGoesOnToSignIn ()
+		{
+			// The exchange server on a loopback address of its own, port 80 as the app's connectivity check probes.
+			var host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
+			var store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
+			await using var server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+			await server.StartAsync ();
+			try {
+				using var app = new AppStart ();
+				global::Android.Telephony.TelephonyManager.SetDeviceIdentity ("356938035643809", "+380501234567");
+				GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+				var nav = app.Launch ();
+				Assert.IsType<SyncPage> (nav.RootPage);
+
+				// Tapped on a main thread of its own, as on the device: the exchange comes back to it after each wait.
+				using var main = new MainThread ();
+				main.Post (_ => Tap (All (nav.RootPage).OfType<Button> ().Single ()), null);
+
+				Assert.True (WaitFor (() => nav.RootPage is LoginPage, tries: 600));
+				Assert.Equal ("356938035643809", CommonService.GetCurrentPda ().Imei);
+				Assert.Equal (2, GenericRepository.Db.UserVersion);
+			} finally {
+				Directory.Delete (store, true);
+			}
 		}
 
 		[Fact]

@@ -106,9 +106,9 @@ namespace Lorlaria.Tests
 
 		public static void Tap (Button button) => ((IButtonController) button).SendClicked ();
 
-		public static bool WaitFor (Func<bool> condition)
+		public static bool WaitFor (Func<bool> condition, int tries = 100)
 		{
-			for (var i = 0; i < 100 && !condition (); i++)
+			for (var i = 0; i < tries && !condition (); i++)
 				Thread.Sleep (50);
 			return condition ();
 		}
