@@ -84,7 +84,7 @@ public class MainPage : BasePage
             Page page = text switch
             {
                 var x when x == AppResources.Arhive => new ArhivePage(),
-                var x when x == AppResources.ExchangeData => new SyncPage(),
+                var x when x == AppResources.ExchangeData => new SyncPageRegistered(),
                 _ when App.UpdateRequired => new UpdateAppPage(),
                 var x when x == AppResources.Accept => new SelectAcceptTypePage(),
                 var x when x == AppResources.Move => new CreateNewMovePage(),
