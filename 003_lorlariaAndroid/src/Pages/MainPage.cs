@@ -5,6 +5,7 @@ using lorlaria.Android.Pages.Operations.AcceptPages;
 using lorlaria.Android.Pages.Operations.ExportPages;
 using lorlaria.Android.Pages.Operations.SalePages;
 using lorlaria.Android.Pages.Operations.TransfersPages;
+using lorlaria.Android.Pages.ServicePages;
 using lorlaria.Android.Pages.Sync;
 using lorlaria.Android.Pages.ViewModel;
 using lorlaria.Android.Resources;
@@ -14,8 +15,8 @@ using lorlaria.Android.UIControls;
 namespace lorlaria.Android.Pages;
 
 /// <summary>
-/// Main menu: a 2 by 4 grid of buttons opening the operations, the archive, the unfinished
-/// documents and the exchange. An app older than PDA.MinVersion gets the update page instead of
+/// Main menu: a 2 by 5 grid of buttons opening the operations, the archive, the unfinished
+/// documents, the exchange and the printer settings. An app older than PDA.MinVersion gets the update page instead of
 /// an operation.
 /// </summary>
 public class MainPage : BasePage
@@ -34,6 +35,7 @@ public class MainPage : BasePage
             new() { Name = AppResources.Arhive, ColumnNum = 1, RowNum = 2 },
             new() { Name = AppResources.UnFinisheds, ColumnNum = 0, RowNum = 3 },
             new() { Name = AppResources.ExchangeData, ColumnNum = 1, RowNum = 3 },
+            new() { Name = AppResources.Setting, ColumnNum = 0, RowNum = 4 },
         };
 
         var mainGrid = new Grid
@@ -43,6 +45,7 @@ public class MainPage : BasePage
             Padding = new Thickness(12),
             RowDefinitions =
             {
+                new RowDefinition(GridLength.Star),
                 new RowDefinition(GridLength.Star),
                 new RowDefinition(GridLength.Star),
                 new RowDefinition(GridLength.Star),
@@ -85,6 +88,7 @@ public class MainPage : BasePage
             {
                 var x when x == AppResources.Arhive => new ArhivePage(),
                 var x when x == AppResources.ExchangeData => new SyncPage(),
+                var x when x == AppResources.Setting => new PrinterSettingsPage(),
                 _ when App.UpdateRequired => new UpdateAppPage(),
                 var x when x == AppResources.Accept => new SelectAcceptTypePage(),
                 var x when x == AppResources.Move => new CreateNewMovePage(),
