@@ -7,6 +7,7 @@ using lorlaria.Android.Pages.Operations.AcceptPages;
 using lorlaria.Android.Pages.Operations.ExportPages;
 using lorlaria.Android.Pages.Operations.SalePages;
 using lorlaria.Android.Pages.Operations.TransfersPages;
+using lorlaria.Android.Pages.ServicePages;
 using lorlaria.Android.Pages.Sync;
 using lorlaria.Android.Resources;
 using Microsoft.Maui.Controls;
@@ -37,6 +38,7 @@ namespace Lorlaria.Tests
 				(AppResources.Arhive, typeof (ArhivePage)),
 				(AppResources.UnFinisheds, typeof (UnFinishedPage)),
 				(AppResources.ExchangeData, typeof (SyncPageRegistered)),
+				(AppResources.Setting, typeof (PrinterSettingsPage)),
 			}) {
 				Tap (All (menu).OfType<Button> ().Single (b => b.Text == text));
 				Assert.True (WaitFor (() => nav.CurrentPage?.GetType () == page), $"{text} opens {nav.CurrentPage?.GetType ().Name}");
