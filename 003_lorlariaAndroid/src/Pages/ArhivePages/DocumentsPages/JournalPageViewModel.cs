@@ -1,15 +1,8 @@
 using System.Collections.ObjectModel;
-using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
-using lorlaria.Android.Interfaces;
-using lorlaria.Android.Pages.GeneralPages;
-using lorlaria.Android.Pages.ViewModel;
-using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
-using lorlaria.Android.ViewModel;
 
 namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages;
 
@@ -17,148 +10,31 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages;
 /// Archive list of closed cutting-area journals of the current subdivision, shown ten at a time;
 /// search, "more" and "send to 1C" work as on the acceptance archive.
 /// </summary>
-public class JournalPageViewModel : ObservableProperty
+public class JournalPageViewModel : ArhiveExchangeListViewModel<Journal_Accept_CuttingArea, JournalViewModel>
 {
-    private const int addItems = 10;
-    public INavigation Navigation { get; set; }
-    public ICommand AddItemsCommand { get; internal set; }
-    public ICommand AddForExchangeCommand { get; internal set; }
-    private List<Journal_Accept_CuttingArea> AllJournal { get; set; }
-    private List<string> DocumentsForExchange { get; set; }
-
     public JournalPageViewModel()
+        : base(GenericRepository.Find<Journal_Accept_CuttingArea>(x => x.Closed == "1" && x.Subdivision_id == App.SubDivision.Id)
+                                .OrderByDescending(x => x.Docnum), nameof(ListJournalForView), OperationTypeEnum.wfJournal_Accept_CuttingArea)
     {
-        AllJournal = GenericRepository.Find<Journal_Accept_CuttingArea>(x => x.Closed == "1" && x.Subdivision_id == App.SubDivision.Id)
-                                     .OrderByDescending(x => x.Docnum).ToList();
-        DocumentsForExchange = ExchangeService.GetDocumentsForExchange().Where(x => x.DocType == "Journal_Accept_CuttingArea").Select(x => x.DocNum).ToList();
-        AddItemsCommand = new Command(AddItems);
-        AddForExchangeCommand = new Command(RegForExchange);
-        Refresh();
     }
 
-    public async void RegForExchange(object obj)
-    {
-        var item = (JournalViewModel)obj;
-        if (DocumentsForExchange.Any(x => x.Contains(item.DocNumber)))
-        {
-            await Application.Current.MainPage.DisplayAlert(string.Empty, AppResources.DocExistInListForExchange, "Ok");
-            return;
-        }
+    public ObservableCollection<JournalViewModel> ListJournalForView { get => Rows; set => Rows = value; }
 
-        var document = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == item.DocNumber);
-        if (document != null)
-        {
-            ExchangeService.RegisterForExchange(document);
-            DocumentsForExchange.Add(document.Docnum);
-            await ServiceHelper.GetService<IMessage>().ShortMessage($"{AppResources.Document} {document.Docnum} {AppResources.AddToListForExchange}.");
-        }
-    }
+    protected override string DocNum(Journal_Accept_CuttingArea document) => document.Docnum;
 
-    private JournalViewModel ToRow(Journal_Accept_CuttingArea item) => new()
+    protected override string DocDate(Journal_Accept_CuttingArea document) => document.Docdate.DateToShortFormat();
+
+    protected override string RowDocNum(JournalViewModel row) => row.DocNumber;
+
+    protected override Journal_Accept_CuttingArea FindDocument(string docNum) =>
+        GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == docNum);
+
+    protected override JournalViewModel ToRow(Journal_Accept_CuttingArea item) => new()
     {
         DocNumber = item.Docnum,
-        Date = item.Docdate.DateToShortFormat(),
-        Color = DocumentsForExchange.Any(x => x.Contains(item.Docnum)) ? Colors.Red : Colors.Black
+        Date = DocDate(item),
+        Color = ColorOf(item)
     };
-
-    private void AddItems()
-    {
-        foreach (var item in AllJournal.Skip(ListJournalForView.Count).Take(addItems))
-        {
-            ListJournalForView.Add(ToRow(item));
-        }
-    }
-
-    private void Refresh()
-    {
-        ListJournalForView = new ObservableCollection<JournalViewModel>(AllJournal.Take(addItems).Select(ToRow));
-    }
-
-    private void Search()
-    {
-        if (string.IsNullOrWhiteSpace(SearchText))
-        {
-            Refresh();
-            SearchButtonIsVisible = true;
-            return;
-        }
-
-        if (SearchText.Length < 2)
-        {
-            ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.MinTwoDigitsForSearch);
-            return;
-        }
-
-        ListJournalForView = new ObservableCollection<JournalViewModel>(AllJournal
-            .Where(x => x.Docnum.EndsWith(SearchText) || x.Docdate.DateToShortFormat().Contains(SearchText)).Select(ToRow));
-        SearchButtonIsVisible = false;
-    }
-
-    private async Task GoToNextView()
-    {
-        if (SelectedItem != null)
-            await Navigation.PushAsync(new ViewAndPrintDataPage(OperationTypeEnum.wfJournal_Accept_CuttingArea, SelectedItem.DocNumber, false));
-
-        SelectedItem = null;
-    }
-
-    private JournalViewModel selectedItem;
-    public JournalViewModel SelectedItem
-    {
-        get => selectedItem;
-        set
-        {
-            if (selectedItem != value)
-            {
-                selectedItem = value;
-                GoToNextView();
-                OnPropertyChanged();
-            }
-        }
-    }
-
-    private ObservableCollection<JournalViewModel> listJournal;
-    public ObservableCollection<JournalViewModel> ListJournalForView
-    {
-        get => listJournal;
-        set
-        {
-            if (listJournal != value)
-            {
-                listJournal = value;
-                OnPropertyChanged();
-            }
-        }
-    }
-
-    private bool searchButtonIsVisible = true;
-    public bool SearchButtonIsVisible
-    {
-        get => searchButtonIsVisible;
-        set
-        {
-            if (searchButtonIsVisible != value)
-            {
-                searchButtonIsVisible = value;
-                OnPropertyChanged();
-            }
-        }
-    }
-
-    private string searchText;
-    public string SearchText
-    {
-        get => searchText;
-        set
-        {
-            if (searchText != value)
-            {
-                searchText = value;
-                Search();
-                OnPropertyChanged();
-            }
-        }
-    }
 }
 
 /// <summary>

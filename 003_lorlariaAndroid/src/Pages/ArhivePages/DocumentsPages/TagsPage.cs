@@ -1,13 +1,9 @@
 using System.Collections.ObjectModel;
-using System.Windows.Input;
 using lorlaria.Android.Db;
-using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages.ViewModel;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Service;
 using lorlaria.Android.UIControls;
-using lorlaria.Android.ViewModel;
 
 namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages;
 
@@ -64,20 +60,19 @@ public class TagsPage : BasePage
 /// Loads the labels once and shows them ten at a time; a search of two or more digits shows every
 /// label whose number ends with them.
 /// </summary>
-public class TagsPageViewModel : ObservableProperty
+public class TagsPageViewModel : ArhiveListViewModel<LabelRegistry, ArhiveViewModel>
 {
-    private const int addItems = 10;
-    public ICommand AddItemsCommand { get; }
-    private List<LabelRegistry> AllLabels { get; }
-
     public TagsPageViewModel()
+        : base(GenericRepository.Find<LabelRegistry>().OrderByDescending(x => x.Id), nameof(ListTagsForView))
     {
-        AllLabels = GenericRepository.Find<LabelRegistry>().OrderByDescending(x => x.Id).ToList();
-        AddItemsCommand = new Command(AddItems);
         Refresh();
     }
 
-    private static ArhiveViewModel ToRow(LabelRegistry label)
+    public ObservableCollection<ArhiveViewModel> ListTagsForView { get => Rows; set => Rows = value; }
+
+    protected override bool Matches(LabelRegistry label, string text) => label.Id.ToString().EndsWith(text);
+
+    protected override ArhiveViewModel ToRow(LabelRegistry label)
     {
         var last = label.FirstChildOrDefault();
         return new ArhiveViewModel
@@ -86,75 +81,5 @@ public class TagsPageViewModel : ObservableProperty
             DetailInfo = last == null ? string.Empty : $"{last.Doctype} {last.Docnum} {last.RegDateTime:dd.MM.yyyy} {last.Volume}",
             Color = Colors.Black
         };
-    }
-
-    private void AddItems()
-    {
-        foreach (var label in AllLabels.Skip(ListTagsForView.Count).Take(addItems))
-            ListTagsForView.Add(ToRow(label));
-    }
-
-    private void Refresh()
-    {
-        ListTagsForView = new ObservableCollection<ArhiveViewModel>(AllLabels.Take(addItems).Select(ToRow));
-    }
-
-    private void Search()
-    {
-        if (string.IsNullOrWhiteSpace(SearchText))
-        {
-            Refresh();
-            SearchButtonIsVisible = true;
-            return;
-        }
-
-        if (SearchText.Length < 2)
-        {
-            ServiceHelper.GetService<IMessage>().ShortMessage(AppResources.MinTwoDigitsForSearch);
-            return;
-        }
-
-        ListTagsForView = new ObservableCollection<ArhiveViewModel>(AllLabels.Where(x => x.Id.ToString().EndsWith(SearchText)).Select(ToRow));
-        SearchButtonIsVisible = false;
-    }
-
-    private ObservableCollection<ArhiveViewModel> listTags;
-    public ObservableCollection<ArhiveViewModel> ListTagsForView
-    {
-        get => listTags;
-        set
-        {
-            listTags = value;
-            OnPropertyChanged();
-        }
-    }
-
-    private bool searchButtonIsVisible = true;
-    public bool SearchButtonIsVisible
-    {
-        get => searchButtonIsVisible;
-        set
-        {
-            if (searchButtonIsVisible != value)
-            {
-                searchButtonIsVisible = value;
-                OnPropertyChanged();
-            }
-        }
-    }
-
-    private string searchText;
-    public string SearchText
-    {
-        get => searchText;
-        set
-        {
-            if (searchText != value)
-            {
-                searchText = value;
-                Search();
-                OnPropertyChanged();
-            }
-        }
     }
 }
