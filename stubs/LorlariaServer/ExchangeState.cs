@@ -218,7 +218,10 @@ public class ExchangeState
             confirmed = firstInit || !_confirmed.TryGetValue(imei, out var c) ? new HashSet<string>() : new HashSet<string>(c);
 
         // Another device's wfPDA record stays on the server: the app takes the first PDA it holds.
+        // The documents the devices sent come back as their specifications, the oldest first.
+        var received = ReceivedRecords().ToList();
         var records = Records()
+            .Concat(received.Select(x => Specification(x, received)).Where(x => x != null).Reverse())
             .Where(x => TypeOf(x) != "wfPDA" || (string)x.Element("imei") == imei)
             .Where(x => !confirmed.Contains(x.ToString(SaveOptions.DisableFormatting)))
             .ToList();
@@ -231,6 +234,38 @@ public class ExchangeState
             Data = Zip(records, Md5(sessionId)),
             Records = records.Select(x => x.ToString(SaveOptions.DisableFormatting)).ToList()
         };
+    }
+
+    /// <summary>
+    /// The wfSpecification of a document a device sent (null for other records), as the app's
+    /// DocumentService.CreateSpecification makes it: the store the document puts the labels on (a
+    /// move's destination store, otherwise its store) and its labels in their order, each with the
+    /// status of the label's latest entry not removed.
+    /// </summary>
+    private static XElement Specification(XElement document, List<XElement> received)
+    {
+        var type = TypeOf(document);
+        if (type is not ("wfAccept" or "wfMove" or "wfMoveOut" or "wfSale" or "wfInvent"))
+            return null;
+
+        var lines = document.Element("nomenclature")?.Elements() ?? Enumerable.Empty<XElement>();
+        return new XElement("anyType", new XAttribute(Xsi + "type", "wfSpecification"),
+            new XElement("marked", "0"),
+            new XElement("closed", "1"),
+            document.Element("docnum"),
+            document.Element("docdate"),
+            new XElement("base_doc_type", type),
+            new XElement("base_doc_num", (string)document.Element("docnum")),
+            new XElement("store_id", (string)document.Element(type == "wfMove" ? "destination_store_id" : "store_id")),
+            new XElement("specification_labels", lines.Select((x, i) => new XElement("wfSpecificationLabel",
+                new XElement("line_no", i + 1),
+                new XElement("marked", "0"),
+                new XElement("label_id", (string)x.Element("number")),
+                x.Element("reg_datetime"),
+                new XElement("status_id", (string)received
+                    .FirstOrDefault(l => TypeOf(l) == "wfLabelRegistry" && (string)l.Element("id") == (string)x.Element("number"))
+                    ?.Element("labels")?.Elements().LastOrDefault(c => (string)c.Element("marked") != "1")
+                    ?.Element("status_id") ?? "1")))));
     }
 
     /// <summary>

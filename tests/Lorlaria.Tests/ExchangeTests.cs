@@ -100,6 +100,36 @@ namespace Lorlaria.Tests
 		}
 
 		[Fact]
+		public async Task AnAcceptSentByTheDeviceComesBackAsItsLabelsSpecificationOnItsStore ()
+		{
+			GenericRepository.DeleteAll<PDA> ();
+			await Exchange (true);
+			lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision> (x => x.Id == "100");
+			GenericRepository.Upsert (new LabelRegistry { Id = 2000002, Name = "2000002" });
+			var accept = new Accept { Docnum = "A-1-901", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Store_id = "1001", Closed = "1" };
+			accept.Nomenclature.WfAcceptNomenclature.Add (new WfAcceptNomenclature { Number = 2000002 });
+			GenericRepository.Upsert (accept);
+			ExchangeService.RegisterForExchange (accept);
+			await SyncBackgroundService.SendData (CancellationToken.None);
+
+			await Exchange (false);
+
+			Assert.Equal ("1001", ServiceHelper.GetService<IDocumentService> ().GetLastSpecByLabelId (2000002).Store_id);
+		}
+
+		async Task Exchange (bool firstInit)
+		{
+			var proxy = ServiceHelper.GetService<ILorlariaProxy> ();
+			var auth = await proxy.AuthAsync (Imei, "+380501234567");
+			await proxy.GetDataAsync (auth.SessionId, firstInit, true);
+			DataResponse data;
+			while ((data = await proxy.GetDataAsync (auth.SessionId, firstInit, false)).ResultCode == "2")
+				await Task.Delay (50);
+			await new Parser ().InsertData (Archive.UnzipData (HashUtils.Md5Hash (auth.SessionId), data.Data), firstInit);
+			await proxy.Confirm (auth.SessionId, data.MessageNo);
+		}
+
+		[Fact]
 		public async Task AnUnregisteredDeviceIsRefused ()
 		{
 			var auth = await ServiceHelper.GetService<ILorlariaProxy> ().AuthAsync ("000000000000000", "+380000000000");
