@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
+using lorlaria.Android.Db.Models;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Jobs;
+using lorlaria.Android.Models;
+using lorlaria.Android.Pages.Sync;
+using lorlaria.Android.Server.LorlariaClient;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace Lorlaria.Tests
+{
+	/// <summary>
+	/// The background jobs MauiProgram registers, run as the Shiny stand-in runs them, against the
+	/// exchange server (stubs/LorlariaServer) on port 80 of a loopback address of their own.
+	/// </summary>
+	[Collection ("AppDatabase")]
+	public class JobsTests : IAsyncLifetime
+	{
+		const string Imei = "356938035643809";
+
+		readonly IServiceProvider previous = ServiceHelper.Current;
+		readonly string store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
+		WebApplication server;
+
+		readonly string host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
+
+		public async Task InitializeAsync ()
+		{
+			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+			await server.StartAsync ();
+			ServiceHelper.Initialize (new ServiceCollection ()
+				.AddSingleton (previous.GetRequiredService<IFileService> ())
+				.AddHttpClient ()
+				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
+				.AddTransient<IDocumentService, DocumentService> ()
+				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
+				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
+				.AddTransient<IDataService, DataService> ()
+				.BuildServiceProvider ());
+			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+			GenericRepository.DeleteAll<PDA> ();
+			GenericRepository.Upsert (new PDA { Id = 1, Imei = Imei, Serial = "+380501234567" });
+		}
+
+		public async Task DisposeAsync ()
+		{
+			GenericRepository.Delete<LorlariaServiceSettings> (x => x.Id == 1);
+			GenericRepository.DeleteAll<PDA> ();
+			ServiceHelper.Initialize (previous);
+			lorlaria.Android.App.Imei = null;
+			lorlaria.Android.App.SubDivision = null;
+			await server.DisposeAsync ();
+			Directory.Delete (store, true);
+		}
+
+		static Task<Shiny.Jobs.JobRunResult> Run (string name, Type job, IServiceCollection services)
+		{
+			Shiny.ShinyJobsServiceCollectionExtensions.AddJob (services.AddLogging (), new Shiny.Jobs.JobInfo (name, job, true, null, Shiny.Jobs.InternetAccess.Any));
+			return services.BuildServiceProvider ().GetRequiredService<Shiny.Jobs.IJobManager> ().Run (name);
+		}
+
+		[Fact]
+		public async Task SyncDataToServerJobSendsAQueuedClosedDocument ()
+		{
+			// Signed in on the device's subdivision, as the login page leaves it.
+			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+			GenericRepository.Upsert (new LabelRegistry { Id = 2000950, Name = "2000950" });
+			var accept = new Accept { Docnum = "A-1-950", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
+			accept.Nomenclature.WfAcceptNomenclature.Add (new WfAcceptNomenclature { Number = 2000950 });
+			GenericRepository.Upsert (accept);
+			ExchangeService.RegisterForExchange (accept);
+
+			var result = await Run ("SyncDataToServerJob", typeof (SyncDataToServerJob), new ServiceCollection ());
+
+			Assert.True (result.Success);
+			Assert.Contains (Directory.GetFiles (Path.Combine (store, Imei), "*-background-*.xml"), f => File.ReadAllText (f).Contains ("<docnum>A-1-950</docnum>"));
+		}
+
+		[Fact]
+		public async Task SendPhotoJobUploadsAWaybillPhotoAndMarksItSent ()
+		{
+			lorlaria.Android.App.Imei = Imei;
+			var file = Path.Combine (store, "ttn-1.jpg");
+			File.WriteAllBytes (file, new byte [] { 0xFF, 0xD8, 1, 2, 3, 0xFF, 0xD9 });
+			var photos = GenericRepository.Db.GetCollection<TtnPhoto> ();
+			photos.DeleteAll ();
+			photos.Insert (new TtnPhoto (file, "TTN-77", "2026-03-01"));
+			var services = new ServiceCollection ();
+			services.AddHttpClient<ITtnPhotoHttpClient, TtnPhotoHttpClient> (client => client.BaseAddress = new Uri (TtnPhotoHttpClient.BaseUrl));
+
+			var result = await Run ("SendPhotoJob", typeof (SendPhotoJob), services);
+
+			Assert.True (result.Success);
+			Assert.Equal (File.ReadAllBytes (file), File.ReadAllBytes (Path.Combine (store, "files", "photos", Imei, "TTN-77", "ttn-1.jpg")));
+			Assert.Equal (TtnPhotoStatus.Sent, photos.FindAll ().Single ().Status);
+		}
+	}
+}
