@@ -220,7 +220,10 @@ public class ExchangeState
         // Another device's wfPDA record stays on the server: the app takes the first PDA it holds.
         // The documents the devices sent come back as their specifications, the oldest first.
         var received = ReceivedRecords().ToList();
+        // A label goes out as the devices last sent it, as a label request answers it.
         var records = Records()
+            .Select(x => TypeOf(x) != "wfLabelRegistry" ? x : received.FirstOrDefault(r =>
+                TypeOf(r) == "wfLabelRegistry" && (string)r.Element("id") == (string)x.Element("id")) ?? x)
             .Concat(received.Select(x => Specification(x, received)).Where(x => x != null).Reverse())
             .Where(x => TypeOf(x) != "wfPDA" || (string)x.Element("imei") == imei)
             .Where(x => !confirmed.Contains(x.ToString(SaveOptions.DisableFormatting)))
