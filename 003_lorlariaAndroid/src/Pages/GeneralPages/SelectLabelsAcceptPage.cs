@@ -1,4 +1,3 @@
-using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
@@ -100,27 +99,11 @@ public class SelectLabelsAcceptPage : SelectLabelsBasePage
         }
     }
 
-    protected override async void _removeButton_Clicked(object sender, EventArgs e)
+    protected override void RemoveLabel(long number)
     {
-        if (_tagsListView.SelectedItem is not LabelRegistryViewModel delItem)
-        {
-            await DisplayAlert("", AppResources.SelectItem, "Ok");
-            return;
-        }
-
-        if (!await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
-        {
-            _tagsListView.SelectedItem = null;
-            return;
-        }
-
-        _accept.Nomenclature.WfAcceptNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel);
-        _labelRegistryService.RemoveCurrentChild(new List<long> { delItem.NumberLabel }, _accept);
+        _accept.Nomenclature.WfAcceptNomenclature.RemoveAll(x => x.Number == number);
+        _labelRegistryService.RemoveCurrentChild(new List<long> { number }, _accept);
         _documentService.Upsert(_accept);
-        _tagsListView.SelectedItem = null;
-        _collectionForListView.Remove(delItem);
-        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
-        CountInfo();
     }
 
     protected override async void _pushButton_Clicked(object sender, EventArgs e)
@@ -132,25 +115,5 @@ public class SelectLabelsAcceptPage : SelectLabelsBasePage
         }
 
         await Navigation.PushAsync(new ViewAndPrintDataPage(OperationTypeEnum.wfAccept, _accept.Docnum, true));
-    }
-
-    protected override void OnAppearing()
-    {
-        base.OnAppearing();
-        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
-        WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (r, data) =>
-        {
-            if (long.TryParse(data.Value, out var number))
-            {
-                _inputTagEntry.Text = number.ToString();
-                _downloadTagButton_Clicked(null, null);
-            }
-        });
-    }
-
-    protected override void OnDisappearing()
-    {
-        base.OnDisappearing();
-        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
     }
 }

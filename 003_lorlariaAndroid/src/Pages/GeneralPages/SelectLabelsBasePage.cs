@@ -1,5 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Globalization;
+using CommunityToolkit.Mvvm.Messaging;
+using lorlaria.Android.Models;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
@@ -92,7 +94,60 @@ public abstract class SelectLabelsBasePage : BasePage
 
     protected abstract void _downloadTagButton_Clicked(object sender, EventArgs e);
 
-    protected abstract void _removeButton_Clicked(object sender, EventArgs e);
+    /// <summary>
+    /// Removes the selected row, once confirmed, from the list and (through RemoveLabel) from the
+    /// document. A page with rules of its own for removing overrides the whole of it.
+    /// </summary>
+    protected virtual async void _removeButton_Clicked(object sender, EventArgs e)
+    {
+        if (_tagsListView.SelectedItem is not LabelRegistryViewModel delItem)
+        {
+            await DisplayAlert("", AppResources.SelectItem, "Ok");
+            return;
+        }
+
+        if (!await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
+        {
+            _tagsListView.SelectedItem = null;
+            return;
+        }
+
+        RemoveLabel(delItem.NumberLabel);
+        _tagsListView.SelectedItem = null;
+        _collectionForListView.Remove(delItem);
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
+    }
+
+    /// <summary>
+    /// Takes the label out of the document and saves it.
+    /// </summary>
+    protected virtual void RemoveLabel(long number)
+    {
+    }
+
+    /// <summary>
+    /// While the page is shown, a scanned label number is entered and looked up as if typed.
+    /// </summary>
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+        WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (r, data) =>
+        {
+            if (long.TryParse(data.Value, out var number))
+            {
+                _inputTagEntry.Text = number.ToString();
+                _downloadTagButton_Clicked(null, null);
+            }
+        });
+    }
+
+    protected override void OnDisappearing()
+    {
+        base.OnDisappearing();
+        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
+    }
 
     protected abstract void _pushButton_Clicked(object sender, EventArgs e);
 

@@ -1,4 +1,3 @@
-using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
@@ -207,36 +206,20 @@ public class SelectLabelsPage : SelectLabelsBasePage
         }
     }
 
-    protected override async void _removeButton_Clicked(object sender, EventArgs e)
+    protected override void RemoveLabel(long number)
     {
-        if (_tagsListView.SelectedItem is not LabelRegistryViewModel delItem)
-        {
-            await DisplayAlert("", AppResources.SelectItem, "Ok");
-            return;
-        }
-
-        if (!await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
-        {
-            _tagsListView.SelectedItem = null;
-            return;
-        }
-
         switch (_document)
         {
-            case Move move: move.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel); break;
-            case MoveOut moveOut: moveOut.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel); break;
+            case Move move: move.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == number); break;
+            case MoveOut moveOut: moveOut.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == number); break;
             case Sale sale:
-                sale.Nomenclature.WfSaleNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel);
-                _contractProductionService.RemoveFromSold(delItem.NumberLabel);
+                sale.Nomenclature.WfSaleNomenclature.RemoveAll(x => x.Number == number);
+                _contractProductionService.RemoveFromSold(number);
                 break;
         }
 
-        _labelRegistryService.RemoveCurrentChild(new List<long> { delItem.NumberLabel }, _document);
+        _labelRegistryService.RemoveCurrentChild(new List<long> { number }, _document);
         SaveDocument();
-        _tagsListView.SelectedItem = null;
-        _collectionForListView.Remove(delItem);
-        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
-        CountInfo();
     }
 
     private async void SplitButton_Clicked(object sender, EventArgs e)
@@ -268,25 +251,5 @@ public class SelectLabelsPage : SelectLabelsBasePage
 
         var volume = _collectionForListView.Sum(x => decimal.TryParse(x.Volume, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : 0);
         await Navigation.PushAsync(new TransportPage(_document, volume));
-    }
-
-    protected override void OnAppearing()
-    {
-        base.OnAppearing();
-        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
-        WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (r, data) =>
-        {
-            if (long.TryParse(data.Value, out var number))
-            {
-                _inputTagEntry.Text = number.ToString();
-                _downloadTagButton_Clicked(null, null);
-            }
-        });
-    }
-
-    protected override void OnDisappearing()
-    {
-        base.OnDisappearing();
-        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
     }
 }

@@ -1,4 +1,3 @@
-using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Models;
@@ -83,27 +82,11 @@ public class SelectLabelsInventPage : SelectLabelsBasePage
         }
     }
 
-    protected override async void _removeButton_Clicked(object sender, EventArgs e)
+    protected override void RemoveLabel(long number)
     {
-        if (_tagsListView.SelectedItem is not LabelRegistryViewModel delItem)
-        {
-            await DisplayAlert("", AppResources.SelectItem, "Ok");
-            return;
-        }
-
-        if (!await DisplayAlert("", AppResources.DeleteFromListQuestion, AppResources.Yes, AppResources.No))
-        {
-            _tagsListView.SelectedItem = null;
-            return;
-        }
-
-        _invent.Nomenclature.WfInventNomenclature.RemoveAll(x => x.Number == delItem.NumberLabel);
-        _labelRegistryService.RemoveCurrentChild(new List<long> { delItem.NumberLabel }, _invent);
+        _invent.Nomenclature.WfInventNomenclature.RemoveAll(x => x.Number == number);
+        _labelRegistryService.RemoveCurrentChild(new List<long> { number }, _invent);
         _documentService.Upsert(_invent);
-        _tagsListView.SelectedItem = null;
-        _collectionForListView.Remove(delItem);
-        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
-        CountInfo();
     }
 
     protected override async void _pushButton_Clicked(object sender, EventArgs e)
@@ -121,20 +104,5 @@ public class SelectLabelsInventPage : SelectLabelsBasePage
     {
         base.OnAppearing();
         CountInfo();
-        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
-        WeakReferenceMessenger.Default.Register<ScanBarcodeMessage>(this, (r, data) =>
-        {
-            if (long.TryParse(data.Value, out var number))
-            {
-                _inputTagEntry.Text = number.ToString();
-                _downloadTagButton_Clicked(null, null);
-            }
-        });
-    }
-
-    protected override void OnDisappearing()
-    {
-        base.OnDisappearing();
-        WeakReferenceMessenger.Default.Unregister<ScanBarcodeMessage>(this);
     }
 }
