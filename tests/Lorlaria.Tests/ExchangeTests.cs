@@ -13,7 +13,6 @@ using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -25,42 +24,8 @@ namespace Lorlaria.Tests
 	/// unpacking, synchronization and background send.
 	/// </summary>
 	[Collection ("AppDatabase")]
-	public class ExchangeTests : IAsyncLifetime
+	public class ExchangeTests : ExchangeServerTestBase
 	{
-		const string Imei = "356938035643809";
-
-		readonly IServiceProvider previous = ServiceHelper.Current;
-		readonly string store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
-		WebApplication server;
-
-		// An address of the loopback network of its own, so runs at the same time don't meet on port 80.
-		readonly string host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
-
-		public async Task InitializeAsync ()
-		{
-			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
-			await server.StartAsync ();
-			ServiceHelper.Initialize (new ServiceCollection ()
-				.AddSingleton (previous.GetRequiredService<IFileService> ())
-				.AddHttpClient ()
-				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
-				.AddTransient<IDocumentService, DocumentService> ()
-				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
-				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
-				.AddTransient<IDataService, DataService> ()
-				.BuildServiceProvider ());
-			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
-		}
-
-		public async Task DisposeAsync ()
-		{
-			GenericRepository.Delete<LorlariaServiceSettings> (x => x.Id == 1);
-			ServiceHelper.Initialize (previous);
-			lorlaria.Android.App.SubDivision = null;
-			await server.DisposeAsync ();
-			Directory.Delete (store, true);
-		}
-
 		[Fact]
 		public async Task DataArrivesInTheDatabaseAndAQueuedDocumentReachesTheServerWithItsLabel ()
 		{

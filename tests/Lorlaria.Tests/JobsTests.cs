@@ -14,7 +14,6 @@ using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
@@ -25,43 +24,20 @@ namespace Lorlaria.Tests
 	/// exchange server (stubs/LorlariaServer) on port 80 of a loopback address of their own.
 	/// </summary>
 	[Collection ("AppDatabase")]
-	public class JobsTests : IAsyncLifetime
+	public class JobsTests : ExchangeServerTestBase
 	{
-		const string Imei = "356938035643809";
-
-		readonly IServiceProvider previous = ServiceHelper.Current;
-		readonly string store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
-		WebApplication server;
-
-		readonly string host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
-
-		public async Task InitializeAsync ()
+		public override async Task InitializeAsync ()
 		{
-			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
-			await server.StartAsync ();
-			ServiceHelper.Initialize (new ServiceCollection ()
-				.AddSingleton (previous.GetRequiredService<IFileService> ())
-				.AddHttpClient ()
-				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
-				.AddTransient<IDocumentService, DocumentService> ()
-				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
-				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
-				.AddTransient<IDataService, DataService> ()
-				.BuildServiceProvider ());
-			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+			await base.InitializeAsync ();
 			GenericRepository.DeleteAll<PDA> ();
 			GenericRepository.Upsert (new PDA { Id = 1, Imei = Imei, Serial = "+380501234567" });
 		}
 
-		public async Task DisposeAsync ()
+		public override async Task DisposeAsync ()
 		{
-			GenericRepository.Delete<LorlariaServiceSettings> (x => x.Id == 1);
 			GenericRepository.DeleteAll<PDA> ();
-			ServiceHelper.Initialize (previous);
 			lorlaria.Android.App.Imei = null;
-			lorlaria.Android.App.SubDivision = null;
-			await server.DisposeAsync ();
-			Directory.Delete (store, true);
+			await base.DisposeAsync ();
 		}
 
 		static Task<Shiny.Jobs.JobRunResult> Run (string name, Type job, IServiceCollection services)

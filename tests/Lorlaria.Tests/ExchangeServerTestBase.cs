@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using lorlaria.Android.Business;
+using lorlaria.Android.Db;
+using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
+using lorlaria.Android.Models;
+using lorlaria.Android.Pages.Sync;
+using lorlaria.Android.Server.LorlariaClient;
+using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+
+namespace Lorlaria.Tests
+{
+	/// <summary>
+	/// Tests against the exchange server (stubs/LorlariaServer), started on port 80 of a loopback
+	/// address of its own, with the app's settings pointing at it and the services the exchange uses.
+	/// </summary>
+	public abstract class ExchangeServerTestBase : IAsyncLifetime
+	{
+		protected const string Imei = "356938035643809";
+
+		protected readonly IServiceProvider previous = ServiceHelper.Current;
+		protected readonly string store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
+		WebApplication server;
+
+		// An address of the loopback network of its own, so runs at the same time don't meet on port 80.
+		protected readonly string host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
+
+		public virtual async Task InitializeAsync ()
+		{
+			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+			await server.StartAsync ();
+			ServiceHelper.Initialize (new ServiceCollection ()
+				.AddSingleton (previous.GetRequiredService<IFileService> ())
+				.AddHttpClient ()
+				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
+				.AddTransient<IDocumentService, DocumentService> ()
+				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
+				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
+				.AddTransient<IDataService, DataService> ()
+				.BuildServiceProvider ());
+			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+		}
+
+		public virtual async Task DisposeAsync ()
+		{
+			GenericRepository.Delete<LorlariaServiceSettings> (x => x.Id == 1);
+			ServiceHelper.Initialize (previous);
+			lorlaria.Android.App.SubDivision = null;
+			await server.DisposeAsync ();
+			Directory.Delete (store, true);
+		}
+	}
+}
