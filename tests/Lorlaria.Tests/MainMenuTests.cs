@@ -42,6 +42,8 @@ namespace Lorlaria.Tests
 			}) {
 				Tap (All (menu).OfType<Button> ().Single (b => b.Text == text));
 				Assert.True (WaitFor (() => nav.CurrentPage?.GetType () == page), $"{text} opens {nav.CurrentPage?.GetType ().Name}");
+				// a page that loads its list on appearing (the buyers) finishes before the database goes
+				WaitFor (() => !nav.CurrentPage.IsBusy);
 				nav.PopToRootAsync (false).Wait ();
 			}
 			Assert.Empty (app.Alerts);
