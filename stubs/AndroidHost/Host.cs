@@ -126,6 +126,8 @@ namespace AndroidHost
 				Console.WriteLine ("no window");
 				return;
 			}
+			if (verb is "tap" or "type" or "pick" or "select" or "back" or "answer" or "cancel")
+				activity.OnUserInteraction ();
 			switch (verb) {
 			case "quit":
 			case "exit":
