@@ -1,5 +1,6 @@
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Resources;
+using lorlaria.Android.Server.Models;
 using Microsoft.Maui.Controls;
 
 namespace lorlaria.Android.Pages.Operations.AcceptPages;
@@ -70,11 +71,11 @@ public partial class ViewAndEditingInformationPage : BasePage
             cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"], FontAttributes = FontAttributes.Bold }, nameof(LabelRegistryViewModel.NumberLabel)), 3);
             // Production is the only value without a header label, so it spans columns 0 and 1 of
             // row 1 and sits beside the Breed header in column 2.
-            cardGrid.AddWithSpan(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.Production)), 1, 0, 1, 2);
+            cardGrid.AddWithSpan(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, $"{nameof(LabelRegistryViewModel.Production)}.{nameof(Production.Name)}"), 1, 0, 1, 2);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.Breed }, 2, 1);
             cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.Breed)), 3, 1);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.Sort }, 0, 2);
-            cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.Sort)), 1, 2);
+            cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, $"{nameof(LabelRegistryViewModel.Sort)}.{nameof(Sort.Name)}"), 1, 2);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.DiameterAbbr }, 2, 2);
             cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.Diameter)), 3, 2);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.LengthAbbr }, 0, 3);
@@ -86,7 +87,7 @@ public partial class ViewAndEditingInformationPage : BasePage
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.KoefAbbr }, 2, 4);
             cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.Koef)), 3, 4);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.HeightLevel }, 0, 5);
-            cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.HeightClass)), 1, 5);
+            cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, $"{nameof(LabelRegistryViewModel.HeightClass)}.{nameof(HeightClass.Name)}"), 1, 5);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.DiameterGroupAbbr }, 2, 5);
             cardGrid.Add(BindText(new Label { Style = (Style)Application.Current.Resources["CardValueStyle"] }, nameof(LabelRegistryViewModel.DiameterGroup)), 3, 5);
             cardGrid.Add(new Label { Style = (Style)Application.Current.Resources["CardHeaderStyle"], Text = AppResources.QuantityAbbr }, 0, 6);

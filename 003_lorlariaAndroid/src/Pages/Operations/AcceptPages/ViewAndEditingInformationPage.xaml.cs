@@ -199,7 +199,7 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
             CollectionView labelsCollection = new CollectionView
             {
                 SelectionMode = SelectionMode.Single,
-                ItemTemplate = (DataTemplate)this.Resources["ItemTemplate"]
+                ItemTemplate = LoadDataTemplate()
             };
             labelsCollection.SetBinding(ItemsView.ItemsSourceProperty, "LabelsCollection");
             labelsCollection.SetBinding(SelectableItemsView.SelectedItemProperty, "SelectedLabel");
