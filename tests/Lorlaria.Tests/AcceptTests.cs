@@ -213,6 +213,7 @@ namespace Lorlaria.Tests
 		public void ABatchAcceptSavesItsBatchLabel ()
 		{
 			scope.Label (601);
+			scope.Label (602);
 			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", IsBatchAccept = true };
 			var batch = new AcceptBatchViewModel (accept) { Navigation = new NavigationPage (new ContentPage ()).Navigation };
 			batch.SelectedRootBreed = batch.RootBreedList.Single ();
@@ -223,10 +224,38 @@ namespace Lorlaria.Tests
 			batch.LabelNumber = 601;
 
 			batch.ForwardCommand.Execute (null);
+			batch.Length = "5";
+			batch.LabelNumber = 602;
+			batch.ForwardCommand.Execute (null);
 
-			var child = OperationsScope.Stored (601).GetLastNotRemovedChild ();
-			Assert.Equal ((accept.Docnum, 4m), (child.Docnum, child.Length));
-			Assert.Single (GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum).Nomenclature.WfAcceptNomenclature);
+			var child = OperationsScope.Stored (602).GetLastNotRemovedChild ();
+			Assert.Equal ((accept.Docnum, 5m), (child.Docnum, child.Length));
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 601, 602 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+		}
+
+		[Fact]
+		public async Task ALabelEditedFromTheAcceptsListKeepsItsPlaceAndTakesTheNewStack ()
+		{
+			scope.Label (501);
+			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", Pda_id = 7 };
+			var form = StackForm (accept);
+			form.LabelNumber = "501";
+			form.SaveCommand.Execute (null);
+			var navigation = new NavigationPage (new ContentPage ()).Navigation;
+			var list = new ViewAndEditingInformationViewModel (accept, navigation);
+			await list.LoadData ();
+
+			list.SelectedLabel = list.LabelsCollection.Single ();
+			list.EditCommand.Execute (null);
+			var edit = (LabelRegistryViewModel) navigation.NavigationStack.Last ().BindingContext;
+			edit.Height = "3";
+			edit.SaveCommand.Execute (null);
+			await list.LoadData ();
+
+			Assert.Equal ("6.3", list.VolumeTotal);
+			Assert.Single (OperationsScope.Stored (501).Labels.WfLabelRegistryChild);
+			Assert.Single (accept.Nomenclature.WfAcceptNomenclature);
 		}
 
 		/// <summary>
