@@ -278,5 +278,32 @@ namespace Lorlaria.Tests
 			Assert.True (validator.Validate (501, Spec ("M-7-1", 501)).IsT0);
 			Assert.Equal (AppResources.LabelMovedOnAnotherStock, validator.Validate (502, Spec ("M-7-2", 502)).AsT1);
 		}
+
+		[Fact]
+		public void ASawAcceptTakesTheLabelsMovedToTheSawmillTypedAndScanned ()
+		{
+			// signed in, so the page's alerts are answered: "one label" to the loading question, Ok to the rest
+			using var app = new AppStart { ActionSheetChoice = 1 };
+			var nav = app.SignedIn ();
+			GenericRepository.Upsert (new Store { Id = "1003", Name = "Sawmill store", OwnerId = "100", TypeId = StoreTypeEnum.StoreTrill });
+			GenericRepository.Upsert (new Move { Docnum = "M-7-1", Destination_store_id = "1003", Closed = "1" });
+			scope.Label (501, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 2.1m));
+			var accept = new Accept { Type_id = AcceptType.Saw, Store_id = "1003" };
+			var page = new SelectLabelsSawAcceptPage (accept);
+			nav.PushAsync (page);
+			Assert.True (AppStart.WaitFor (() => WeakReferenceMessenger.Default.IsRegistered<ScanBarcodeMessage> (page)));
+
+			TypeLabels (page, 501);
+			Assert.True (AppStart.WaitFor (() => app.Alerts.Count == 1));
+			WeakReferenceMessenger.Default.Send (new ScanBarcodeMessage ("502"));
+			Assert.True (AppStart.WaitFor (() => app.Alerts.Count == 2));
+			nav.PopAsync ();
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+			var children = new[] { 501L, 502L }.Select (x => OperationsScope.Stored (x).GetLastNotRemovedChild ());
+			Assert.All (children, x => Assert.Equal ((accept.Docnum, ProductionStatus.Saw), (x.Docnum, x.Status_id)));
+		}
 	}
 }
