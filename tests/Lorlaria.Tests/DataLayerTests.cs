@@ -122,10 +122,10 @@ namespace Lorlaria.Tests
 		[Fact]
 		public void RemovedRecordsStayStoredButAreNotFound ()
 		{
-			GenericRepository.Upsert (new Store { Id = "1001", Name = "Upper store", OwnerId = "100" });
-			GenericRepository.Upsert (new Store { Id = "1002", Name = "Lower store", OwnerId = "100", Marked = "1" });
+			GenericRepository.Upsert (new Store { Id = "1001", Name = "Upper store", OwnerId = "900" });
+			GenericRepository.Upsert (new Store { Id = "1002", Name = "Lower store", OwnerId = "900", Marked = "1" });
 
-			Assert.Equal (new[] { "1001" }, GenericRepository.Find<Store> (x => x.OwnerId == "100").Select (x => x.Id));
+			Assert.Equal (new[] { "1001" }, GenericRepository.Find<Store> (x => x.OwnerId == "900").Select (x => x.Id));
 			Assert.Null (GenericRepository.FirstOrDefaultNotRemoved<Store> (x => x.Id == "1002"));
 			Assert.True (GenericRepository.FirstOrDefaultIncludeRemoved<Store> (x => x.Id == "1002").IsRemoved);
 		}
