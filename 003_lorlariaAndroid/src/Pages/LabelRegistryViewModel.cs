@@ -60,6 +60,7 @@ namespace lorlaria.Android.Pages
             Production = ServiceHelper.GetService<IProductionService>().GetProductionByIdIncludeDeleted(child.Production_id);
             Sort = ServiceHelper.GetService<ISortService>().GetSortById(child.Sort_id);
             DiameterGroup = GenericRepository.FirstOrDefaultIncludeRemoved<DiameterGroup>(x => x.Id == child.Diameter_group_id)?.Name;
+            _heightClass = GenericRepository.FirstOrDefaultIncludeRemoved<HeightClass>(x => x.Id == child.Height_class_id);
             _selectedAccountingTypeEnum = child.AccountingTypeEnum;
             _diameter = child.Diameter.ToString(CultureInfo.InvariantCulture);
             _length = child.Length.ToString(CultureInfo.InvariantCulture);
