@@ -196,7 +196,7 @@ public class ExchangeState
     }
 
     /// <summary>
-    /// The records the devices have sent, the latest package first.
+    /// The records the devices have sent, the latest first.
     /// </summary>
     private IEnumerable<XElement> ReceivedRecords()
     {
@@ -206,7 +206,7 @@ public class ExchangeState
             .Where(x => Path.GetFileName(x) != "files")
             .SelectMany(x => Directory.GetFiles(x, "*.xml"))
             .OrderByDescending(Path.GetFileName, StringComparer.Ordinal)
-            .SelectMany(x => XDocument.Load(x).Root!.Elements("anyType"));
+            .SelectMany(x => XDocument.Load(x).Root!.Elements("anyType").Reverse());
     }
 
     private static string TypeOf(XElement record) => (string)record.Attribute(Xsi + "type");

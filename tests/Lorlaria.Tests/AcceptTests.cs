@@ -140,9 +140,9 @@ namespace Lorlaria.Tests
 
 		public void Dispose () => scope.Dispose ();
 
-		static LabelRegistryViewModel StackForm (Accept accept)
+		static LabelRegistryViewModel StackForm (Accept accept, AcceptPage page = null)
 		{
-			var form = new LabelRegistryViewModel (null, accept);
+			var form = (LabelRegistryViewModel) page?.BindingContext ?? new LabelRegistryViewModel (null, accept);
 			form.Init ();
 			form.SelectedRootBreed = form.RootBreedList.Single ();
 			form.SelectedBreed = form.BreedList.Single ();
@@ -197,16 +197,49 @@ namespace Lorlaria.Tests
 		}
 
 		[Fact]
-		public void ACuttingAreaAcceptPutsItsWoodTicketOnTheLabel ()
+		public void ACuttingAreaAcceptPutsItsWoodTicketOnTheLabels ()
 		{
 			scope.Label (501);
-			var accept = new Accept { Type_id = AcceptType.CuttingArea, Store_id = "1001", Wood_ticket_docnum = "WT-1" };
-			var form = StackForm (accept);
+			scope.Label (502);
+			GenericRepository.Upsert (new WoodTicket { DocNum = "WT-1", TicketNum = "17", SubDivisionId = "100", ConvertedDateFrom = DateTime.Today, ConvertedDateTo = DateTime.Today });
+			var accept = new Accept { Type_id = AcceptType.CuttingArea, Store_id = "1001" };
+			var tickets = new NavigationPage (new SelectTicketPage (accept));
+			((IApplication) new Application { MainPage = tickets }).CreateWindow (null);
+			((IButtonController) ((IVisualTreeElement) tickets.CurrentPage).GetVisualTreeDescendants ().OfType<Button> ().Single ()).SendClicked ();
+			var page = new AcceptPage (accept);
+			var form = StackForm (accept, page);
+			tickets.PushAsync (page);
+			((IPageController) page).SendAppearing ();
 
 			form.LabelNumber = "501";
 			form.SaveCommand.Execute (null);
+			WeakReferenceMessenger.Default.Send (new ScanBarcodeMessage ("502"));
+			form.Height = "2";
+			form.Length = "3";
+			form.SaveCommand.Execute (null);
 
-			Assert.Equal ("WT-1", OperationsScope.Stored (501).Wood_ticket_docnum);
+			Assert.Equal (new[] { "WT-1", "WT-1" }, new long[] { 501, 502 }.Select (x => OperationsScope.Stored (x).Wood_ticket_docnum));
+		}
+
+		[Fact]
+		public void AViolatorAcceptSavesTheLabelsTypedIntoItsPage ()
+		{
+			scope.Label (501);
+			scope.Label (502);
+			var accept = new Accept { Type_id = AcceptType.Violator, Store_id = "1001" };
+			var page = new AcceptPage (accept);
+			var form = StackForm (accept, page);
+			var views = ((IVisualTreeElement) page).GetVisualTreeDescendants ();
+
+			foreach (var number in new[] { "501", "502" }) {
+				views.OfType<Entry> ().First ().Text = number;
+				form.Height = "2";
+				form.Length = "3";
+				((IButtonController) views.OfType<Button> ().First (x => x.Text == AppResources.Save)).SendClicked ();
+			}
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
 		}
 
 		[Fact]
