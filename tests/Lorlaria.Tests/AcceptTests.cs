@@ -246,6 +246,7 @@ namespace Lorlaria.Tests
 		public void ABatchAcceptSavesItsBatchLabel ()
 		{
 			scope.Label (601);
+			scope.Label (602);
 			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", IsBatchAccept = true };
 			var batch = new AcceptBatchViewModel (accept) { Navigation = new NavigationPage (new ContentPage ()).Navigation };
 			batch.SelectedRootBreed = batch.RootBreedList.Single ();
@@ -256,10 +257,38 @@ namespace Lorlaria.Tests
 			batch.LabelNumber = 601;
 
 			batch.ForwardCommand.Execute (null);
+			batch.Length = "5";
+			batch.LabelNumber = 602;
+			batch.ForwardCommand.Execute (null);
 
-			var child = OperationsScope.Stored (601).GetLastNotRemovedChild ();
-			Assert.Equal ((accept.Docnum, 4m), (child.Docnum, child.Length));
-			Assert.Single (GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum).Nomenclature.WfAcceptNomenclature);
+			var child = OperationsScope.Stored (602).GetLastNotRemovedChild ();
+			Assert.Equal ((accept.Docnum, 5m), (child.Docnum, child.Length));
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 601, 602 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+		}
+
+		[Fact]
+		public async Task ALabelEditedFromTheAcceptsListKeepsItsPlaceAndTakesTheNewStack ()
+		{
+			scope.Label (501);
+			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", Pda_id = 7 };
+			var form = StackForm (accept);
+			form.LabelNumber = "501";
+			form.SaveCommand.Execute (null);
+			var navigation = new NavigationPage (new ContentPage ()).Navigation;
+			var list = new ViewAndEditingInformationViewModel (accept, navigation);
+			await list.LoadData ();
+
+			list.SelectedLabel = list.LabelsCollection.Single ();
+			list.EditCommand.Execute (null);
+			var edit = (LabelRegistryViewModel) navigation.NavigationStack.Last ().BindingContext;
+			edit.Height = "3";
+			edit.SaveCommand.Execute (null);
+			await list.LoadData ();
+
+			Assert.Equal ("6.3", list.VolumeTotal);
+			Assert.Single (OperationsScope.Stored (501).Labels.WfLabelRegistryChild);
+			Assert.Single (accept.Nomenclature.WfAcceptNomenclature);
 		}
 
 		/// <summary>
@@ -310,6 +339,33 @@ namespace Lorlaria.Tests
 
 			Assert.True (validator.Validate (501, Spec ("M-7-1", 501)).IsT0);
 			Assert.Equal (AppResources.LabelMovedOnAnotherStock, validator.Validate (502, Spec ("M-7-2", 502)).AsT1);
+		}
+
+		[Fact]
+		public void ASawAcceptTakesTheLabelsMovedToTheSawmillTypedAndScanned ()
+		{
+			// signed in, so the page's alerts are answered: "one label" to the loading question, Ok to the rest
+			using var app = new AppStart { ActionSheetChoice = 1 };
+			var nav = app.SignedIn ();
+			GenericRepository.Upsert (new Store { Id = "1003", Name = "Sawmill store", OwnerId = "100", TypeId = StoreTypeEnum.StoreTrill });
+			GenericRepository.Upsert (new Move { Docnum = "M-7-1", Destination_store_id = "1003", Closed = "1" });
+			scope.Label (501, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 2.1m));
+			var accept = new Accept { Type_id = AcceptType.Saw, Store_id = "1003" };
+			var page = new SelectLabelsSawAcceptPage (accept);
+			nav.PushAsync (page);
+			Assert.True (AppStart.WaitFor (() => WeakReferenceMessenger.Default.IsRegistered<ScanBarcodeMessage> (page)));
+
+			TypeLabels (page, 501);
+			Assert.True (AppStart.WaitFor (() => app.Alerts.Count == 1));
+			WeakReferenceMessenger.Default.Send (new ScanBarcodeMessage ("502"));
+			Assert.True (AppStart.WaitFor (() => app.Alerts.Count == 2));
+			nav.PopAsync ();
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+			var children = new[] { 501L, 502L }.Select (x => OperationsScope.Stored (x).GetLastNotRemovedChild ());
+			Assert.All (children, x => Assert.Equal ((accept.Docnum, ProductionStatus.Saw), (x.Docnum, x.Status_id)));
 		}
 	}
 }
