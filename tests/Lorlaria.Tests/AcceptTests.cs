@@ -140,9 +140,9 @@ namespace Lorlaria.Tests
 
 		public void Dispose () => scope.Dispose ();
 
-		static LabelRegistryViewModel StackForm (Accept accept)
+		static LabelRegistryViewModel StackForm (Accept accept, AcceptPage page = null)
 		{
-			var form = new LabelRegistryViewModel (null, accept);
+			var form = (LabelRegistryViewModel) page?.BindingContext ?? new LabelRegistryViewModel (null, accept);
 			form.Init ();
 			form.SelectedRootBreed = form.RootBreedList.Single ();
 			form.SelectedBreed = form.BreedList.Single ();
@@ -197,22 +197,56 @@ namespace Lorlaria.Tests
 		}
 
 		[Fact]
-		public void ACuttingAreaAcceptPutsItsWoodTicketOnTheLabel ()
+		public void ACuttingAreaAcceptPutsItsWoodTicketOnTheLabels ()
 		{
 			scope.Label (501);
-			var accept = new Accept { Type_id = AcceptType.CuttingArea, Store_id = "1001", Wood_ticket_docnum = "WT-1" };
-			var form = StackForm (accept);
+			scope.Label (502);
+			GenericRepository.Upsert (new WoodTicket { DocNum = "WT-1", TicketNum = "17", SubDivisionId = "100", ConvertedDateFrom = DateTime.Today, ConvertedDateTo = DateTime.Today });
+			var accept = new Accept { Type_id = AcceptType.CuttingArea, Store_id = "1001" };
+			var tickets = new NavigationPage (new SelectTicketPage (accept));
+			((IApplication) new Application { MainPage = tickets }).CreateWindow (null);
+			((IButtonController) ((IVisualTreeElement) tickets.CurrentPage).GetVisualTreeDescendants ().OfType<Button> ().Single ()).SendClicked ();
+			var page = new AcceptPage (accept);
+			var form = StackForm (accept, page);
+			tickets.PushAsync (page);
+			((IPageController) page).SendAppearing ();
 
 			form.LabelNumber = "501";
 			form.SaveCommand.Execute (null);
+			WeakReferenceMessenger.Default.Send (new ScanBarcodeMessage ("502"));
+			form.Height = "2";
+			form.Length = "3";
+			form.SaveCommand.Execute (null);
 
-			Assert.Equal ("WT-1", OperationsScope.Stored (501).Wood_ticket_docnum);
+			Assert.Equal (new[] { "WT-1", "WT-1" }, new long[] { 501, 502 }.Select (x => OperationsScope.Stored (x).Wood_ticket_docnum));
+		}
+
+		[Fact]
+		public void AViolatorAcceptSavesTheLabelsTypedIntoItsPage ()
+		{
+			scope.Label (501);
+			scope.Label (502);
+			var accept = new Accept { Type_id = AcceptType.Violator, Store_id = "1001" };
+			var page = new AcceptPage (accept);
+			var form = StackForm (accept, page);
+			var views = ((IVisualTreeElement) page).GetVisualTreeDescendants ();
+
+			foreach (var number in new[] { "501", "502" }) {
+				views.OfType<Entry> ().First ().Text = number;
+				form.Height = "2";
+				form.Length = "3";
+				((IButtonController) views.OfType<Button> ().First (x => x.Text == AppResources.Save)).SendClicked ();
+			}
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
 		}
 
 		[Fact]
 		public void ABatchAcceptSavesItsBatchLabel ()
 		{
 			scope.Label (601);
+			scope.Label (602);
 			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", IsBatchAccept = true };
 			var batch = new AcceptBatchViewModel (accept) { Navigation = new NavigationPage (new ContentPage ()).Navigation };
 			batch.SelectedRootBreed = batch.RootBreedList.Single ();
@@ -223,10 +257,38 @@ namespace Lorlaria.Tests
 			batch.LabelNumber = 601;
 
 			batch.ForwardCommand.Execute (null);
+			batch.Length = "5";
+			batch.LabelNumber = 602;
+			batch.ForwardCommand.Execute (null);
 
-			var child = OperationsScope.Stored (601).GetLastNotRemovedChild ();
-			Assert.Equal ((accept.Docnum, 4m), (child.Docnum, child.Length));
-			Assert.Single (GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum).Nomenclature.WfAcceptNomenclature);
+			var child = OperationsScope.Stored (602).GetLastNotRemovedChild ();
+			Assert.Equal ((accept.Docnum, 5m), (child.Docnum, child.Length));
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 601, 602 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+		}
+
+		[Fact]
+		public async Task ALabelEditedFromTheAcceptsListKeepsItsPlaceAndTakesTheNewStack ()
+		{
+			scope.Label (501);
+			var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", Pda_id = 7 };
+			var form = StackForm (accept);
+			form.LabelNumber = "501";
+			form.SaveCommand.Execute (null);
+			var navigation = new NavigationPage (new ContentPage ()).Navigation;
+			var list = new ViewAndEditingInformationViewModel (accept, navigation);
+			await list.LoadData ();
+
+			list.SelectedLabel = list.LabelsCollection.Single ();
+			list.EditCommand.Execute (null);
+			var edit = (LabelRegistryViewModel) navigation.NavigationStack.Last ().BindingContext;
+			edit.Height = "3";
+			edit.SaveCommand.Execute (null);
+			await list.LoadData ();
+
+			Assert.Equal ("6.3", list.VolumeTotal);
+			Assert.Single (OperationsScope.Stored (501).Labels.WfLabelRegistryChild);
+			Assert.Single (accept.Nomenclature.WfAcceptNomenclature);
 		}
 
 		/// <summary>
@@ -277,6 +339,33 @@ namespace Lorlaria.Tests
 
 			Assert.True (validator.Validate (501, Spec ("M-7-1", 501)).IsT0);
 			Assert.Equal (AppResources.LabelMovedOnAnotherStock, validator.Validate (502, Spec ("M-7-2", 502)).AsT1);
+		}
+
+		[Fact]
+		public void ASawAcceptTakesTheLabelsMovedToTheSawmillTypedAndScanned ()
+		{
+			// signed in, so the page's alerts are answered: "one label" to the loading question, Ok to the rest
+			using var app = new AppStart { ActionSheetChoice = 1 };
+			var nav = app.SignedIn ();
+			GenericRepository.Upsert (new Store { Id = "1003", Name = "Sawmill store", OwnerId = "100", TypeId = StoreTypeEnum.StoreTrill });
+			GenericRepository.Upsert (new Move { Docnum = "M-7-1", Destination_store_id = "1003", Closed = "1" });
+			scope.Label (501, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 4.2m));
+			scope.Label (502, OperationsScope.Stack ("M-7-1", OperationTypeEnum.wfMove, 2.1m));
+			var accept = new Accept { Type_id = AcceptType.Saw, Store_id = "1003" };
+			var page = new SelectLabelsSawAcceptPage (accept);
+			nav.PushAsync (page);
+			Assert.True (AppStart.WaitFor (() => WeakReferenceMessenger.Default.IsRegistered<ScanBarcodeMessage> (page)));
+
+			TypeLabels (page, 501);
+			Assert.True (AppStart.WaitFor (() => app.Alerts.Count == 1));
+			WeakReferenceMessenger.Default.Send (new ScanBarcodeMessage ("502"));
+			Assert.True (AppStart.WaitFor (() => app.Alerts.Count == 2));
+			nav.PopAsync ();
+
+			var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept> (x => x.Docnum == accept.Docnum);
+			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select (x => x.Number));
+			var children = new[] { 501L, 502L }.Select (x => OperationsScope.Stored (x).GetLastNotRemovedChild ());
+			Assert.All (children, x => Assert.Equal ((accept.Docnum, ProductionStatus.Saw), (x.Docnum, x.Status_id)));
 		}
 	}
 }
