@@ -11,10 +11,13 @@ namespace lorlaria.Android.Printer
 {
     /// <summary>
     /// Draws a document onto a receipt-wide bitmap (576 dots, the width of the ESC/POS printers) in
-    /// the printers' two text styles: FontA, lines of 27 dots, and the smaller FontB, lines of 21.
-    /// PositionY is the baseline of the last line drawn: a text call steps down one line and draws
-    /// there, so the cursor stays on the last line it drew. SaveBitmap crops the bitmap just below
-    /// the cursor and saves it as PNG.
+    /// the printers' two text styles: FontA, lines of 27 dots, and the smaller FontB, lines of 24.
+    /// PositionY is a baseline. A single-line call (TextFontA/B and their two-text variants, the
+    /// table rows, Line, DoubleLine, EmptyLine) draws on the line at the cursor and steps to the next
+    /// line; a multi-line call (MultiLineTextFontA/B, Title) steps down to each of its lines and
+    /// leaves the cursor on the last. So a single-line call after a multi-line one needs a step of
+    /// one line, and a step back of one line after a row puts a multi-line text right under it.
+    /// SaveBitmap crops the bitmap just below the cursor and saves it as PNG.
     /// </summary>
     public class DrawingCommands : IDrawingCommands
     {
@@ -24,7 +27,7 @@ namespace lorlaria.Android.Printer
         private const float FontASize = 20;
         private const int FontALine = 27;
         private const float FontBSize = 16;
-        private const int FontBLine = 21;
+        private const int FontBLine = 24;
         private const float TitleSize = 26;
         private const int TitleLine = 36;
         private const int TitleGap = 20;
@@ -101,11 +104,12 @@ namespace lorlaria.Android.Printer
 
         public void TextFontB(string text, TextAlign textAlign = TextAlign.Left, bool bold = false)
         {
-            PositionY += FontBLine;
             using (var paint = TextPaint(FontBSize, bold))
             {
                 DrawLineOfText(text, PositionY, Margin, textAlign, paint);
             }
+
+            PositionY += FontBLine;
         }
 
         public void MultiLineTextFontB(string text)
@@ -164,31 +168,34 @@ namespace lorlaria.Android.Printer
 
         public void TextFontA(string text, TextAlign textAlign = TextAlign.Left, bool bold = false, bool underline = false)
         {
-            PositionY += FontALine;
             using (var paint = TextPaint(FontASize, bold, underline))
             {
                 DrawLineOfText(text, PositionY, Margin, textAlign, paint);
             }
+
+            PositionY += FontALine;
         }
 
         public void TextFontARight(string text1, string text2, bool bold = false)
         {
-            PositionY += FontALine;
             using (var paint = TextPaint(FontASize, bold))
             {
                 DrawLineOfText(text1, PositionY, Margin, TextAlign.Left, paint);
                 DrawLineOfText(text2, PositionY, Margin, TextAlign.Right, paint);
             }
+
+            PositionY += FontALine;
         }
 
         public void TextFontBRightSign(string text1, string text2, bool bold = false)
         {
-            PositionY += FontBLine;
             using (var paint = TextPaint(FontBSize, bold))
             {
                 DrawLineOfText(text1, PositionY, Margin, TextAlign.Left, paint);
                 DrawLineOfText(text2, PositionY, Margin, TextAlign.Right, paint);
             }
+
+            PositionY += FontBLine;
         }
 
         /// <summary>
@@ -211,7 +218,6 @@ namespace lorlaria.Android.Printer
         private void DrawColumns(string[] texts, bool dontshift)
         {
             var columnWidth = (Width - 2 * Margin) / Math.Max(1, texts.Length);
-            PositionY += FontALine;
             using (var paint = TextPaint(texts.Length > 4 ? FontBSize : FontASize, false))
             {
                 for (var i = 0; i < texts.Length; i++)
@@ -223,6 +229,8 @@ namespace lorlaria.Android.Printer
                     DrawLineOfText(text, PositionY, x, TextAlign.Left, paint);
                 }
             }
+
+            PositionY += FontALine;
         }
 
         public void Title(string text, TextAlign textAlign = TextAlign.Center)
@@ -241,32 +249,32 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// A dashed rule across the page under the cursor.
+        /// A dashed rule across the page in the FontA line at the cursor, which then steps to the next.
         /// </summary>
         public void Line()
         {
             using (var paint = TextPaint(FontASize, false))
             {
                 paint.StrokeWidth = 2;
-                var y = PositionY + 6;
+                var y = PositionY - 10;
                 for (var x = Margin; x < Width - Margin; x += 16)
                     _canvas.DrawLine(x, y, Math.Min(x + 10, Width - Margin), y, paint);
             }
 
-            PositionY += 12;
+            PositionY += FontALine;
         }
 
         /// <summary>
-        /// Two rules across the page under the cursor and an empty line under them, so stepping back
-        /// one FontA line puts the next text right under the rules.
+        /// Two rules across the page in the FontA line at the cursor; the cursor steps past them and
+        /// one FontA line more, so stepping back one line puts a row right under the rules.
         /// </summary>
         public void DoubleLine()
         {
             using (var paint = TextPaint(FontASize, false))
             {
                 paint.StrokeWidth = 2;
-                _canvas.DrawLine(Margin, PositionY + 6, Width - Margin, PositionY + 6, paint);
-                _canvas.DrawLine(Margin, PositionY + 11, Width - Margin, PositionY + 11, paint);
+                _canvas.DrawLine(Margin, PositionY - 14, Width - Margin, PositionY - 14, paint);
+                _canvas.DrawLine(Margin, PositionY - 9, Width - Margin, PositionY - 9, paint);
             }
 
             PositionY += 11 + FontALine;
@@ -325,14 +333,18 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// Crops the bitmap below the cursor (after a closing double rule when asked) and saves it as
-        /// PNG in the cache folder under the file name; returns the file's path. An image to print
-        /// is saved in black and white only, each pixel as the printer will print it.
+        /// Crops the bitmap below the cursor (after a closing double rule on the line under the
+        /// cursor when asked) and saves it as PNG in the cache folder under the file name; returns
+        /// the file's path. An image to print is saved in black and white only, each pixel as the
+        /// printer will print it.
         /// </summary>
         public string SaveBitmap(string fileName, bool drawDoubleLineAtEnd = true, bool printint = true)
         {
             if (drawDoubleLineAtEnd)
+            {
+                EmptyLine();
                 DoubleLine();
+            }
 
             // Below the baseline are the letters' descenders.
             var height = Math.Clamp(PositionY + 10, 1, TemplateHeight);
