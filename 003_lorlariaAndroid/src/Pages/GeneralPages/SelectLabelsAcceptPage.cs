@@ -25,18 +25,7 @@ public class SelectLabelsAcceptPage : SelectLabelsBasePage
         _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
         Title = AppResources.OnStockRoom;
         GenerationElements();
-        var count = 0;
-        var volume = 0m;
-        foreach (var item in _accept.Nomenclature.WfAcceptNomenclature)
-        {
-            var label = _labelRegistryService.GetLabelRegistryById(item.Number);
-            var child = label?.GetLastNotRemovedChild();
-            if (child != null)
-                AddInCollection(label, child, ref count, ref volume);
-        }
-
-        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
-        CountInfo();
+        LoadLabels(_accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
     }
 
     protected override async void _downloadTagButton_Clicked(object sender, EventArgs e)

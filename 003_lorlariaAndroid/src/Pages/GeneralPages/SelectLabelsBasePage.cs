@@ -3,8 +3,10 @@ using System.Globalization;
 using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android.Models;
 using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
 using lorlaria.Android.UIControls;
 
 namespace lorlaria.Android.Pages.GeneralPages;
@@ -158,6 +160,26 @@ public abstract class SelectLabelsBasePage : BasePage
     {
         var volume = _collectionForListView.Sum(x => decimal.TryParse(x.Volume, NumberStyles.Any, CultureInfo.InvariantCulture, out var v) ? v : 0);
         _countInfoLabel.Text = $"{AppResources.Quantity} - {_collectionForListView.Count} {AppResources.ShtAbbr}\n{AppResources.Volume} {volume.ToString(CultureInfo.InvariantCulture)} {AppResources.CubicMeters}";
+    }
+
+    /// <summary>
+    /// Lists a document's labels as their last records describe them, with the count and volume.
+    /// </summary>
+    protected void LoadLabels(IEnumerable<long> numbers)
+    {
+        var labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
+        var count = 0;
+        var volume = 0m;
+        foreach (var number in numbers)
+        {
+            var label = labelRegistryService.GetLabelRegistryById(number);
+            var child = label?.GetLastNotRemovedChild();
+            if (child != null)
+                AddInCollection(label, child, ref count, ref volume);
+        }
+
+        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
+        CountInfo();
     }
 
     /// <summary>

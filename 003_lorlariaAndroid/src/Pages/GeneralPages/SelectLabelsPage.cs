@@ -43,18 +43,7 @@ public class SelectLabelsPage : SelectLabelsBasePage
         splitButton.Clicked += SplitButton_Clicked;
         GenerationElements(splitButton);
 
-        var count = 0;
-        var volume = 0m;
-        foreach (var number in LabelNumbers())
-        {
-            var label = _labelRegistryService.GetLabelRegistryById(number);
-            var child = label?.GetLastNotRemovedChild();
-            if (child != null)
-                AddInCollection(label, child, ref count, ref volume);
-        }
-
-        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
-        CountInfo();
+        LoadLabels(LabelNumbers());
     }
 
     private string StoreId => _document switch

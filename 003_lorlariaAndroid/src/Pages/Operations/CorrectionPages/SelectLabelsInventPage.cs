@@ -25,18 +25,7 @@ public class SelectLabelsInventPage : SelectLabelsBasePage
         _labelRegistryService = ServiceHelper.GetService<ILabelRegistryService>();
         Title = _invent.Type_id == "2" ? AppResources.ReplaceLabel : AppResources.ChangeQuality;
         GenerationElements();
-        var count = 0;
-        var volume = 0m;
-        foreach (var item in _invent.Nomenclature.WfInventNomenclature)
-        {
-            var label = _labelRegistryService.GetLabelRegistryById(item.Number);
-            var child = label?.GetLastNotRemovedChild();
-            if (child != null)
-                AddInCollection(label, child, ref count, ref volume);
-        }
-
-        LabelRegistryViewModel.RefreshCollection(_collectionForListView);
-        CountInfo();
+        LoadLabels(_invent.Nomenclature.WfInventNomenclature.Select(x => x.Number));
     }
 
     protected override async void _downloadTagButton_Clicked(object sender, EventArgs e)
