@@ -19,193 +19,195 @@ using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Platform;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+[Collection("AppDatabase")]
+public sealed class ArchiveTests : IDisposable
 {
-	[Collection ("AppDatabase")]
-	public sealed class ArchiveTests : IDisposable
-	{
-		readonly OperationsScope scope = new ();
+    readonly OperationsScope scope = new();
 
-		public ArchiveTests ()
-		{
-			// the previews draw through the app's drawing commands; the unfinished documents are the app's service's
-			var services = ServiceHelper.Current;
-			ServiceHelper.Initialize (new Services (type =>
-				type == typeof (IDrawingCommands) ? new lorlaria.Android.Printer.DrawingCommands ()
-				: type == typeof (IUnfinishedDocumentService) ? new UnfinishedDocumentService (services.GetService<IDocumentService> ())
-				: services.GetService (type)));
-		}
+    public ArchiveTests()
+    {
+        // the previews draw through the app's drawing commands; the unfinished documents are the app's service's
+        var services = ServiceHelper.Current;
+        ServiceHelper.Initialize(new Services(type =>
+            type == typeof(IDrawingCommands) ? new lorlaria.Android.Printer.DrawingCommands()
+            : type == typeof(IUnfinishedDocumentService) ? new UnfinishedDocumentService(services.GetService<IDocumentService>())
+            : services.GetService(type)));
+    }
 
-		public void Dispose () => scope.Dispose ();
+    public void Dispose() => scope.Dispose();
 
-		static DocumentFinalizer Finalizer => new (ServiceHelper.GetService<ILabelRegistryService> (), null);
+    static DocumentFinalizer Finalizer => new(ServiceHelper.GetService<ILabelRegistryService>(), null);
 
-		/// <summary>
-		/// The exchange sent what it queued: the queue is empty again.
-		/// </summary>
-		static void Sent ()
-		{
-			foreach (var document in ExchangeService.GetDocumentsForExchange ())
-				ExchangeService.RemoveDocument (document);
-		}
+    /// <summary>
+    /// The exchange sent what it queued: the queue is empty again.
+    /// </summary>
+    static void Sent()
+    {
+        foreach (var document in ExchangeService.GetDocumentsForExchange())
+            ExchangeService.RemoveDocument(document);
+    }
 
-		static Accept ClosedAccept (string docnum, AcceptType type)
-		{
-			var accept = new Accept { Docnum = docnum, Type_id = type, Subdivision_id = "100", Store_id = "1001", Closed = "0" };
-			ServiceHelper.GetService<IDocumentService> ().Upsert (accept);
-			Finalizer.Finalize (accept, null);
-			return accept;
-		}
+    static Accept ClosedAccept(string docnum, AcceptType type)
+    {
+        var accept = new Accept { Docnum = docnum, Type_id = type, Subdivision_id = "100", Store_id = "1001", Closed = "0" };
+        ServiceHelper.GetService<IDocumentService>().Upsert(accept);
+        Finalizer.Finalize(accept, null);
+        return accept;
+    }
 
-		static T Shown<T> (Page page) => ((IVisualTreeElement) page).GetVisualTreeDescendants ().OfType<T> ().First ();
+    static T Shown<T>(Page page) => ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<T>().First();
 
-		sealed class Services (Func<Type, object> services) : IServiceProvider
-		{
-			public object GetService (Type serviceType) => services (serviceType);
-		}
+    sealed class Services(Func<Type, object> services) : IServiceProvider
+    {
+        public object GetService(Type serviceType) => services(serviceType);
+    }
 
-		/// <summary>
-		/// The phone's screen: the page in a navigation page on a window, whose dialogs get the given answers.
-		/// </summary>
-		sealed class Screen : IServiceProvider, IKeyedServiceProvider
-		{
-			public string Choice;
+    /// <summary>
+    /// The phone's screen: the page in a navigation page on a window, whose dialogs get the given answers.
+    /// </summary>
+    sealed class Screen : IServiceProvider, IKeyedServiceProvider
+    {
+        public string Choice;
 
-			public Screen (Page page, string choice)
-			{
-				Choice = choice;
-				var app = new Application ();
-				var context = new MauiContext (this);
-				app.MainPage = new NavigationPage (page);
-				var window = (Window) ((IApplication) app).CreateWindow (new ActivationState (context));
-				var handler = new ActivityWindowHandler (new global::Android.App.Activity ());
-				handler.SetMauiContext (context);
-				window.Handler = handler;
-			}
+        public Screen(Page page, string choice)
+        {
+            Choice = choice;
+            var app = new Application();
+            var context = new MauiContext(this);
+            app.MainPage = new NavigationPage(page);
+            var window = (Window)((IApplication)app).CreateWindow(new ActivationState(context));
+            var handler = new ActivityWindowHandler(new global::Android.App.Activity());
+            handler.SetMauiContext(context);
+            window.Handler = handler;
+        }
 
-			public object GetService (Type serviceType) => ServiceHelper.Current.GetService (serviceType);
+        public object GetService(Type serviceType) => ServiceHelper.Current.GetService(serviceType);
 
-			public object GetKeyedService (Type serviceType, object serviceKey) => serviceKey switch {
-				"Microsoft.Maui.Controls.DisplayActionSheet" => new Func<Page, ActionSheetArguments, Task<string>> ((p, a) => Task.FromResult (Choice)),
-				"Microsoft.Maui.Controls.DisplayAlert" => new Func<Page, AlertArguments, Task<bool>> ((p, a) => Task.FromResult (true)),
-				_ => null,
-			};
+        public object GetKeyedService(Type serviceType, object serviceKey) => serviceKey switch
+        {
+            "Microsoft.Maui.Controls.DisplayActionSheet" => new Func<Page, ActionSheetArguments, Task<string>>((p, a) => Task.FromResult(Choice)),
+            "Microsoft.Maui.Controls.DisplayAlert" => new Func<Page, AlertArguments, Task<bool>>((p, a) => Task.FromResult(true)),
+            _ => null,
+        };
 
-			public object GetRequiredKeyedService (Type serviceType, object serviceKey) => GetKeyedService (serviceType, serviceKey);
-		}
+        public object GetRequiredKeyedService(Type serviceType, object serviceKey) => GetKeyedService(serviceType, serviceKey);
+    }
 
-		[Fact]
-		public void AcceptanceArchiveShowsTenThenMoreAndSearchNarrowsIt ()
-		{
-			for (var i = 1; i <= 12; i++)
-				ClosedAccept ($"7-{i:0000}", AcceptType.Other);
-			ClosedAccept ("7-0013", AcceptType.StockRoom);
-			var page = new ArhiveAcceptPage (AcceptType.Other, AppResources.OtherAccepts);
-			var list = Shown<ListView> (page);
+    [Fact]
+    public void AcceptanceArchiveShowsTenThenMoreAndSearchNarrowsIt()
+    {
+        for (var i = 1; i <= 12; i++)
+            ClosedAccept($"7-{i:0000}", AcceptType.Other);
+        ClosedAccept("7-0013", AcceptType.StockRoom);
+        var page = new ArhiveAcceptPage(AcceptType.Other, AppResources.OtherAccepts);
+        var list = Shown<ListView>(page);
 
-			Assert.Equal (10, list.ItemsSource.Cast<ArhiveViewModel> ().Count ());
-			((IButtonController) Shown<Button> (page)).SendClicked ();
-			Assert.Equal (12, list.ItemsSource.Cast<ArhiveViewModel> ().Count ());
-			Shown<Entry> (page).Text = "0011";
-			Assert.Equal (new [] { "7-0011" }, list.ItemsSource.Cast<ArhiveViewModel> ().Select (x => x.DocNum));
-		}
+        Assert.Equal(10, list.ItemsSource.Cast<ArhiveViewModel>().Count());
+        ((IButtonController)Shown<Button>(page)).SendClicked();
+        Assert.Equal(12, list.ItemsSource.Cast<ArhiveViewModel>().Count());
+        Shown<Entry>(page).Text = "0011";
+        Assert.Equal(new[] { "7-0011" }, list.ItemsSource.Cast<ArhiveViewModel>().Select(x => x.DocNum));
+    }
 
-		[Fact]
-		public void AnArchivedAcceptanceOpensItsPreviewAgain ()
-		{
-			ClosedAccept ("7-0001", AcceptType.Other);
-			var page = new ArhiveAcceptPage (AcceptType.Other, AppResources.OtherAccepts);
-			new Screen (page, null);
-			var list = Shown<ListView> (page);
+    [Fact]
+    public void AnArchivedAcceptanceOpensItsPreviewAgain()
+    {
+        ClosedAccept("7-0001", AcceptType.Other);
+        var page = new ArhiveAcceptPage(AcceptType.Other, AppResources.OtherAccepts);
+        new Screen(page, null);
+        var list = Shown<ListView>(page);
 
-			list.SelectedItem = list.ItemsSource.Cast<ArhiveViewModel> ().Single ();
+        list.SelectedItem = list.ItemsSource.Cast<ArhiveViewModel>().Single();
 
-			Assert.IsType<ViewAndPrintDataPage> (page.Navigation.NavigationStack.Last ());
-			Assert.Empty (scope.Messages);
-		}
+        Assert.IsType<ViewAndPrintDataPage>(page.Navigation.NavigationStack.Last());
+        Assert.Empty(scope.Messages);
+    }
 
-		[Fact]
-		public void WaybillArchiveFindsAMoveByItsWaybillNumber ()
-		{
-			foreach (var (docnum, ttn) in new [] { ("7-0001", "ТТН-0041"), ("7-0002", "ТТН-0042") }) {
-				GenericRepository.Upsert (new Ttn { Docnum = ttn });
-				var move = new Move { Docnum = docnum, Ttn_doc_num = ttn, Subdivision_id = "100", Store_from_id = "1001", Destination_store_id = "1002", Closed = "0" };
-				ServiceHelper.GetService<IDocumentService> ().Upsert (move);
-				Finalizer.Finalize (move);
-			}
-			var page = new ArhiveTtnPage (OperationTypeEnum.wfMove, AppResources.TtnMove);
-			var list = Shown<ListView> (page);
+    [Fact]
+    public void WaybillArchiveFindsAMoveByItsWaybillNumber()
+    {
+        foreach (var (docnum, ttn) in new[] { ("7-0001", "ТТН-0041"), ("7-0002", "ТТН-0042") })
+        {
+            GenericRepository.Upsert(new Ttn { Docnum = ttn });
+            var move = new Move { Docnum = docnum, Ttn_doc_num = ttn, Subdivision_id = "100", Store_from_id = "1001", Destination_store_id = "1002", Closed = "0" };
+            ServiceHelper.GetService<IDocumentService>().Upsert(move);
+            Finalizer.Finalize(move);
+        }
+        var page = new ArhiveTtnPage(OperationTypeEnum.wfMove, AppResources.TtnMove);
+        var list = Shown<ListView>(page);
 
-			Shown<Entry> (page).Text = "0042";
+        Shown<Entry>(page).Text = "0042";
 
-			Assert.Equal (new [] { "7-0002" }, list.ItemsSource.Cast<ArhiveViewModel> ().Select (x => x.DocNum));
-		}
+        Assert.Equal(new[] { "7-0002" }, list.ItemsSource.Cast<ArhiveViewModel>().Select(x => x.DocNum));
+    }
 
-		[Fact]
-		public void SendQueuesAnArchivedCorrectionForTheExchange ()
-		{
-			var invent = new Invent { Docnum = "7-0001", Type_id = "1", Subdivision_id = "100", Closed = "0" };
-			ServiceHelper.GetService<IDocumentService> ().Upsert (invent);
-			Finalizer.Finalize (invent);
-			Sent ();
-			var page = new CorrectionPage ();
-			var row = Shown<ListView> (page).ItemsSource.Cast<ArhiveViewModel> ().Single ();
+    [Fact]
+    public void SendQueuesAnArchivedCorrectionForTheExchange()
+    {
+        var invent = new Invent { Docnum = "7-0001", Type_id = "1", Subdivision_id = "100", Closed = "0" };
+        ServiceHelper.GetService<IDocumentService>().Upsert(invent);
+        Finalizer.Finalize(invent);
+        Sent();
+        var page = new CorrectionPage();
+        var row = Shown<ListView>(page).ItemsSource.Cast<ArhiveViewModel>().Single();
 
-			((CorrectionPageViewModel) page.BindingContext).AddForExchangeCommand.Execute (row);
+        ((CorrectionPageViewModel)page.BindingContext).AddForExchangeCommand.Execute(row);
 
-			Assert.Equal (new [] { ("7-0001", "Invent") }, ExchangeService.GetDocumentsForExchange ().Select (x => (x.DocNum, x.DocType)));
-		}
+        Assert.Equal(new[] { ("7-0001", "Invent") }, ExchangeService.GetDocumentsForExchange().Select(x => (x.DocNum, x.DocType)));
+    }
 
-		[Fact]
-		public void JournalArchiveListsTheClosedJournals ()
-		{
-			foreach (var docnum in new [] { "7-0001", "7-0002" }) {
-				var journal = new Journal_Accept_CuttingArea { Docnum = docnum, Subdivision_id = "100", Closed = "0" };
-				journal.Content.WfJournalTable.Add (new wfJournalTable { Line_no = "1", Docnum = "7-0101" });
-				GenericRepository.Upsert (journal);
-				if (docnum == "7-0001")
-					Finalizer.Finalize (journal, "1");
-			}
+    [Fact]
+    public void JournalArchiveListsTheClosedJournals()
+    {
+        foreach (var docnum in new[] { "7-0001", "7-0002" })
+        {
+            var journal = new Journal_Accept_CuttingArea { Docnum = docnum, Subdivision_id = "100", Closed = "0" };
+            journal.Content.WfJournalTable.Add(new wfJournalTable { Line_no = "1", Docnum = "7-0101" });
+            GenericRepository.Upsert(journal);
+            if (docnum == "7-0001")
+                Finalizer.Finalize(journal, "1");
+        }
 
-			var rows = Shown<ListView> (new JournalPage ()).ItemsSource.Cast<JournalViewModel> ();
+        var rows = Shown<ListView>(new JournalPage()).ItemsSource.Cast<JournalViewModel>();
 
-			Assert.Equal (new [] { "7-0001" }, rows.Select (x => x.DocNumber));
-		}
+        Assert.Equal(new[] { "7-0001" }, rows.Select(x => x.DocNumber));
+    }
 
-		[Fact]
-		public void LabelArchiveShowsEachLabelWithItsLastDocument ()
-		{
-			scope.Label (501, OperationsScope.Stack ("7-0001", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("7-0002", OperationTypeEnum.wfAccept, 2.1m));
-			var page = new TagsPage ();
-			var list = Shown<ListView> (page);
+    [Fact]
+    public void LabelArchiveShowsEachLabelWithItsLastDocument()
+    {
+        scope.Label(501, OperationsScope.Stack("7-0001", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(502, OperationsScope.Stack("7-0002", OperationTypeEnum.wfAccept, 2.1m));
+        var page = new TagsPage();
+        var list = Shown<ListView>(page);
 
-			Shown<Entry> (page).Text = "02";
+        Shown<Entry>(page).Text = "02";
 
-			var row = list.ItemsSource.Cast<ArhiveViewModel> ().Single ();
-			Assert.Equal ("502", row.DocNum);
-			Assert.StartsWith ("wfAccept 7-0002", row.DetailInfo);
-		}
+        var row = list.ItemsSource.Cast<ArhiveViewModel>().Single();
+        Assert.Equal("502", row.DocNum);
+        Assert.StartsWith("wfAccept 7-0002", row.DetailInfo);
+    }
 
-		[Fact]
-		public void AnUnfinishedDocumentIsContinuedAndAnotherDeleted ()
-		{
-			var accept = new Accept { Docnum = "7-0001", Type_id = AcceptType.Other, Subdivision_id = "100", Store_id = "1001", Closed = "0" };
-			ServiceHelper.GetService<IDocumentService> ().Upsert (accept);
-			GenericRepository.Upsert (new Ttn { Docnum = "ТТН-0042" });
-			ServiceHelper.GetService<IDocumentService> ().Upsert (new Move { Docnum = "7-0002", Ttn_doc_num = "ТТН-0042", Subdivision_id = "100", Store_from_id = "1001", Closed = "0" });
-			var page = new UnFinishedPage ();
-			var screen = new Screen (page, AppResources.Delete);
-			var list = Shown<ListView> (page);
+    [Fact]
+    public void AnUnfinishedDocumentIsContinuedAndAnotherDeleted()
+    {
+        var accept = new Accept { Docnum = "7-0001", Type_id = AcceptType.Other, Subdivision_id = "100", Store_id = "1001", Closed = "0" };
+        ServiceHelper.GetService<IDocumentService>().Upsert(accept);
+        GenericRepository.Upsert(new Ttn { Docnum = "ТТН-0042" });
+        ServiceHelper.GetService<IDocumentService>().Upsert(new Move { Docnum = "7-0002", Ttn_doc_num = "ТТН-0042", Subdivision_id = "100", Store_from_id = "1001", Closed = "0" });
+        var page = new UnFinishedPage();
+        var screen = new Screen(page, AppResources.Delete);
+        var list = Shown<ListView>(page);
 
-			list.SelectedItem = list.ItemsSource.Cast<UnfinishedOperationsVm> ().Single (x => x.Type == OperationTypeEnum.wfMove);
-			screen.Choice = AppResources.Continue;
-			list.SelectedItem = list.ItemsSource.Cast<UnfinishedOperationsVm> ().Single ();
+        list.SelectedItem = list.ItemsSource.Cast<UnfinishedOperationsVm>().Single(x => x.Type == OperationTypeEnum.wfMove);
+        screen.Choice = AppResources.Continue;
+        list.SelectedItem = list.ItemsSource.Cast<UnfinishedOperationsVm>().Single();
 
-			Assert.False (GenericRepository.Exist<Move> ());
-			Assert.False (GenericRepository.Exist<Ttn> ());
-			Assert.IsType<AcceptPage> (page.Navigation.NavigationStack.Last ());
-			Assert.True (GenericRepository.Exist<Accept> (x => x.Docnum == "7-0001"));
-		}
-	}
+        Assert.False(GenericRepository.Exist<Move>());
+        Assert.False(GenericRepository.Exist<Ttn>());
+        Assert.IsType<AcceptPage>(page.Navigation.NavigationStack.Last());
+        Assert.True(GenericRepository.Exist<Accept>(x => x.Docnum == "7-0001"));
+    }
 }

@@ -8,95 +8,96 @@ using lorlaria.Android.Server.Models;
 using Microsoft.Maui.Controls;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+[Collection("AppDatabase")]
+public sealed class CorrectionTests : IDisposable
 {
-	[Collection ("AppDatabase")]
-	public sealed class CorrectionTests : IDisposable
-	{
-		readonly OperationsScope scope = new ();
-		readonly INavigation navigation = new NavigationPage (new ContentPage ()).Navigation;
+    readonly OperationsScope scope = new();
+    readonly INavigation navigation = new NavigationPage(new ContentPage()).Navigation;
 
-		public void Dispose () => scope.Dispose ();
+    public void Dispose() => scope.Dispose();
 
-		/// <summary>
-		/// The correction's label list, opened from the corrections screen for the upper store.
-		/// </summary>
-		SelectLabelsInventPage Correction (string type)
-		{
-			var create = new CreateInventViewModel { Navigation = navigation };
-			create.Store = create.StoreList.Single (x => x.Id == "1001");
-			create.CreateCommand.Execute (type);
-			return (SelectLabelsInventPage) navigation.NavigationStack.Last ();
-		}
+    /// <summary>
+    /// The correction's label list, opened from the corrections screen for the upper store.
+    /// </summary>
+    SelectLabelsInventPage Correction(string type)
+    {
+        var create = new CreateInventViewModel { Navigation = navigation };
+        create.Store = create.StoreList.Single(x => x.Id == "1001");
+        create.CreateCommand.Execute(type);
+        return (SelectLabelsInventPage)navigation.NavigationStack.Last();
+    }
 
-		[Fact]
-		public void ReplacedNumbersMoveTheLabelsStateToTheNewLabels ()
-		{
-			var old1 = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
-			var old2 = scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
-			scope.Label (601);
-			scope.Label (602);
-			var page = Correction ("2");
+    [Fact]
+    public void ReplacedNumbersMoveTheLabelsStateToTheNewLabels()
+    {
+        var old1 = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        var old2 = scope.Label(502, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
+        scope.Label(601);
+        scope.Label(602);
+        var page = Correction("2");
 
-			foreach (var (label, number) in new[] { (old1, "601"), (old2, "602") }) {
-				navigation.PushModalAsync (new ContentPage ());
-				var replace = new ReplaceLabelNumberViewModel (page, label) { Navigation = navigation };
-				replace.NewLabelNumber = number;
-				replace.SaveCommand.Execute (null);
-			}
+        foreach (var (label, number) in new[] { (old1, "601"), (old2, "602") })
+        {
+            navigation.PushModalAsync(new ContentPage());
+            var replace = new ReplaceLabelNumberViewModel(page, label) { Navigation = navigation };
+            replace.NewLabelNumber = number;
+            replace.SaveCommand.Execute(null);
+        }
 
-			var invent = GenericRepository.Find<Invent> ().Single ();
-			Assert.Equal (new[] { (601L, 501L), (602L, 502L) }, invent.Nomenclature.WfInventNomenclature.Select (x => (x.Number, x.Old_number)));
-			Assert.Equal (2.1m, OperationsScope.Stored (602).GetLastNotRemovedChild ().Volume);
-			Assert.Equal (ProductionStatus.NumberChange, OperationsScope.Stored (501).GetLastNotRemovedChild ().Status_id);
-		}
+        var invent = GenericRepository.Find<Invent>().Single();
+        Assert.Equal(new[] { (601L, 501L), (602L, 502L) }, invent.Nomenclature.WfInventNomenclature.Select(x => (x.Number, x.Old_number)));
+        Assert.Equal(2.1m, OperationsScope.Stored(602).GetLastNotRemovedChild().Volume);
+        Assert.Equal(ProductionStatus.NumberChange, OperationsScope.Stored(501).GetLastNotRemovedChild().Status_id);
+    }
 
-		[Fact]
-		public void ANewNumberAlreadyInUseIsRefused ()
-		{
-			var old = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
-			var replace = new ReplaceLabelNumberViewModel (Correction ("2"), old) { Navigation = navigation };
+    [Fact]
+    public void ANewNumberAlreadyInUseIsRefused()
+    {
+        var old = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(502, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
+        var replace = new ReplaceLabelNumberViewModel(Correction("2"), old) { Navigation = navigation };
 
-			replace.NewLabelNumber = "502";
-			replace.SaveCommand.Execute (null);
+        replace.NewLabelNumber = "502";
+        replace.SaveCommand.Execute(null);
 
-			Assert.Equal (AppResources.SelectFreeLabel, scope.Messages.Single ());
-			Assert.False (GenericRepository.Exist<Invent> ());
-		}
+        Assert.Equal(AppResources.SelectFreeLabel, scope.Messages.Single());
+        Assert.False(GenericRepository.Exist<Invent>());
+    }
 
-		[Fact]
-		public void AChangedQualityAndBalanceIsSavedOnTheLabels ()
-		{
-			var labels = new[] {
-				scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
-				scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
-			};
-			var page = Correction ("3");
+    [Fact]
+    public void AChangedQualityAndBalanceIsSavedOnTheLabels()
+    {
+        var labels = new[] {
+            scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
+            scope.Label(502, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
+        };
+        var page = Correction("3");
 
-			foreach (var label in labels) {
-				navigation.PushModalAsync (new ContentPage ());
-				var change = new ChangeQualityAndCheckBalanceVM (page, label) { Navigation = navigation };
-				change.Koef = "0.5";
-				change.SaveCommand.Execute (null);
-			}
+        foreach (var label in labels)
+        {
+            navigation.PushModalAsync(new ContentPage());
+            var change = new ChangeQualityAndCheckBalanceVM(page, label) { Navigation = navigation };
+            change.Koef = "0.5";
+            change.SaveCommand.Execute(null);
+        }
 
-			var invent = GenericRepository.Find<Invent> ().Single ();
-			Assert.Equal (("3", "1001"), (invent.Type_id, invent.Store_id));
-			Assert.Equal (new long[] { 501, 502 }, invent.Nomenclature.WfInventNomenclature.Select (x => x.Number));
-			var child = OperationsScope.Stored (502).GetLastNotRemovedChild ();
-			Assert.Equal ((OperationTypeEnum.wfInvent, 3m, 0.5m), (child.Doctype, child.Volume, child.Koef));
-		}
+        var invent = GenericRepository.Find<Invent>().Single();
+        Assert.Equal(("3", "1001"), (invent.Type_id, invent.Store_id));
+        Assert.Equal(new long[] { 501, 502 }, invent.Nomenclature.WfInventNomenclature.Select(x => x.Number));
+        var child = OperationsScope.Stored(502).GetLastNotRemovedChild();
+        Assert.Equal((OperationTypeEnum.wfInvent, 3m, 0.5m), (child.Doctype, child.Volume, child.Koef));
+    }
 
-		[Fact]
-		public void ACorrectionWithoutAStoreIsRefused ()
-		{
-			var create = new CreateInventViewModel { Navigation = navigation };
+    [Fact]
+    public void ACorrectionWithoutAStoreIsRefused()
+    {
+        var create = new CreateInventViewModel { Navigation = navigation };
 
-			create.CreateCommand.Execute ("3");
+        create.CreateCommand.Execute("3");
 
-			Assert.Equal (AppResources.SelectStore, scope.Messages.Single ());
-			Assert.Single (navigation.NavigationStack);
-		}
-	}
+        Assert.Equal(AppResources.SelectStore, scope.Messages.Single());
+        Assert.Single(navigation.NavigationStack);
+    }
 }

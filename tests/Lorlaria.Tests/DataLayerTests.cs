@@ -14,188 +14,188 @@ using lorlaria.Android.Utils;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+/// <summary>
+/// The app's local database in a folder of its own: the file service the repository asks for
+/// its path is the app's, pointed at a temporary folder as the device's files folder.
+/// </summary>
+public sealed class AppDatabaseFixture : IDisposable
 {
-	/// <summary>
-	/// The app's local database in a folder of its own: the file service the repository asks for
-	/// its path is the app's, pointed at a temporary folder as the device's files folder.
-	/// </summary>
-	public sealed class AppDatabaseFixture : IDisposable
-	{
-		public AppDatabaseFixture ()
-		{
-			Folder = Directory.CreateTempSubdirectory ("lorlaria-db-").FullName;
-			var services = new ServiceCollection ()
-				.AddSingleton<IFileService> (new FolderFileService (Folder))
-				.AddSingleton<IDocumentNumberManager, DocumentNumberManager> ()
-				.AddHttpClient ()
-				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
-				.AddTransient<IDocumentService, DocumentService> ()
-				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
-				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
-				.AddTransient<IJournalService, JournalService> ()
-				.AddTransient<IDataService, DataService> ()
-				.BuildServiceProvider ();
-			GenericRepository.DisposeDb ();
-			ServiceHelper.Initialize (services);
-		}
+    public AppDatabaseFixture()
+    {
+        Folder = Directory.CreateTempSubdirectory("lorlaria-db-").FullName;
+        var services = new ServiceCollection()
+            .AddSingleton<IFileService>(new FolderFileService(Folder))
+            .AddSingleton<IDocumentNumberManager, DocumentNumberManager>()
+            .AddHttpClient()
+            .AddTransient<ILorlariaProxy, LorlariaProxy>()
+            .AddTransient<IDocumentService, DocumentService>()
+            .AddTransient<ILabelRegistryService, LabelRegistryService>()
+            .AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService>()
+            .AddTransient<IJournalService, JournalService>()
+            .AddTransient<IDataService, DataService>()
+            .BuildServiceProvider();
+        GenericRepository.DisposeDb();
+        ServiceHelper.Initialize(services);
+    }
 
-		public string Folder { get; }
+    public string Folder { get; }
 
-		public void Dispose ()
-		{
-			GenericRepository.DisposeDb ();
-			Directory.Delete (Folder, true);
-		}
+    public void Dispose()
+    {
+        GenericRepository.DisposeDb();
+        Directory.Delete(Folder, true);
+    }
 
-		sealed class FolderFileService (string folder) : lorlaria.Android.Services.FileService, IFileService
-		{
-			string IFileService.GetDatabasePath (string filename) => Path.Combine (folder, filename);
-			bool IFileService.DbFileExist (string filename) => File.Exists (Path.Combine (folder, filename));
-		}
-	}
+    sealed class FolderFileService(string folder) : lorlaria.Android.Services.FileService, IFileService
+    {
+        string IFileService.GetDatabasePath(string filename) => Path.Combine(folder, filename);
+        bool IFileService.DbFileExist(string filename) => File.Exists(Path.Combine(folder, filename));
+    }
+}
 
-	[CollectionDefinition ("AppDatabase")]
-	public class AppDatabaseCollection : ICollectionFixture<AppDatabaseFixture> { }
+[CollectionDefinition("AppDatabase")]
+public class AppDatabaseCollection : ICollectionFixture<AppDatabaseFixture> { }
 
-	[Collection ("AppDatabase")]
-	public class DataLayerTests
-	{
-		[Fact]
-		public void TimberVolumeFollowsTheStandardOfTheProduction ()
-		{
-			var pine = new Breed { Id = 1 };
+[Collection("AppDatabase")]
+public class DataLayerTests
+{
+    [Fact]
+    public void TimberVolumeFollowsTheStandardOfTheProduction()
+    {
+        var pine = new Breed { Id = 1 };
 
-			// EN: the cylinder of the diameter under bark, 0.7854e-4 * 30^2 * 4 m3.
-			Assert.Equal (0.283m, CalculateData.GetVolumeEn (pine, 30, 4, withoutBark: true));
-			// DSTU measures the diameter at mid-length: half the length is added.
-			Assert.Equal (32m, CalculateData.GetDiameterEN (30, 4, new Production { gostId = (int) CubatureEnum.STD_DSTU }, pine));
-			// A stack: length * height * width * koef.
-			Assert.Equal (4.2m, CalculateData.CalculateWtabelVolume ("3", "2", "1", "0.7"));
-		}
+        // EN: the cylinder of the diameter under bark, 0.7854e-4 * 30^2 * 4 m3.
+        Assert.Equal(0.283m, CalculateData.GetVolumeEn(pine, 30, 4, withoutBark: true));
+        // DSTU measures the diameter at mid-length: half the length is added.
+        Assert.Equal(32m, CalculateData.GetDiameterEN(30, 4, new Production { gostId = (int)CubatureEnum.STD_DSTU }, pine));
+        // A stack: length * height * width * koef.
+        Assert.Equal(4.2m, CalculateData.CalculateWtabelVolume("3", "2", "1", "0.7"));
+    }
 
-		[Fact]
-		public void DocumentNumbersContinueFromTheDeviceRecordAndAreKept ()
-		{
-			GenericRepository.DeleteAll<PDA> ();
-			GenericRepository.Upsert (new PDA {
-				Id = 7,
-				Docnums = new Docnums { WfPDADocNum = new() { new WfPDADocNum { Doc_class = "wfAccept", Doc_num = "122" } } },
-			});
-			var manager = ServiceHelper.GetService<IDocumentNumberManager> ();
+    [Fact]
+    public void DocumentNumbersContinueFromTheDeviceRecordAndAreKept()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        GenericRepository.Upsert(new PDA
+        {
+            Id = 7,
+            Docnums = new Docnums { WfPDADocNum = new() { new WfPDADocNum { Doc_class = "wfAccept", Doc_num = "122" } } },
+        });
+        var manager = ServiceHelper.GetService<IDocumentNumberManager>();
 
-			Assert.Equal ("A-7-123", manager.CreateNumber ("wfAccept"));
-			Assert.Equal ("A-7-124", manager.CreateNumber ("wfAccept"));
-			Assert.Equal ("I-7-1", manager.CreateNumber ("wfInvent"));
-			var kept = CommonService.GetCurrentPda ().Docnums.WfPDADocNum;
-			Assert.Equal ("124", kept.Single (x => x.Doc_class == "wfAccept").Doc_num);
-			Assert.Equal (123, new Accept { Docnum = "A-7-123" }.Id);
-		}
+        Assert.Equal("A-7-123", manager.CreateNumber("wfAccept"));
+        Assert.Equal("A-7-124", manager.CreateNumber("wfAccept"));
+        Assert.Equal("I-7-1", manager.CreateNumber("wfInvent"));
+        var kept = CommonService.GetCurrentPda().Docnums.WfPDADocNum;
+        Assert.Equal("124", kept.Single(x => x.Doc_class == "wfAccept").Doc_num);
+        Assert.Equal(123, new Accept { Docnum = "A-7-123" }.Id);
+    }
 
-		[Fact]
-		public async Task ExchangeZipIsReadBackIntoTheDatabase ()
-		{
-			var password = HashUtils.Md5Hash ("session-1");
-			var sent = new anyType [] {
-				new User { Id = "1", Name = "Ivanenko", Hashpass = HashUtils.Md5Hash ("1111") },
-				new Production { Id = "5", Name = "Saw logs", gostId = (int) CubatureEnum.STD_EN, AccountingTypeIds = new() { 1, 4 } },
-				new WoodTicket { DocNum = "WT-1", TicketNum = "17", DateFrom = "2026-01-01 00:00:00", DateTo = "2026-12-31 00:00:00" },
-				new Sort { Id = "9", Name = "C", Marked = "1" },
-				new Breed { Id = 1, Name = "Pine", IsMark = "0" },
-				new LabelRegistry { Id = 501, Labels = new Labels { WfLabelRegistryChild = new() { new WfLabelRegistryChild { Docnum = "A-7-1", Doctype = OperationTypeEnum.wfAccept, Status_id = ProductionStatus.Standart, Volume = 0.283m } } } },
-			};
+    [Fact]
+    public async Task ExchangeZipIsReadBackIntoTheDatabase()
+    {
+        var password = HashUtils.Md5Hash("session-1");
+        var sent = new anyType[] {
+            new User { Id = "1", Name = "Ivanenko", Hashpass = HashUtils.Md5Hash("1111") },
+            new Production { Id = "5", Name = "Saw logs", gostId = (int) CubatureEnum.STD_EN, AccountingTypeIds = new() { 1, 4 } },
+            new WoodTicket { DocNum = "WT-1", TicketNum = "17", DateFrom = "2026-01-01 00:00:00", DateTo = "2026-12-31 00:00:00" },
+            new Sort { Id = "9", Name = "C", Marked = "1" },
+            new Breed { Id = 1, Name = "Pine", IsMark = "0" },
+            new LabelRegistry { Id = 501, Labels = new Labels { WfLabelRegistryChild = new() { new WfLabelRegistryChild { Docnum = "A-7-1", Doctype = OperationTypeEnum.wfAccept, Status_id = ProductionStatus.Standart, Volume = 0.283m } } } },
+        };
 
-			var zip = DataSerializer.SerializeToXmlAndZip (sent, password);
-			var documents = Archive.UnzipData (password, zip);
-			await new Parser ().InsertData (documents, firstInit: true);
+        var zip = DataSerializer.SerializeToXmlAndZip(sent, password);
+        var documents = Archive.UnzipData(password, zip);
+        await new Parser().InsertData(documents, firstInit: true);
 
-			Assert.Equal ("B59C67BF196A4758191E42F76670CEBA", GenericRepository.FirstOrDefaultNotRemoved<User> (x => x.Id == "1").Hashpass);
-			var production = GenericRepository.FirstOrDefaultNotRemoved<Production> (x => x.Id == "5");
-			Assert.Equal (CubatureEnum.STD_EN, production.Gost);
-			Assert.Equal (new[] { 1, 4 }, production.AccountingTypeIds);
-			Assert.Equal (new DateTime (2026, 12, 31), GenericRepository.FirstOrDefaultNotRemoved<WoodTicket> (x => x.DocNum == "WT-1").ConvertedDateTo);
-			Assert.True (GenericRepository.FirstOrDefaultIncludeRemoved<Sort> (x => x.Id == "9").IsRemoved);
-			Assert.Equal ("Pine", GenericRepository.FirstOrDefaultNotRemoved<Breed> (x => x.Id == 1).Name);
-			Assert.Equal (0.283m, GenericRepository.FirstOrDefaultNotRemoved<LabelRegistry> (x => x.Id == 501).FirstChildOrDefault ().Volume);
-		}
+        Assert.Equal("B59C67BF196A4758191E42F76670CEBA", GenericRepository.FirstOrDefaultNotRemoved<User>(x => x.Id == "1").Hashpass);
+        var production = GenericRepository.FirstOrDefaultNotRemoved<Production>(x => x.Id == "5");
+        Assert.Equal(CubatureEnum.STD_EN, production.Gost);
+        Assert.Equal(new[] { 1, 4 }, production.AccountingTypeIds);
+        Assert.Equal(new DateTime(2026, 12, 31), GenericRepository.FirstOrDefaultNotRemoved<WoodTicket>(x => x.DocNum == "WT-1").ConvertedDateTo);
+        Assert.True(GenericRepository.FirstOrDefaultIncludeRemoved<Sort>(x => x.Id == "9").IsRemoved);
+        Assert.Equal("Pine", GenericRepository.FirstOrDefaultNotRemoved<Breed>(x => x.Id == 1).Name);
+        Assert.Equal(0.283m, GenericRepository.FirstOrDefaultNotRemoved<LabelRegistry>(x => x.Id == 501).FirstChildOrDefault().Volume);
+    }
 
-		[Fact]
-		public void RemovedRecordsStayStoredButAreNotFound ()
-		{
-			GenericRepository.Upsert (new Store { Id = "1001", Name = "Upper store", OwnerId = "900" });
-			GenericRepository.Upsert (new Store { Id = "1002", Name = "Lower store", OwnerId = "900", Marked = "1" });
+    [Fact]
+    public void RemovedRecordsStayStoredButAreNotFound()
+    {
+        GenericRepository.Upsert(new Store { Id = "1001", Name = "Upper store", OwnerId = "900" });
+        GenericRepository.Upsert(new Store { Id = "1002", Name = "Lower store", OwnerId = "900", Marked = "1" });
 
-			Assert.Equal (new[] { "1001" }, GenericRepository.Find<Store> (x => x.OwnerId == "900").Select (x => x.Id));
-			Assert.Null (GenericRepository.FirstOrDefaultNotRemoved<Store> (x => x.Id == "1002"));
-			Assert.True (GenericRepository.FirstOrDefaultIncludeRemoved<Store> (x => x.Id == "1002").IsRemoved);
-		}
+        Assert.Equal(new[] { "1001" }, GenericRepository.Find<Store>(x => x.OwnerId == "900").Select(x => x.Id));
+        Assert.Null(GenericRepository.FirstOrDefaultNotRemoved<Store>(x => x.Id == "1002"));
+        Assert.True(GenericRepository.FirstOrDefaultIncludeRemoved<Store>(x => x.Id == "1002").IsRemoved);
+    }
 
-		[Fact]
-		public void ClosedDocumentGoesToTheNextExchangeWithItsLabels ()
-		{
-			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
-			GenericRepository.Upsert (new LabelRegistry { Id = 601 });
-			var accept = new Accept { Docnum = "A-7-601", Subdivision_id = "100", Type_id = AcceptType.StockRoom };
-			accept.Nomenclature.WfAcceptNomenclature.Add (new WfAcceptNomenclature { Line_no = "1", Number = 601 });
-			var labels = ServiceHelper.GetService<ILabelRegistryService> ();
-			labels.CreateNewLabelRegistryChildAndSave (601, ProductionStatus.Standart, accept);
-			GenericRepository.Upsert (accept);
+    [Fact]
+    public void ClosedDocumentGoesToTheNextExchangeWithItsLabels()
+    {
+        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+        GenericRepository.Upsert(new LabelRegistry { Id = 601 });
+        var accept = new Accept { Docnum = "A-7-601", Subdivision_id = "100", Type_id = AcceptType.StockRoom };
+        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Line_no = "1", Number = 601 });
+        var labels = ServiceHelper.GetService<ILabelRegistryService>();
+        labels.CreateNewLabelRegistryChildAndSave(601, ProductionStatus.Standart, accept);
+        GenericRepository.Upsert(accept);
 
-			new DocumentFinalizer (labels, imageService: null).Finalize (accept, "50.45,30.52");
-			var (documents, _) = ServiceHelper.GetService<IDataService> ().GetDataForSend (CancellationToken.None);
+        new DocumentFinalizer(labels, imageService: null).Finalize(accept, "50.45,30.52");
+        var (documents, _) = ServiceHelper.GetService<IDataService>().GetDataForSend(CancellationToken.None);
 
-			var sent = Assert.Single (documents.OfType<Accept> (), x => x.Docnum == "A-7-601");
-			Assert.Equal ("1", sent.Closed);
-			Assert.Equal ("50.45,30.52", sent.Coord);
-			var label = Assert.Single (documents.OfType<LabelRegistry> (), x => x.Id == 601);
-			Assert.Equal ("A-7-601", label.FirstChildOrDefault ().Docnum);
-			Assert.Contains (documents.OfType<ApplicationParameter> (), x => x.Name == "OpenDocs");
-		}
+        var sent = Assert.Single(documents.OfType<Accept>(), x => x.Docnum == "A-7-601");
+        Assert.Equal("1", sent.Closed);
+        Assert.Equal("50.45,30.52", sent.Coord);
+        var label = Assert.Single(documents.OfType<LabelRegistry>(), x => x.Id == 601);
+        Assert.Equal("A-7-601", label.FirstChildOrDefault().Docnum);
+        Assert.Contains(documents.OfType<ApplicationParameter>(), x => x.Name == "OpenDocs");
+    }
 
-		[Fact]
-		public async Task TtnPhotoIsScaledCaptionedAndKeepsItsExif ()
-		{
-			var original = Path.Combine (Directory.CreateTempSubdirectory ("lorlaria-photo-").FullName, "IMG1.jpg");
-			using (var bitmap = new SkiaSharp.SKBitmap (2000, 1000))
-			using (var file = File.Create (original))
-				bitmap.Encode (file, SkiaSharp.SKEncodedImageFormat.Jpeg, 90);
-			var exif = new Android.Media.ExifInterface (original);
-			exif.SetAttribute ("DateTimeOriginal", "2026:03:01 10:15:00");
-			exif.SetAttribute ("GPSLatitude", "50/1,27/1,0/1");
-			exif.SaveAttributes ();
+    [Fact]
+    public async Task TtnPhotoIsScaledCaptionedAndKeepsItsExif()
+    {
+        var original = Path.Combine(Directory.CreateTempSubdirectory("lorlaria-photo-").FullName, "IMG1.jpg");
+        using (var bitmap = new SkiaSharp.SKBitmap(2000, 1000))
+        using (var file = File.Create(original))
+            bitmap.Encode(file, SkiaSharp.SKEncodedImageFormat.Jpeg, 90);
+        var exif = new Android.Media.ExifInterface(original);
+        exif.SetAttribute("DateTimeOriginal", "2026:03:01 10:15:00");
+        exif.SetAttribute("GPSLatitude", "50/1,27/1,0/1");
+        exif.SaveAttributes();
 
-			var prepared = await new lorlaria.Android.Services.ImageService ().PreparePhotoForTTN (original, "TTN T-7-1 2026-03-01");
+        var prepared = await new lorlaria.Android.Services.ImageService().PreparePhotoForTTN(original, "TTN T-7-1 2026-03-01");
 
-			Assert.Equal (Path.Combine (Path.GetDirectoryName (original), "IMG1_.jpg"), prepared);
-			using var photo = SkiaSharp.SKBitmap.Decode (prepared);
-			Assert.Equal ((1600, 800), (photo.Width, photo.Height));
-			var kept = new Android.Media.ExifInterface (prepared);
-			Assert.Equal ("2026:03:01 10:15:00", kept.GetAttribute ("DateTimeOriginal"));
-			Assert.Equal ("50/1,27/1,0/1", kept.GetAttribute ("GPSLatitude"));
-		}
+        Assert.Equal(Path.Combine(Path.GetDirectoryName(original), "IMG1_.jpg"), prepared);
+        using var photo = SkiaSharp.SKBitmap.Decode(prepared);
+        Assert.Equal((1600, 800), (photo.Width, photo.Height));
+        var kept = new Android.Media.ExifInterface(prepared);
+        Assert.Equal("2026:03:01 10:15:00", kept.GetAttribute("DateTimeOriginal"));
+        Assert.Equal("50/1,27/1,0/1", kept.GetAttribute("GPSLatitude"));
+    }
 
-		[Fact]
-		public async Task JournalsJobClosesTheCuttingAreaJournalsOfEarlierDays ()
-		{
-			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
-			GenericRepository.Upsert (new Accept { Docnum = "A-7-900", Person_id = "5" });
-			var journal = new Journal_Accept_CuttingArea { Docnum = "J-7-9", Subdivision_id = "100", CreatedOn = DateTime.Today.AddDays (-1) };
-			journal.Content.WfJournalTable.Add (new wfJournalTable { Line_no = "1", Docnum = "A-7-900" });
-			GenericRepository.Upsert (journal);
-			var jobs = new ServiceCollection ()
-				.AddLogging ()
-				.AddTransient<ILabelRegistryService> (_ => ServiceHelper.GetService<ILabelRegistryService> ())
-				.AddTransient<IImageService, lorlaria.Android.Services.ImageService> ()
-				.AddTransient<IDocumentFinalizer, DocumentFinalizer> ();
-			Shiny.ShinyJobsServiceCollectionExtensions.AddJob (jobs, new Shiny.Jobs.JobInfo ("JournalsJob", typeof (lorlaria.Android.Jobs.JournalsJob), true, null, Shiny.Jobs.InternetAccess.Any));
+    [Fact]
+    public async Task JournalsJobClosesTheCuttingAreaJournalsOfEarlierDays()
+    {
+        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+        GenericRepository.Upsert(new Accept { Docnum = "A-7-900", Person_id = "5" });
+        var journal = new Journal_Accept_CuttingArea { Docnum = "J-7-9", Subdivision_id = "100", CreatedOn = DateTime.Today.AddDays(-1) };
+        journal.Content.WfJournalTable.Add(new wfJournalTable { Line_no = "1", Docnum = "A-7-900" });
+        GenericRepository.Upsert(journal);
+        var jobs = new ServiceCollection()
+            .AddLogging()
+            .AddTransient<ILabelRegistryService>(_ => ServiceHelper.GetService<ILabelRegistryService>())
+            .AddTransient<IImageService, lorlaria.Android.Services.ImageService>()
+            .AddTransient<IDocumentFinalizer, DocumentFinalizer>();
+        Shiny.ShinyJobsServiceCollectionExtensions.AddJob(jobs, new Shiny.Jobs.JobInfo("JournalsJob", typeof(lorlaria.Android.Jobs.JournalsJob), true, null, Shiny.Jobs.InternetAccess.Any));
 
-			var result = await jobs.BuildServiceProvider ().GetRequiredService<Shiny.Jobs.IJobManager> ().Run ("JournalsJob");
+        var result = await jobs.BuildServiceProvider().GetRequiredService<Shiny.Jobs.IJobManager>().Run("JournalsJob");
 
-			Assert.True (result.Success);
-			var closed = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea> (x => x.Docnum == "J-7-9");
-			Assert.True (closed.IsClosed);
-			Assert.Equal ("5", closed.Person_id);
-			Assert.Contains (ExchangeService.GetDocumentsForExchange (), x => x.DocNum == "J-7-9");
-		}
-	}
+        Assert.True(result.Success);
+        var closed = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == "J-7-9");
+        Assert.True(closed.IsClosed);
+        Assert.Equal("5", closed.Person_id);
+        Assert.Contains(ExchangeService.GetDocumentsForExchange(), x => x.DocNum == "J-7-9");
+    }
 }

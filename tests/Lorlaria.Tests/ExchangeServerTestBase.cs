@@ -17,46 +17,45 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+/// <summary>
+/// Tests against the exchange server (stubs/LorlariaServer), started on port 80 of a loopback
+/// address of its own, with the app's settings pointing at it and the services the exchange uses.
+/// </summary>
+public abstract class ExchangeServerTestBase : IAsyncLifetime
 {
-	/// <summary>
-	/// Tests against the exchange server (stubs/LorlariaServer), started on port 80 of a loopback
-	/// address of its own, with the app's settings pointing at it and the services the exchange uses.
-	/// </summary>
-	public abstract class ExchangeServerTestBase : IAsyncLifetime
-	{
-		protected const string Imei = "356938035643809";
+    protected const string Imei = "356938035643809";
 
-		protected readonly IServiceProvider previous = ServiceHelper.Current;
-		protected readonly string store = Directory.CreateTempSubdirectory ("lorlaria-store-").FullName;
-		WebApplication server;
+    protected readonly IServiceProvider previous = ServiceHelper.Current;
+    protected readonly string store = Directory.CreateTempSubdirectory("lorlaria-store-").FullName;
+    WebApplication server;
 
-		// An address of the loopback network of its own, so runs at the same time don't meet on port 80.
-		protected readonly string host = $"127.{Random.Shared.Next (1, 255)}.{Random.Shared.Next (0, 256)}.{Random.Shared.Next (1, 255)}";
+    // An address of the loopback network of its own, so runs at the same time don't meet on port 80.
+    protected readonly string host = $"127.{Random.Shared.Next(1, 255)}.{Random.Shared.Next(0, 256)}.{Random.Shared.Next(1, 255)}";
 
-		public virtual async Task InitializeAsync ()
-		{
-			server = LorlariaServer.ExchangeServer.Build (new [] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
-			await server.StartAsync ();
-			ServiceHelper.Initialize (new ServiceCollection ()
-				.AddSingleton (previous.GetRequiredService<IFileService> ())
-				.AddHttpClient ()
-				.AddTransient<ILorlariaProxy, LorlariaProxy> ()
-				.AddTransient<IDocumentService, DocumentService> ()
-				.AddTransient<ILabelRegistryService, LabelRegistryService> ()
-				.AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService> ()
-				.AddTransient<IDataService, DataService> ()
-				.BuildServiceProvider ());
-			GenericRepository.Upsert (new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
-		}
+    public virtual async Task InitializeAsync()
+    {
+        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+        await server.StartAsync();
+        ServiceHelper.Initialize(new ServiceCollection()
+            .AddSingleton(previous.GetRequiredService<IFileService>())
+            .AddHttpClient()
+            .AddTransient<ILorlariaProxy, LorlariaProxy>()
+            .AddTransient<IDocumentService, DocumentService>()
+            .AddTransient<ILabelRegistryService, LabelRegistryService>()
+            .AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService>()
+            .AddTransient<IDataService, DataService>()
+            .BuildServiceProvider());
+        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+    }
 
-		public virtual async Task DisposeAsync ()
-		{
-			GenericRepository.Delete<LorlariaServiceSettings> (x => x.Id == 1);
-			ServiceHelper.Initialize (previous);
-			lorlaria.Android.App.SubDivision = null;
-			await server.DisposeAsync ();
-			Directory.Delete (store, true);
-		}
-	}
+    public virtual async Task DisposeAsync()
+    {
+        GenericRepository.Delete<LorlariaServiceSettings>(x => x.Id == 1);
+        ServiceHelper.Initialize(previous);
+        lorlaria.Android.App.SubDivision = null;
+        await server.DisposeAsync();
+        Directory.Delete(store, true);
+    }
 }

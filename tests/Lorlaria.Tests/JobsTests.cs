@@ -17,69 +17,68 @@ using lorlaria.Android.Utils;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+/// <summary>
+/// The background jobs MauiProgram registers, run as the Shiny stand-in runs them, against the
+/// exchange server (stubs/LorlariaServer) on port 80 of a loopback address of their own.
+/// </summary>
+[Collection("AppDatabase")]
+public class JobsTests : ExchangeServerTestBase
 {
-	/// <summary>
-	/// The background jobs MauiProgram registers, run as the Shiny stand-in runs them, against the
-	/// exchange server (stubs/LorlariaServer) on port 80 of a loopback address of their own.
-	/// </summary>
-	[Collection ("AppDatabase")]
-	public class JobsTests : ExchangeServerTestBase
-	{
-		public override async Task InitializeAsync ()
-		{
-			await base.InitializeAsync ();
-			GenericRepository.DeleteAll<PDA> ();
-			GenericRepository.Upsert (new PDA { Id = 1, Imei = Imei, Serial = "+380501234567" });
-		}
+    public override async Task InitializeAsync()
+    {
+        await base.InitializeAsync();
+        GenericRepository.DeleteAll<PDA>();
+        GenericRepository.Upsert(new PDA { Id = 1, Imei = Imei, Serial = "+380501234567" });
+    }
 
-		public override async Task DisposeAsync ()
-		{
-			GenericRepository.DeleteAll<PDA> ();
-			lorlaria.Android.App.Imei = null;
-			await base.DisposeAsync ();
-		}
+    public override async Task DisposeAsync()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        lorlaria.Android.App.Imei = null;
+        await base.DisposeAsync();
+    }
 
-		static Task<Shiny.Jobs.JobRunResult> Run (string name, Type job, IServiceCollection services)
-		{
-			Shiny.ShinyJobsServiceCollectionExtensions.AddJob (services.AddLogging (), new Shiny.Jobs.JobInfo (name, job, true, null, Shiny.Jobs.InternetAccess.Any));
-			return services.BuildServiceProvider ().GetRequiredService<Shiny.Jobs.IJobManager> ().Run (name);
-		}
+    static Task<Shiny.Jobs.JobRunResult> Run(string name, Type job, IServiceCollection services)
+    {
+        Shiny.ShinyJobsServiceCollectionExtensions.AddJob(services.AddLogging(), new Shiny.Jobs.JobInfo(name, job, true, null, Shiny.Jobs.InternetAccess.Any));
+        return services.BuildServiceProvider().GetRequiredService<Shiny.Jobs.IJobManager>().Run(name);
+    }
 
-		[Fact]
-		public async Task SyncDataToServerJobSendsAQueuedClosedDocument ()
-		{
-			// Signed in on the device's subdivision, as the login page leaves it.
-			lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
-			GenericRepository.Upsert (new LabelRegistry { Id = 2000950, Name = "2000950" });
-			var accept = new Accept { Docnum = "A-1-950", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
-			accept.Nomenclature.WfAcceptNomenclature.Add (new WfAcceptNomenclature { Number = 2000950 });
-			GenericRepository.Upsert (accept);
-			ExchangeService.RegisterForExchange (accept);
+    [Fact]
+    public async Task SyncDataToServerJobSendsAQueuedClosedDocument()
+    {
+        // Signed in on the device's subdivision, as the login page leaves it.
+        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+        GenericRepository.Upsert(new LabelRegistry { Id = 2000950, Name = "2000950" });
+        var accept = new Accept { Docnum = "A-1-950", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
+        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000950 });
+        GenericRepository.Upsert(accept);
+        ExchangeService.RegisterForExchange(accept);
 
-			var result = await Run ("SyncDataToServerJob", typeof (SyncDataToServerJob), new ServiceCollection ());
+        var result = await Run("SyncDataToServerJob", typeof(SyncDataToServerJob), new ServiceCollection());
 
-			Assert.True (result.Success);
-			Assert.Contains (Directory.GetFiles (Path.Combine (store, Imei), "*-background-*.xml"), f => File.ReadAllText (f).Contains ("<docnum>A-1-950</docnum>"));
-		}
+        Assert.True(result.Success);
+        Assert.Contains(Directory.GetFiles(Path.Combine(store, Imei), "*-background-*.xml"), f => File.ReadAllText(f).Contains("<docnum>A-1-950</docnum>"));
+    }
 
-		[Fact]
-		public async Task SendPhotoJobUploadsAWaybillPhotoAndMarksItSent ()
-		{
-			lorlaria.Android.App.Imei = Imei;
-			var file = Path.Combine (store, "ttn-1.jpg");
-			File.WriteAllBytes (file, new byte [] { 0xFF, 0xD8, 1, 2, 3, 0xFF, 0xD9 });
-			var photos = GenericRepository.Db.GetCollection<TtnPhoto> ();
-			photos.DeleteAll ();
-			photos.Insert (new TtnPhoto (file, "TTN-77", "2026-03-01"));
-			var services = new ServiceCollection ();
-			services.AddHttpClient<ITtnPhotoHttpClient, TtnPhotoHttpClient> (client => client.BaseAddress = new Uri (TtnPhotoHttpClient.BaseUrl));
+    [Fact]
+    public async Task SendPhotoJobUploadsAWaybillPhotoAndMarksItSent()
+    {
+        lorlaria.Android.App.Imei = Imei;
+        var file = Path.Combine(store, "ttn-1.jpg");
+        File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 1, 2, 3, 0xFF, 0xD9 });
+        var photos = GenericRepository.Db.GetCollection<TtnPhoto>();
+        photos.DeleteAll();
+        photos.Insert(new TtnPhoto(file, "TTN-77", "2026-03-01"));
+        var services = new ServiceCollection();
+        services.AddHttpClient<ITtnPhotoHttpClient, TtnPhotoHttpClient>(client => client.BaseAddress = new Uri(TtnPhotoHttpClient.BaseUrl));
 
-			var result = await Run ("SendPhotoJob", typeof (SendPhotoJob), services);
+        var result = await Run("SendPhotoJob", typeof(SendPhotoJob), services);
 
-			Assert.True (result.Success);
-			Assert.Equal (File.ReadAllBytes (file), File.ReadAllBytes (Path.Combine (store, "files", "photos", Imei, "TTN-77", "ttn-1.jpg")));
-			Assert.Equal (TtnPhotoStatus.Sent, photos.FindAll ().Single ().Status);
-		}
-	}
+        Assert.True(result.Success);
+        Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(store, "files", "photos", Imei, "TTN-77", "ttn-1.jpg")));
+        Assert.Equal(TtnPhotoStatus.Sent, photos.FindAll().Single().Status);
+    }
 }

@@ -14,39 +14,39 @@ using Microsoft.Maui.Controls;
 using Xunit;
 using static Lorlaria.Tests.AppStart;
 
-namespace Lorlaria.Tests
-{
-	/// <summary>
-	/// The main menu of a signed-in user: each of its buttons opens its page.
-	/// </summary>
-	[Collection ("AppDatabase")]
-	public class MainMenuTests
-	{
-		[Fact]
-		public void EachButtonOpensItsPage ()
-		{
-			using var app = new AppStart ();
-			var nav = app.SignedIn ();
-			var menu = (MainPage) nav.RootPage;
+namespace Lorlaria.Tests;
 
-			foreach (var (text, page) in new (string, Type) [] {
-				(AppResources.Accept, typeof (SelectAcceptTypePage)),
-				(AppResources.Move, typeof (CreateNewMovePage)),
-				(AppResources.MoveOut, typeof (CreateMoveOutPage)),
-				(AppResources.Sale, typeof (SelectPartnerPage)),
-				(AppResources.Correction, typeof (CorrectionsPage)),
-				(AppResources.Arhive, typeof (ArhivePage)),
-				(AppResources.UnFinisheds, typeof (UnFinishedPage)),
-				(AppResources.ExchangeData, typeof (SyncPageRegistered)),
-				(AppResources.Setting, typeof (PrinterSettingsPage)),
-			}) {
-				Tap (All (menu).OfType<Button> ().Single (b => b.Text == text));
-				Assert.True (WaitFor (() => nav.CurrentPage?.GetType () == page), $"{text} opens {nav.CurrentPage?.GetType ().Name}");
-				// a page that loads its list on appearing (the buyers) finishes before the database goes
-				WaitFor (() => !nav.CurrentPage.IsBusy);
-				nav.PopToRootAsync (false).Wait ();
-			}
-			Assert.Empty (app.Alerts);
-		}
-	}
+/// <summary>
+/// The main menu of a signed-in user: each of its buttons opens its page.
+/// </summary>
+[Collection("AppDatabase")]
+public class MainMenuTests
+{
+    [Fact]
+    public void EachButtonOpensItsPage()
+    {
+        using var app = new AppStart();
+        var nav = app.SignedIn();
+        var menu = (MainPage)nav.RootPage;
+
+        foreach (var (text, page) in new (string, Type)[] {
+            (AppResources.Accept, typeof (SelectAcceptTypePage)),
+            (AppResources.Move, typeof (CreateNewMovePage)),
+            (AppResources.MoveOut, typeof (CreateMoveOutPage)),
+            (AppResources.Sale, typeof (SelectPartnerPage)),
+            (AppResources.Correction, typeof (CorrectionsPage)),
+            (AppResources.Arhive, typeof (ArhivePage)),
+            (AppResources.UnFinisheds, typeof (UnFinishedPage)),
+            (AppResources.ExchangeData, typeof (SyncPageRegistered)),
+            (AppResources.Setting, typeof (PrinterSettingsPage)),
+        })
+        {
+            Tap(All(menu).OfType<Button>().Single(b => b.Text == text));
+            Assert.True(WaitFor(() => nav.CurrentPage?.GetType() == page), $"{text} opens {nav.CurrentPage?.GetType().Name}");
+            // a page that loads its list on appearing (the buyers) finishes before the database goes
+            WaitFor(() => !nav.CurrentPage.IsBusy);
+            nav.PopToRootAsync(false).Wait();
+        }
+        Assert.Empty(app.Alerts);
+    }
 }

@@ -14,67 +14,67 @@ using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Platform;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+[Collection("AppDatabase")]
+public sealed class PrinterSettingsPageTests : IDisposable
 {
-	[Collection ("AppDatabase")]
-	public sealed class PrinterSettingsPageTests : IDisposable
-	{
-		readonly OperationsScope scope = new ();
-		readonly List<string> alerts = new ();
+    readonly OperationsScope scope = new();
+    readonly List<string> alerts = new();
 
-		public void Dispose () => scope.Dispose ();
+    public void Dispose() => scope.Dispose();
 
-		static T Shown<T> (Page page) => ((IVisualTreeElement) page).GetVisualTreeDescendants ().OfType<T> ().First ();
+    static T Shown<T>(Page page) => ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<T>().First();
 
-		/// <summary>
-		/// The settings page on the phone's screen, whose alerts are kept; the model and address are entered and saved.
-		/// </summary>
-		void Save (string model, string address)
-		{
-			var page = new PrinterSettingsPage ();
-			var app = new Application ();
-			var context = new MauiContext (new Screen (alerts));
-			app.MainPage = new NavigationPage (page);
-			var window = (Window) ((IApplication) app).CreateWindow (new ActivationState (context));
-			var handler = new ActivityWindowHandler (new global::Android.App.Activity ());
-			handler.SetMauiContext (context);
-			window.Handler = handler;
+    /// <summary>
+    /// The settings page on the phone's screen, whose alerts are kept; the model and address are entered and saved.
+    /// </summary>
+    void Save(string model, string address)
+    {
+        var page = new PrinterSettingsPage();
+        var app = new Application();
+        var context = new MauiContext(new Screen(alerts));
+        app.MainPage = new NavigationPage(page);
+        var window = (Window)((IApplication)app).CreateWindow(new ActivationState(context));
+        var handler = new ActivityWindowHandler(new global::Android.App.Activity());
+        handler.SetMauiContext(context);
+        window.Handler = handler;
 
-			Shown<Picker> (page).SelectedItem = model;
-			Shown<MacAddressEntry> (page).Text = address;
-			((IButtonController) Shown<Button> (page)).SendClicked ();
-		}
+        Shown<Picker>(page).SelectedItem = model;
+        Shown<MacAddressEntry>(page).Text = address;
+        ((IButtonController)Shown<Button>(page)).SendClicked();
+    }
 
-		sealed class Screen (List<string> alerts) : IServiceProvider, IKeyedServiceProvider
-		{
-			public object GetService (Type serviceType) => ServiceHelper.Current.GetService (serviceType);
+    sealed class Screen(List<string> alerts) : IServiceProvider, IKeyedServiceProvider
+    {
+        public object GetService(Type serviceType) => ServiceHelper.Current.GetService(serviceType);
 
-			public object GetKeyedService (Type serviceType, object serviceKey) => serviceKey switch {
-				"Microsoft.Maui.Controls.DisplayAlert" => new Func<Page, AlertArguments, Task<bool>> ((p, a) => { alerts.Add (a.Message); return Task.FromResult (true); }),
-				_ => null,
-			};
+        public object GetKeyedService(Type serviceType, object serviceKey) => serviceKey switch
+        {
+            "Microsoft.Maui.Controls.DisplayAlert" => new Func<Page, AlertArguments, Task<bool>>((p, a) => { alerts.Add(a.Message); return Task.FromResult(true); }),
+            _ => null,
+        };
 
-			public object GetRequiredKeyedService (Type serviceType, object serviceKey) => GetKeyedService (serviceType, serviceKey);
-		}
+        public object GetRequiredKeyedService(Type serviceType, object serviceKey) => GetKeyedService(serviceType, serviceKey);
+    }
 
-		[Fact]
-		public void TheChosenPrinterIsKeptForPrinting ()
-		{
-			Save (PrinterData.ChinaTestFast, "001A00000901");
+    [Fact]
+    public void TheChosenPrinterIsKeptForPrinting()
+    {
+        Save(PrinterData.ChinaTestFast, "001A00000901");
 
-			var settings = new PrinterInfoProvider ().GetSettings ();
-			Assert.True (settings.IsValid);
-			Assert.Equal ((PrinterData.ChinaTestFast, "00:1A:00:00:09:01"), (settings.Type, settings.Address));
-			Assert.Equal (new [] { AppResources.InformationSaved }, alerts);
-		}
+        var settings = new PrinterInfoProvider().GetSettings();
+        Assert.True(settings.IsValid);
+        Assert.Equal((PrinterData.ChinaTestFast, "00:1A:00:00:09:01"), (settings.Type, settings.Address));
+        Assert.Equal(new[] { AppResources.InformationSaved }, alerts);
+    }
 
-		[Fact]
-		public void AnIncompleteAddressIsRefusedWithItsMessage ()
-		{
-			Save (PrinterData.ChinaTestFast, "00:1A:00:00:09");
+    [Fact]
+    public void AnIncompleteAddressIsRefusedWithItsMessage()
+    {
+        Save(PrinterData.ChinaTestFast, "00:1A:00:00:09");
 
-			Assert.False (new PrinterInfoProvider ().GetSettings ().IsValid);
-			Assert.Equal (new [] { AppResources.FormatAdress }, alerts);
-		}
-	}
+        Assert.False(new PrinterInfoProvider().GetSettings().IsValid);
+        Assert.Equal(new[] { AppResources.FormatAdress }, alerts);
+    }
 }

@@ -14,109 +14,118 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using Xunit;
 
-namespace Lorlaria.Tests
+namespace Lorlaria.Tests;
+
+[Collection("AppDatabase")]
+public sealed class SaleTests : IDisposable
 {
-	[Collection ("AppDatabase")]
-	public sealed class SaleTests : IDisposable
-	{
-		readonly OperationsScope scope = new ();
-		readonly INavigation navigation = new NavigationPage (new ContentPage ()).Navigation;
+    readonly OperationsScope scope = new();
+    readonly INavigation navigation = new NavigationPage(new ContentPage()).Navigation;
 
-		public SaleTests ()
-		{
-			// A buyer with a contract valid today: one subject of 10 m3 (5 m3 more outside its
-			// lines) with a line of stacks and a line of batch logs of one diameter group.
-			GenericRepository.Upsert (new Partner { Id = "P1", Name = "Buyer", FullName = "Buyer Ltd", Okpo = "12345678" });
-			GenericRepository.Upsert (new Contract {
-				Id = "C1", Name = "17/2026", OwnerId = "P1", TypeId = "1", CurrencyId = "UAH",
-				DateFrom = DateTime.Today.AddDays (-1).ToString ("yyyy-MM-dd HH:mm:ss"), DateTo = DateTime.Today.AddDays (1).ToString ("yyyy-MM-dd HH:mm:ss"),
-				ContractTotalVolume = 10,
-				AnexTotals = new () { new AnexTotal { Docnum = "S1", Volume = 10, ExtraVolume = 5 } },
-				Production = new () {
-					new ContractProduction { Docnum = "S1", Production_id = "5", Breed_id = 11, Sort_id = "9", Diameter_group_id = "-1", Volume = 10, Price = 100 },
-					new ContractProduction { Docnum = "S1", Production_id = "6", Breed_id = 11, Sort_id = "9", Diameter_group_id = "20", Volume = 10, Price = 100 },
-				},
-			});
-		}
+    public SaleTests()
+    {
+        // A buyer with a contract valid today: one subject of 10 m3 (5 m3 more outside its
+        // lines) with a line of stacks and a line of batch logs of one diameter group.
+        GenericRepository.Upsert(new Partner { Id = "P1", Name = "Buyer", FullName = "Buyer Ltd", Okpo = "12345678" });
+        GenericRepository.Upsert(new Contract
+        {
+            Id = "C1",
+            Name = "17/2026",
+            OwnerId = "P1",
+            TypeId = "1",
+            CurrencyId = "UAH",
+            DateFrom = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss"),
+            DateTo = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd HH:mm:ss"),
+            ContractTotalVolume = 10,
+            AnexTotals = new() { new AnexTotal { Docnum = "S1", Volume = 10, ExtraVolume = 5 } },
+            Production = new() {
+                new ContractProduction { Docnum = "S1", Production_id = "5", Breed_id = 11, Sort_id = "9", Diameter_group_id = "-1", Volume = 10, Price = 100 },
+                new ContractProduction { Docnum = "S1", Production_id = "6", Breed_id = 11, Sort_id = "9", Diameter_group_id = "20", Volume = 10, Price = 100 },
+            },
+        });
+    }
 
-		public void Dispose () => scope.Dispose ();
+    public void Dispose() => scope.Dispose();
 
-		Sale NewSale () => new () { Store_id = "1001", Partner_id = "P1", Contract_id = "C1", IsStrictContract = true };
+    Sale NewSale() => new() { Store_id = "1001", Partner_id = "P1", Contract_id = "C1", IsStrictContract = true };
 
-		void TypeLabels (params long[] numbers)
-		{
-			var views = ((IVisualTreeElement) navigation.NavigationStack.Last ()).GetVisualTreeDescendants ();
-			var entry = views.OfType<Entry> ().First ();
-			var download = views.OfType<Button> ().First (x => x.Text == AppResources.Download);
-			foreach (var number in numbers) {
-				entry.Text = number.ToString ();
-				((IButtonController) download).SendClicked ();
-			}
-		}
+    void TypeLabels(params long[] numbers)
+    {
+        var views = ((IVisualTreeElement)navigation.NavigationStack.Last()).GetVisualTreeDescendants();
+        var entry = views.OfType<Entry>().First();
+        var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
+        foreach (var number in numbers)
+        {
+            entry.Text = number.ToString();
+            ((IButtonController)download).SendClicked();
+        }
+    }
 
-		[Fact]
-		public void LabelsAreSoldUnderTheContractSubject ()
-		{
-			scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (502, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
-			var sale = NewSale ();
+    [Fact]
+    public void LabelsAreSoldUnderTheContractSubject()
+    {
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(502, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
+        var sale = NewSale();
 
-			new ContractViewModel (sale) { Navigation = navigation }.ForwardCommand.Execute (null);
-			TypeLabels (501, 502);
+        new ContractViewModel(sale) { Navigation = navigation }.ForwardCommand.Execute(null);
+        TypeLabels(501, 502);
 
-			var stored = GenericRepository.Find<Sale> ().Single ();
-			Assert.Equal ("S1", stored.ContractSubjectNum);
-			Assert.Equal (new long[] { 501, 502 }, stored.Nomenclature.WfSaleNomenclature.Select (x => x.Number));
-			Assert.Equal (ProductionStatus.Sale, OperationsScope.Stored (502).GetLastNotRemovedChild ().Status_id);
-		}
+        var stored = GenericRepository.Find<Sale>().Single();
+        Assert.Equal("S1", stored.ContractSubjectNum);
+        Assert.Equal(new long[] { 501, 502 }, stored.Nomenclature.WfSaleNomenclature.Select(x => x.Number));
+        Assert.Equal(ProductionStatus.Sale, OperationsScope.Stored(502).GetLastNotRemovedChild().Status_id);
+    }
 
-		[Fact]
-		public void APartPastTheContractsRemainingVolumeIsRefused ()
-		{
-			var stack = scope.Label (501, OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
-			scope.Label (503);
-			var sale = NewSale ();
-			sale.ContractSubjectNum = "S1";
-			sale.Docnum = "S-7-1";
-			var page = new SelectLabelsPage (sale);
-			// Sold before: 8 of the subject's 10 m3.
-			page._contractProductionService.CanSale (new LabelModel (OperationsScope.Stack ("S-7-0", OperationTypeEnum.wfSale, 8m), 400));
-			var split = new SplitWtabelViewModel (stack, sale, page) { Navigation = navigation };
+    [Fact]
+    public void APartPastTheContractsRemainingVolumeIsRefused()
+    {
+        var stack = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(503);
+        var sale = NewSale();
+        sale.ContractSubjectNum = "S1";
+        sale.Docnum = "S-7-1";
+        var page = new SelectLabelsPage(sale);
+        // Sold before: 8 of the subject's 10 m3.
+        page._contractProductionService.CanSale(new LabelModel(OperationsScope.Stack("S-7-0", OperationTypeEnum.wfSale, 8m), 400));
+        var split = new SplitWtabelViewModel(stack, sale, page) { Navigation = navigation };
 
-			split.NewLabelNumber = "503";
-			split.NewHeight = "1";
-			split.NewLenght = "3";
-			split.SaveCommand.Execute (null);
+        split.NewLabelNumber = "503";
+        split.NewHeight = "1";
+        split.NewLenght = "3";
+        split.SaveCommand.Execute(null);
 
-			Assert.Equal ("Увага! Бирка № не відповідає умовам предмету договору!", scope.Messages.Single ());
-			Assert.Null (OperationsScope.Stored (503).GetLastNotRemovedChild ());
-		}
+        Assert.Equal("Увага! Бирка № не відповідає умовам предмету договору!", scope.Messages.Single());
+        Assert.Null(OperationsScope.Stored(503).GetLastNotRemovedChild());
+    }
 
-		[Fact]
-		public void ABatchIsSoldAtThePricesOfItsDiameters ()
-		{
-			var batch = OperationsScope.Stack ("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
-			batch.Production_id = "6";
-			batch.Width = 0;
-			batch.Length = 4;
-			batch.Batch = new Batch { BatchItems = new () {
-				new BatchItem { DiameterGroupId = "20", Diameter = 20, Length = 4, Quantity = 10, Volume = 0.25m },
-				new BatchItem { DiameterGroupId = "24", Diameter = 24, Length = 4, Quantity = 4, Volume = 0.5m },
-			} };
-			scope.Label (601, batch);
-			var sale = NewSale ();
-			new ContractViewModel (sale) { Navigation = navigation }.ForwardCommand.Execute (null);
+    [Fact]
+    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    {
+        var batch = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
+        batch.Production_id = "6";
+        batch.Width = 0;
+        batch.Length = 4;
+        batch.Batch = new Batch
+        {
+            BatchItems = new() {
+            new BatchItem { DiameterGroupId = "20", Diameter = 20, Length = 4, Quantity = 10, Volume = 0.25m },
+            new BatchItem { DiameterGroupId = "24", Diameter = 24, Length = 4, Quantity = 4, Volume = 0.5m },
+        }
+        };
+        scope.Label(601, batch);
+        var sale = NewSale();
+        new ContractViewModel(sale) { Navigation = navigation }.ForwardCommand.Execute(null);
 
-			TypeLabels (601);
-			var prices = (SaleBatchViewModel) navigation.NavigationStack.Last ().BindingContext;
-			SpinWait.SpinUntil (() => prices.ListOfDiameters?.Count == 2, 5000);
-			prices.ListOfDiameters.Single (x => x.DiameterLabel == 24).Price = "200";
-			prices.ForwardCommand.Execute (null);
+        TypeLabels(601);
+        var prices = (SaleBatchViewModel)navigation.NavigationStack.Last().BindingContext;
+        SpinWait.SpinUntil(() => prices.ListOfDiameters?.Count == 2, 5000);
+        prices.ListOfDiameters.Single(x => x.DiameterLabel == 24).Price = "200";
+        prices.ForwardCommand.Execute(null);
 
-			var stored = GenericRepository.Find<Sale> ().Single ();
-			Assert.True (stored.IsBatch);
-			Assert.Equal (650m, decimal.Parse (stored.Nomenclature.WfSaleNomenclature.Single ().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
-			Assert.Equal (new[] { 100m, 200m }, OperationsScope.Stored (601).GetLastNotRemovedChild ().Batch.BatchItems.Select (x => x.Price));
-		}
-	}
+        var stored = GenericRepository.Find<Sale>().Single();
+        Assert.True(stored.IsBatch);
+        Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
+        Assert.Equal(new[] { 100m, 200m }, OperationsScope.Stored(601).GetLastNotRemovedChild().Batch.BatchItems.Select(x => x.Price));
+    }
 }
