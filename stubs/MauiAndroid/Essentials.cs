@@ -1,6 +1,7 @@
 // Stand-in for MAUI Essentials' Android implementations (device info, app info, preferences), which the
 // net10.0 build of Microsoft.Maui.Essentials lacks; MauiApplication installs them before the app is built.
-// Preferences are kept in a JSON file per shared name, as Android keeps shared preferences in files.
+// Preferences are kept in a JSON file per shared name, as Android keeps shared preferences in files
+// of the app's own data folder (made here when the machine has none, as Android gives every app one).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -64,7 +65,7 @@ namespace Microsoft.Maui
 
 			public SharedPreferences (string packageName)
 			{
-				directory = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), packageName, "shared_prefs");
+				directory = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), packageName, "shared_prefs");
 			}
 
 			string FileOf (string sharedName) => Path.Combine (directory, (string.IsNullOrEmpty (sharedName) ? "default" : sharedName) + ".json");
