@@ -36,7 +36,7 @@ namespace AndroidHost
 		}
 
 		public static string Help => string.Join (Environment.NewLine,
-			"commands (N is a number on the screen, or a text it shows; for type and pick, a text with spaces goes in quotes):",
+			"commands (N is a number on the screen, or a text it shows; a text with spaces goes in quotes):",
 			"  tap N              tap a button, menu, tab, check box, switch, radio button or tappable view",
 			"  type N TEXT        type TEXT into an entry, editor or search bar (then done); a date or time into its picker",
 			"  pick N CHOICE      choose in a picker by its number or text",
@@ -167,7 +167,7 @@ namespace AndroidHost
 				return;
 			case "answer":
 			case "cancel":
-				Answer (verb == "cancel" ? null : rest);
+				Answer (verb == "cancel" ? null : Unquote (rest));
 				return;
 			}
 			if (Dialogs.Open.Count > 0) {
@@ -175,11 +175,11 @@ namespace AndroidHost
 				return;
 			}
 			// tap and select take the whole rest as the target; type and pick a number, a word or a "quoted text", then the value
-			string key = rest, value = "";
+			string key = Unquote (rest), value = "";
 			if (verb == "type" || verb == "pick") {
 				var end = rest.StartsWith ('"') ? rest.IndexOf ('"', 1) : rest.IndexOf (' ');
 				key = end < 0 ? rest.Trim ('"') : rest.Substring (0, end).Trim ('"');
-				value = end < 0 ? "" : rest.Substring (end + 1).Trim ();
+				value = end < 0 ? "" : Unquote (rest.Substring (end + 1).Trim ());
 			}
 			var target = key.Length > 0 ? Find (key) : null;
 			if (target == null) {
@@ -213,6 +213,9 @@ namespace AndroidHost
 				return n >= 1 && n <= screen.Targets.Count ? screen.Targets [n - 1] : null;
 			return screen.Targets.FirstOrDefault (t => screen.Labels [t].Contains (key, StringComparison.CurrentCultureIgnoreCase));
 		}
+
+		/// <summary>A text given in quotes, without them.</summary>
+		static string Unquote (string text) => text.Length >= 2 && text [0] == '"' && text [^1] == '"' ? text [1..^1] : text;
 
 		/// <summary>The OS's job scheduler: runs a registered job off the main thread and reports how it ended.</summary>
 		void Job (string name)
