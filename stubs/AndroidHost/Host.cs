@@ -5,6 +5,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
@@ -205,13 +206,16 @@ namespace AndroidHost
 			}
 		}
 
-		/// <summary>A target of the screen last rendered, by number or by (the start of) its text.</summary>
+		/// <summary>A target of the screen last rendered, by number or by its text: one whose text is the key wins over one that contains it.</summary>
 		object Find (string key)
 		{
 			screen.Render (activity.Window);
 			if (int.TryParse (key, NumberStyles.None, CultureInfo.InvariantCulture, out var n))
 				return n >= 1 && n <= screen.Targets.Count ? screen.Targets [n - 1] : null;
-			return screen.Targets.FirstOrDefault (t => screen.Labels [t].Contains (key, StringComparison.CurrentCultureIgnoreCase));
+			// a target's texts: its line without the kind in front and the marks behind, split where the line joins texts
+			return screen.Targets.FirstOrDefault (t => Regex.Replace (screen.Labels [t], @"^\([^)]*\) |( \*| \(disabled\)| \(read only\))+$", "")
+					.Split (new [] { " | ", ": " }, StringSplitOptions.None).Any (x => string.Equals (x.Trim ('"'), key, StringComparison.CurrentCultureIgnoreCase)))
+				?? screen.Targets.FirstOrDefault (t => screen.Labels [t].Contains (key, StringComparison.CurrentCultureIgnoreCase));
 		}
 
 		/// <summary>A text given in quotes, without them.</summary>
