@@ -129,5 +129,27 @@ namespace AndroidHost
 			}
 			Console.WriteLine ("(not a list item)");
 		}
+
+		/// <summary>A long press on a list row: Android shows the row's context actions, and the one chosen is activated.</summary>
+		public static void Hold (object target, string choice)
+		{
+			var actions = (target as ListEntry)?.Cell?.ContextActions;
+			if (actions == null || actions.Count == 0) {
+				Console.WriteLine ("(no context actions)");
+				return;
+			}
+			var action = int.TryParse (choice, out var n) && n >= 1 && n <= actions.Count ? actions [n - 1]
+				: actions.FirstOrDefault (a => string.Equals (a.Text, choice, StringComparison.CurrentCultureIgnoreCase))
+					?? actions.FirstOrDefault (a => a.Text != null && a.Text.Contains (choice, StringComparison.CurrentCultureIgnoreCase));
+			if (action == null || choice.Length == 0) {
+				Console.WriteLine ($"(the row has no action \"{choice}\")");
+				return;
+			}
+			if (!action.IsEnabled) {
+				Console.WriteLine ("(disabled)");
+				return;
+			}
+			((IMenuItemController) action).Activate ();
+		}
 	}
 }

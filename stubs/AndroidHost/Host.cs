@@ -42,6 +42,7 @@ namespace AndroidHost
 			"  type N TEXT        type TEXT into an entry, editor or search bar (then done); a date or time into its picker",
 			"  pick N CHOICE      choose in a picker by its number or text",
 			"  select N           select a list item (CollectionView, ListView)",
+			"  hold N ACTION      long-press list item N and choose one of its context actions, by number or text",
 			"  scan CODE          scan a barcode (the scanner's broadcast)",
 			"  job [NAME]         list the background jobs, or run one now as the OS's scheduler would",
 			"  pair ADDRESS       pair the Bluetooth printer at ADDRESS with the phone (system settings)",
@@ -127,7 +128,7 @@ namespace AndroidHost
 				Console.WriteLine ("no window");
 				return;
 			}
-			if (verb is "tap" or "type" or "pick" or "select" or "back" or "answer" or "cancel")
+			if (verb is "tap" or "type" or "pick" or "select" or "hold" or "back" or "answer" or "cancel")
 				activity.OnUserInteraction ();
 			switch (verb) {
 			case "quit":
@@ -175,9 +176,9 @@ namespace AndroidHost
 				Console.WriteLine ("an open dialog is waiting for an answer");
 				return;
 			}
-			// tap and select take the whole rest as the target; type and pick a number, a word or a "quoted text", then the value
+			// tap and select take the whole rest as the target; type, pick and hold a number, a word or a "quoted text", then the value
 			string key = Unquote (rest), value = "";
-			if (verb == "type" || verb == "pick") {
+			if (verb == "type" || verb == "pick" || verb == "hold") {
 				var end = rest.StartsWith ('"') ? rest.IndexOf ('"', 1) : rest.IndexOf (' ');
 				key = end < 0 ? rest.Trim ('"') : rest.Substring (0, end).Trim ('"');
 				value = end < 0 ? "" : Unquote (rest.Substring (end + 1).Trim ());
@@ -199,6 +200,9 @@ namespace AndroidHost
 				break;
 			case "select":
 				Controls.Select (target);
+				break;
+			case "hold":
+				Controls.Hold (target, value);
 				break;
 			default:
 				Console.WriteLine ($"unknown command \"{verb}\" (help lists the commands)");

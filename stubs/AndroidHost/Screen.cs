@@ -255,6 +255,8 @@ namespace AndroidHost
 		{
 			var selected = Equals (listView.SelectedItem, cell.BindingContext) && cell.BindingContext != null ? " *" : "";
 			Line (depth, new ListEntry { List = listView, Item = cell.BindingContext, Group = group, Index = index, Cell = cell }, $"(item) {CellText (cell)}{selected}");
+			if (cell.HasContextActions)
+				Line (depth + 2, null, "(hold) " + string.Join (" | ", cell.ContextActions.Select ((a, i) => $"{i + 1}. {a.Text}{(a.IsEnabled ? "" : " (disabled)")}")));
 			if (cell is ViewCell vc && vc.View != null)
 				WalkChildren (vc.View, depth + 1, true);
 		}
