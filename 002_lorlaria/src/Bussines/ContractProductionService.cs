@@ -1,6 +1,5 @@
 using System.Linq;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;

@@ -6,7 +6,6 @@ using System.Linq;
 using lorlaria.Android.Domain.Models;
 using System.Threading;
 using lorlaria.Android.Printing;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;

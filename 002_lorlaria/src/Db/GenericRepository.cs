@@ -4,7 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Utils;
 using LiteDB;
 using lorlaria.Android.Service;

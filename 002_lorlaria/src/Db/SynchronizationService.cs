@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;

@@ -5,7 +5,6 @@ using System.Linq;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Domain.Models;
-using lorlaria.Android.Server.Models;
 
 namespace lorlaria.Android.Preview
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using lorlaria.Android.Server.Models;
 using Microsoft.Maui.Controls;
 using lorlaria.Android.Db;
-using lorlaria.Android.Server.Models;
 
 namespace lorlaria.Android.Service
 {

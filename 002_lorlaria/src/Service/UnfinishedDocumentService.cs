@@ -5,7 +5,6 @@ using lorlaria.Android.Server.Models;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages.ViewModel;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Utils;
 

@@ -7,7 +7,6 @@ using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Service;

@@ -12,7 +12,6 @@ using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Pages.GeneralPages;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Input;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Interfaces;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Service;
 using Microsoft.Maui.Controls;

@@ -6,7 +6,6 @@ using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Pages.GeneralPages;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.ViewModel;
 using Microsoft.Maui.Controls;
 

@@ -4,7 +4,6 @@ using lorlaria.Android.Pages.Operations.SalePages.Models;
 using System.Windows.Input;
 using lorlaria.Android.Db;
 using lorlaria.Android.Server.Models;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.ViewModel;
 using Microsoft.Maui.Controls;
 

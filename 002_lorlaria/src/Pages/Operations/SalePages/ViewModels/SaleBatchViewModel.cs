@@ -12,7 +12,6 @@ using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Pages;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.ViewModel;
-using lorlaria.Android.Server.Models;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Service;
