@@ -17,7 +17,6 @@ namespace PrinterSdk
 
 		sealed class Document
 		{
-			public int DefaultFontIndex;
 			public readonly MemoryStream Data = new MemoryStream ();
 		}
 
@@ -26,7 +25,7 @@ namespace PrinterSdk
 		{
 			JniHost.SetSuperclass (JniClass, "honeywell/printer/Document");
 			JniHost.Register (JniClass, "<init>", "(I)V", (self, args) => {
-				JniHost.Get (self).Value = new Document { DefaultFontIndex = (int) args [0] };
+				JniHost.Get (self).Value = new Document ();
 				return null;
 			});
 			JniHost.Register (JniClass, "writeImage", "(Landroid/graphics/Bitmap;I)V", (self, args) => {
