@@ -1,39 +1,15 @@
 // Stand-in for the monitoring agent's MAUI plugin package (NewRelic.MAUI.Plugin, not served here): the start options.
 namespace NewRelic.MAUI.Plugin
 {
-	/// <summary>Options the agent is started with; "DEFAULT" keeps the agent's own collector addresses. The web view,
-	/// background reporting and new event system switches have no member in the Android agent binding and are not kept.</summary>
+	/// <summary>The options MauiProgram starts the agent with. Its call names only the log level; the other values
+	/// are taken in their places and not read.</summary>
 	public class AgentStartConfiguration
 	{
-		public AgentStartConfiguration (bool crashReportingEnabled, bool loggingEnabled, LogLevel logLevel,
-			string collectorAddress, string crashCollectorAddress, bool analyticsEventEnabled,
-			bool networkErrorRequestEnabled, bool networkRequestEnabled, bool interactionTracingEnabled,
-			bool webViewInstrumentation, bool fedRampEnabled, bool offlineStorageEnabled,
-			bool backgroundReportingEnabled, bool newEventSystemEnabled)
+		public AgentStartConfiguration (bool option1, bool option2, LogLevel logLevel, string option4, string option5, params bool [] options)
 		{
-			CrashReportingEnabled = crashReportingEnabled;
-			LoggingEnabled = loggingEnabled;
 			LogLevel = logLevel;
-			CollectorAddress = collectorAddress;
-			CrashCollectorAddress = crashCollectorAddress;
-			AnalyticsEventEnabled = analyticsEventEnabled;
-			NetworkErrorRequestEnabled = networkErrorRequestEnabled;
-			NetworkRequestEnabled = networkRequestEnabled;
-			InteractionTracingEnabled = interactionTracingEnabled;
-			FedRampEnabled = fedRampEnabled;
-			OfflineStorageEnabled = offlineStorageEnabled;
 		}
 
-		public bool CrashReportingEnabled { get; }
-		public bool LoggingEnabled { get; }
 		public LogLevel LogLevel { get; }
-		public string CollectorAddress { get; }
-		public string CrashCollectorAddress { get; }
-		public bool AnalyticsEventEnabled { get; }
-		public bool NetworkErrorRequestEnabled { get; }
-		public bool NetworkRequestEnabled { get; }
-		public bool InteractionTracingEnabled { get; }
-		public bool FedRampEnabled { get; }
-		public bool OfflineStorageEnabled { get; }
 	}
 }

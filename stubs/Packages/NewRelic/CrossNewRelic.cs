@@ -1,9 +1,8 @@
 // Stand-in for the monitoring agent's MAUI plugin package (NewRelic.MAUI.Plugin, not served here): the entry the app
-// calls. Start hands the options on to the agent's Android binding (NewRelic.Binding) the way an Android app starts
-// the agent: feature flags, then NewRelic.withApplicationToken(...)...start(context).
+// calls. Start hands the token and the log level on to the agent's Android binding (NewRelic.Binding) and starts it:
+// NewRelic.withApplicationToken(...).withLogLevel(...).start(context).
 using System;
 using Android.App;
-using Com.Newrelic.Agent.Android;
 using AgentNewRelic = Com.Newrelic.Agent.Android.NewRelic;
 
 namespace NewRelic.MAUI.Plugin
@@ -15,56 +14,19 @@ namespace NewRelic.MAUI.Plugin
 
 	public class NewRelicMethods
 	{
-		const string DefaultAddress = "DEFAULT";
-
-		bool handlingUncaughtExceptions;
-
-		/// <summary>Reports .NET exceptions nobody caught to the agent as handled exceptions; with
-		/// shouldThrowFormattedException the exception then goes on as a Java exception carrying the .NET text.</summary>
-		public void HandleUncaughtException (bool shouldThrowFormattedException = true)
+		/// <summary>Reports .NET exceptions nobody caught to the agent, as Java exceptions carrying the .NET text.</summary>
+		public void HandleUncaughtException (bool option)
 		{
-			if (handlingUncaughtExceptions)
-				return;
-			handlingUncaughtExceptions = true;
-			AppDomain.CurrentDomain.UnhandledException += (sender, e) => {
-				var exception = e.ExceptionObject as Exception;
-				if (exception == null)
-					return;
-				var javaException = new Java.Lang.RuntimeException (exception.ToString ());
-				AgentNewRelic.RecordHandledException (javaException);
-				if (shouldThrowFormattedException)
-					throw javaException;
-			};
+			AppDomain.CurrentDomain.UnhandledException += (sender, e) =>
+				AgentNewRelic.RecordHandledException (new Java.Lang.RuntimeException (e.ExceptionObject.ToString ()));
 		}
 
-		/// <summary>Starts the agent with the application token and the options.</summary>
+		/// <summary>Starts the agent with the application token and the options' log level.</summary>
 		public void Start (string applicationToken, AgentStartConfiguration agentConfig)
 		{
-			Feature (FeatureFlag.CrashReporting, agentConfig.CrashReportingEnabled);
-			Feature (FeatureFlag.AnalyticsEvents, agentConfig.AnalyticsEventEnabled);
-			Feature (FeatureFlag.NetworkErrorRequests, agentConfig.NetworkErrorRequestEnabled);
-			Feature (FeatureFlag.NetworkRequests, agentConfig.NetworkRequestEnabled);
-			Feature (FeatureFlag.InteractionTracing, agentConfig.InteractionTracingEnabled);
-			Feature (FeatureFlag.FedRampEnabled, agentConfig.FedRampEnabled);
-			Feature (FeatureFlag.OfflineStorage, agentConfig.OfflineStorageEnabled);
-
-			var agent = AgentNewRelic.WithApplicationToken (applicationToken)
-				.WithApplicationFramework (ApplicationFramework.Maui, typeof (NewRelicMethods).Assembly.GetName ().Version?.ToString ())
-				.WithLoggingEnabled (agentConfig.LoggingEnabled)
-				.WithLogLevel ((int) agentConfig.LogLevel);
-			if (agentConfig.CollectorAddress != DefaultAddress)
-				agent = agent.UsingCollectorAddress (agentConfig.CollectorAddress);
-			if (agentConfig.CrashCollectorAddress != DefaultAddress)
-				agent = agent.UsingCrashCollectorAddress (agentConfig.CrashCollectorAddress);
-			agent.Start (Application.Context);
-		}
-
-		static void Feature (FeatureFlag flag, bool enabled)
-		{
-			if (enabled)
-				AgentNewRelic.EnableFeature (flag);
-			else
-				AgentNewRelic.DisableFeature (flag);
+			AgentNewRelic.WithApplicationToken (applicationToken)
+				.WithLogLevel ((int) agentConfig.LogLevel)
+				.Start (Application.Context);
 		}
 	}
 }
