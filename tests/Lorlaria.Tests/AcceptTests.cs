@@ -167,28 +167,6 @@ public sealed class AcceptTests : IDisposable
     }
 
     [Fact]
-    public void LabelsTypedIntoAnAcceptAreSavedWithTheirStack()
-    {
-        scope.Label(501);
-        scope.Label(502);
-        var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001", Pda_id = 7 };
-        var form = StackForm(accept);
-
-        form.LabelNumber = "501";
-        form.SaveCommand.Execute(null);
-        form.LabelNumber = "502";
-        form.Height = "2";
-        form.Length = "3";
-        form.SaveCommand.Execute(null);
-
-        var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept>(x => x.Docnum == accept.Docnum);
-        Assert.Equal(new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
-        var child = OperationsScope.Stored(502).GetLastNotRemovedChild();
-        Assert.Equal((accept.Docnum, AccountingTypeEnum.Штабель, 4.2m), (child.Docnum, child.AccountingTypeEnum, child.Volume));
-        Assert.Equal("2", form.CountLabels);
-    }
-
-    [Fact]
     public void AnEmptyTakenOrForeignLabelNumberIsRefused()
     {
         scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
@@ -233,7 +211,7 @@ public sealed class AcceptTests : IDisposable
     }
 
     [Fact]
-    public void AViolatorAcceptSavesTheLabelsTypedIntoItsPage()
+    public void AViolatorAcceptSavesTheLabelsTypedIntoItsPageWithTheirStack()
     {
         scope.Label(501);
         scope.Label(502);
@@ -252,6 +230,9 @@ public sealed class AcceptTests : IDisposable
 
         var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept>(x => x.Docnum == accept.Docnum);
         Assert.Equal(new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
+        var child = OperationsScope.Stored(502).GetLastNotRemovedChild();
+        Assert.Equal((accept.Docnum, AccountingTypeEnum.Штабель, 4.2m), (child.Docnum, child.AccountingTypeEnum, child.Volume));
+        Assert.Equal("2", form.CountLabels);
     }
 
     [Fact]

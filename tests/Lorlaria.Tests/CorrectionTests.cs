@@ -67,30 +67,6 @@ public sealed class CorrectionTests : IDisposable
     }
 
     [Fact]
-    public void AChangedQualityAndBalanceIsSavedOnTheLabels()
-    {
-        var labels = new[] {
-            scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
-            scope.Label(502, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m)),
-        };
-        var page = Correction("3");
-
-        foreach (var label in labels)
-        {
-            navigation.PushModalAsync(new ContentPage());
-            var change = new ChangeQualityAndCheckBalanceVM(page, label) { Navigation = navigation };
-            change.Koef = "0.5";
-            change.SaveCommand.Execute(null);
-        }
-
-        var invent = GenericRepository.Find<Invent>().Single();
-        Assert.Equal(("3", "1001"), (invent.Type_id, invent.Store_id));
-        Assert.Equal(new long[] { 501, 502 }, invent.Nomenclature.WfInventNomenclature.Select(x => x.Number));
-        var child = OperationsScope.Stored(502).GetLastNotRemovedChild();
-        Assert.Equal((OperationTypeEnum.wfInvent, 3m, 0.5m), (child.Doctype, child.Volume, child.Koef));
-    }
-
-    [Fact]
     public void ACorrectionWithoutAStoreIsRefused()
     {
         var create = new CreateInventViewModel { Navigation = navigation };

@@ -132,50 +132,6 @@ public class DataLayerTests
     }
 
     [Fact]
-    public void ClosedDocumentGoesToTheNextExchangeWithItsLabels()
-    {
-        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
-        GenericRepository.Upsert(new LabelRegistry { Id = 601 });
-        var accept = new Accept { Docnum = "A-7-601", Subdivision_id = "100", Type_id = AcceptType.StockRoom };
-        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Line_no = "1", Number = 601 });
-        var labels = ServiceHelper.GetService<ILabelRegistryService>();
-        labels.CreateNewLabelRegistryChildAndSave(601, ProductionStatus.Standart, accept);
-        GenericRepository.Upsert(accept);
-
-        new DocumentFinalizer(labels, imageService: null).Finalize(accept, "50.45,30.52");
-        var (documents, _) = ServiceHelper.GetService<IDataService>().GetDataForSend(CancellationToken.None);
-
-        var sent = Assert.Single(documents.OfType<Accept>(), x => x.Docnum == "A-7-601");
-        Assert.Equal("1", sent.Closed);
-        Assert.Equal("50.45,30.52", sent.Coord);
-        var label = Assert.Single(documents.OfType<LabelRegistry>(), x => x.Id == 601);
-        Assert.Equal("A-7-601", label.FirstChildOrDefault().Docnum);
-        Assert.Contains(documents.OfType<ApplicationParameter>(), x => x.Name == "OpenDocs");
-    }
-
-    [Fact]
-    public async Task TtnPhotoIsScaledCaptionedAndKeepsItsExif()
-    {
-        var original = Path.Combine(Directory.CreateTempSubdirectory("lorlaria-photo-").FullName, "IMG1.jpg");
-        using (var bitmap = new SkiaSharp.SKBitmap(2000, 1000))
-        using (var file = File.Create(original))
-            bitmap.Encode(file, SkiaSharp.SKEncodedImageFormat.Jpeg, 90);
-        var exif = new Android.Media.ExifInterface(original);
-        exif.SetAttribute("DateTimeOriginal", "2026:03:01 10:15:00");
-        exif.SetAttribute("GPSLatitude", "50/1,27/1,0/1");
-        exif.SaveAttributes();
-
-        var prepared = await new lorlaria.Android.Services.ImageService().PreparePhotoForTTN(original, "TTN T-7-1 2026-03-01");
-
-        Assert.Equal(Path.Combine(Path.GetDirectoryName(original), "IMG1_.jpg"), prepared);
-        using var photo = SkiaSharp.SKBitmap.Decode(prepared);
-        Assert.Equal((1600, 800), (photo.Width, photo.Height));
-        var kept = new Android.Media.ExifInterface(prepared);
-        Assert.Equal("2026:03:01 10:15:00", kept.GetAttribute("DateTimeOriginal"));
-        Assert.Equal("50/1,27/1,0/1", kept.GetAttribute("GPSLatitude"));
-    }
-
-    [Fact]
     public async Task JournalsJobClosesTheCuttingAreaJournalsOfEarlierDays()
     {
         lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };

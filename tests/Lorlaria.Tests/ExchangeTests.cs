@@ -27,7 +27,7 @@ namespace Lorlaria.Tests;
 public class ExchangeTests : ExchangeServerTestBase
 {
     [Fact]
-    public async Task DataArrivesInTheDatabaseAndAQueuedDocumentReachesTheServerWithItsLabel()
+    public async Task DataArrivesInTheDatabase()
     {
         var proxy = ServiceHelper.GetService<ILorlariaProxy>();
         GenericRepository.DeleteAll<PDA>();
@@ -44,24 +44,6 @@ public class ExchangeTests : ExchangeServerTestBase
 
         Assert.Equal(Imei, CommonService.GetCurrentPda().Imei);
         Assert.Equal(new[] { "Ivanenko", "Petrenko", "ServiceAdmin" }, UserService.GetPdaUsers().Select(u => u.Name).OrderBy(n => n));
-
-        // Signed in on the device's subdivision, as the login page leaves it.
-        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
-        GenericRepository.Upsert(new LabelRegistry { Id = 2000001, Name = "2000001" });
-        var accept = new Accept { Docnum = "A-1-900", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
-        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000001 });
-        GenericRepository.Upsert(accept);
-        ExchangeService.RegisterForExchange(accept);
-
-        await SyncBackgroundService.SendData(CancellationToken.None);
-
-        var held = Directory.GetFiles(Path.Combine(store, Imei), "*-background-0001.xml").Single();
-        Assert.Contains("<docnum>A-1-900</docnum>", File.ReadAllText(held));
-
-        // The label went with the document: a device without it loads it from the server.
-        GenericRepository.Delete<LabelRegistry>(x => x.Id == 2000001);
-        Assert.True((await ServiceHelper.GetService<ILabelRegistryService>().LoadLabelFromServer(2000001)).Check);
-        Assert.NotNull(GenericRepository.FirstOrDefaultIncludeRemoved<LabelRegistry>(x => x.Id == 2000001));
     }
 
     [Fact]

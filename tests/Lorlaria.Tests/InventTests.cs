@@ -70,6 +70,8 @@ public sealed class InventTests : System.IDisposable
 
         Assert.Equal(("1001", "3", "Bondar"), (invent.Store_id, invent.Chief_id, invent.Commission_head));
         Assert.Equal(new long[] { 501, 502 }, invent.Nomenclature.WfInventNomenclature.Select(x => x.Number));
+        var child = OperationsScope.Stored(502).GetLastNotRemovedChild();
+        Assert.Equal((OperationTypeEnum.wfInvent, 3m, 0.5m), (child.Doctype, child.Volume, child.Koef));
         Assert.True(File.Exists(((FileImageSource)Shown<Image>(preview).Source).File));
         Assert.Contains(ExchangeService.GetDocumentsForExchange(), x => x.DocNum == invent.Docnum && x.DocType == "Invent");
     }

@@ -47,20 +47,24 @@ public class JobsTests : ExchangeServerTestBase
     }
 
     [Fact]
-    public async Task SyncDataToServerJobSendsAQueuedClosedDocument()
+    public async Task SyncDataToServerJobSendsAFinalizedDocumentWithItsLabel()
     {
         // Signed in on the device's subdivision, as the login page leaves it.
         lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
         GenericRepository.Upsert(new LabelRegistry { Id = 2000950, Name = "2000950" });
-        var accept = new Accept { Docnum = "A-1-950", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
+        var accept = new Accept { Docnum = "A-1-950", Type_id = AcceptType.StockRoom, Subdivision_id = "100" };
         accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000950 });
-        GenericRepository.Upsert(accept);
-        ExchangeService.RegisterForExchange(accept);
+        new DocumentFinalizer(ServiceHelper.GetService<ILabelRegistryService>(), null).Finalize(accept, "50.45,30.52");
 
         var result = await Run("SyncDataToServerJob", typeof(SyncDataToServerJob), new ServiceCollection());
 
         Assert.True(result.Success);
-        Assert.Contains(Directory.GetFiles(Path.Combine(store, Imei), "*-background-*.xml"), f => File.ReadAllText(f).Contains("<docnum>A-1-950</docnum>"));
+        var sent = Directory.GetFiles(Path.Combine(store, Imei), "*-background-*.xml").Select(File.ReadAllText).ToList();
+        Assert.Contains(sent, x => x.Contains("<docnum>A-1-950</docnum>") && x.Contains("<closed>1</closed>") && x.Contains("50.45,30.52"));
+        Assert.Contains(sent, x => x.Contains("OpenDocs"));
+        // The label went with the document: a device without it loads it from the server.
+        GenericRepository.Delete<LabelRegistry>(x => x.Id == 2000950);
+        Assert.True((await ServiceHelper.GetService<ILabelRegistryService>().LoadLabelFromServer(2000950)).Check);
     }
 
     [Fact]

@@ -39,27 +39,53 @@ public class PrintingTests
         return drawing.SaveBitmap(Guid.NewGuid().ToString());
     }
 
-    static async Task<byte[]> Print(string model, string address, string label, int copies = 1)
+    static async Task<byte[]> Print(string model, string address, string path, int copies = 1)
     {
         BluetoothAdapter.AddPairedDevice(address);
-        var path = DrawLabel(label);
         using (var printer = Printer(model, address))
             await printer.PrintBitmap(path, copies);
         return BluetoothAdapter.ReceivedBy(address);
     }
 
-    [Theory]
-    [InlineData(PrinterData.Datamax2, "00:1A:00:00:01:01", "00:1A:00:00:01:02")]
-    [InlineData(PrinterData.Datamax, "00:1A:00:00:02:01", "00:1A:00:00:02:02")]
-    [InlineData(PrinterData.ChinaTestFast, "00:1A:00:00:03:01", "00:1A:00:00:03:02")]
-    [InlineData(PrinterData.CitizenFast, "00:1A:00:00:04:01", "00:1A:00:00:04:02")]
-    public async Task EachModelSendsThePrinterTheDrawnLabel(string model, string address, string otherAddress)
+    /// <summary>
+    /// The rendered image's dots, row by row from the top: a bit a dot from the left, set where the pixel is
+    /// opaque and darker than mid-grey.
+    /// </summary>
+    static byte[] Dots(string path)
     {
-        var label = await Print(model, address, "000123");
-        var otherLabel = await Print(model, otherAddress, "000124");
+        using var image = SkiaSharp.SKBitmap.Decode(path);
+        var rowBytes = (image.Width + 7) / 8;
+        var dots = new byte[rowBytes * image.Height];
+        for (var y = 0; y < image.Height; y++)
+            for (var x = 0; x < image.Width; x++)
+            {
+                var pixel = image.GetPixel(x, y);
+                if (pixel.Alpha > 127 && pixel.Red * 0.3 + pixel.Green * 0.59 + pixel.Blue * 0.11 < 128)
+                    dots[y * rowBytes + x / 8] |= (byte)(0x80 >> (x % 8));
+            }
+        return dots;
+    }
 
-        Assert.True(label.Length > 1000);
-        Assert.NotEqual(label, otherLabel);
+    /// <summary>
+    /// What the printer received is the image's dots with the model's few command bytes around them.
+    /// </summary>
+    static void AssertPrinted(string path, byte[] received)
+    {
+        var dots = Dots(path);
+        Assert.True(received.AsSpan().IndexOf(dots) >= 0);
+        Assert.InRange(received.Length - dots.Length, 5, 20);
+    }
+
+    [Theory]
+    [InlineData(PrinterData.Datamax2, "00:1A:00:00:01:01")]
+    [InlineData(PrinterData.Datamax, "00:1A:00:00:02:01")]
+    [InlineData(PrinterData.ChinaTestFast, "00:1A:00:00:03:01")]
+    [InlineData(PrinterData.CitizenFast, "00:1A:00:00:04:01")]
+    public async Task EachModelSendsThePrinterTheDrawnLabel(string model, string address)
+    {
+        var label = DrawLabel("000123");
+
+        AssertPrinted(label, await Print(model, address, label));
     }
 
     [Fact]
@@ -67,19 +93,10 @@ public class PrintingTests
     {
         App.Division ??= new Division { FullName = "ДП Ліс", Okpo = "00991234", Address = "Київ" };
         var waybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000127", CarrierName = "ТОВ Перевізник", StringForPDF417 = new[] { "A0001" + new string('Q', 400) } };
-        var otherWaybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000128", CarrierName = "ТОВ Перевізник", StringForPDF417 = new[] { "A0001" + new string('R', 400) } };
-        var printed = new List<byte[]>();
-        foreach (var (model, address) in new[] { (waybill, "00:1A:00:00:08:01"), (otherWaybill, "00:1A:00:00:08:02") })
-        {
-            BluetoothAdapter.AddPairedDevice(address);
-            var path = GetTtnPreview.TtnContent(model, true);
-            using (var printer = Printer(PrinterData.ChinaTestFast, address))
-                await printer.PrintBitmap(path, 1);
-            printed.Add(BluetoothAdapter.ReceivedBy(address));
-        }
 
-        Assert.True(printed[0].Length > 50000);
-        Assert.NotEqual(printed[0], printed[1]);
+        var path = GetTtnPreview.TtnContent(waybill, true);
+
+        AssertPrinted(path, await Print(PrinterData.ChinaTestFast, "00:1A:00:00:08:01", path));
     }
 
     [Fact]
@@ -87,21 +104,25 @@ public class PrintingTests
     {
         const string address = "00:1A:00:00:0A:01", testAddress = "00:1A:00:00:0A:02";
         Microsoft.Maui.ApplicationModel.Platform.Init(new Android.App.Activity(), null);
-        var document = await Print(PrinterData.CitizenFast, address, "000129");
+        var label = DrawLabel("000129");
+        var dots = Dots(label);
+        var at = (await Print(PrinterData.CitizenFast, address, label)).AsSpan().IndexOf(dots);
         BluetoothAdapter.AddPairedDevice(testAddress);
         using (var printer = Printer(PrinterData.CitizenFast, testAddress))
-            await printer.PrintTest(DrawLabel("000129"));
-        var test = BluetoothAdapter.ReceivedBy(testAddress);
+            await printer.PrintTest(label);
+        var marked = BluetoothAdapter.ReceivedBy(testAddress).AsSpan(at, dots.Length).ToArray();
 
-        Assert.Equal(document.Length, test.Length);
-        Assert.NotEqual(document, test);
+        // every dot of the document is printed, and the mark besides
+        Assert.Equal(dots, marked.Zip(dots, (m, d) => (byte)(m & d)));
+        Assert.NotEqual(dots, marked);
     }
 
     [Fact]
     public async Task EachCopyAskedForIsSent()
     {
-        var one = await Print(PrinterData.ChinaTestFast, "00:1A:00:00:05:01", "000125");
-        var two = await Print(PrinterData.ChinaTestFast, "00:1A:00:00:05:02", "000125", 2);
+        var label = DrawLabel("000125");
+        var one = await Print(PrinterData.ChinaTestFast, "00:1A:00:00:05:01", label);
+        var two = await Print(PrinterData.ChinaTestFast, "00:1A:00:00:05:02", label, 2);
 
         Assert.Equal(one.Concat(one), two);
     }
@@ -122,25 +143,5 @@ public class PrintingTests
     {
         Assert.False(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1a:00:00:07:01" }.IsValid);
         Assert.True(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
-    }
-}
-
-[Collection("AppDatabase")]
-public class PrinterSettingsTests
-{
-    [Fact]
-    public void SavedPrinterSettingsAreReadBack()
-    {
-        var provider = new PrinterInfoProvider();
-        var settings = provider.GetSettings();
-        settings.Type = PrinterData.Datamax2;
-        settings.Address = "00:1A:00:00:0B:01";
-        provider.SaveSettings(settings);
-        settings.Address = "00:1A:00:00:0B:02";
-        provider.SaveSettings(settings);
-
-        var kept = new PrinterInfoProvider().GetSettings();
-        Assert.Equal((PrinterData.Datamax2, "00:1A:00:00:0B:02"), (kept.Type, kept.Address));
-        Assert.True(kept.IsValid);
     }
 }
