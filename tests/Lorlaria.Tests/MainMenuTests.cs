@@ -30,15 +30,15 @@ public class MainMenuTests
         var menu = (MainPage)nav.RootPage;
 
         foreach (var (text, page) in new (string, Type)[] {
-            (AppResources.Accept, typeof (SelectAcceptTypePage)),
-            (AppResources.Move, typeof (CreateNewMovePage)),
-            (AppResources.MoveOut, typeof (CreateMoveOutPage)),
-            (AppResources.Sale, typeof (SelectPartnerPage)),
-            (AppResources.Correction, typeof (CorrectionsPage)),
-            (AppResources.Arhive, typeof (ArhivePage)),
-            (AppResources.UnFinisheds, typeof (UnFinishedPage)),
-            (AppResources.ExchangeData, typeof (SyncPageRegistered)),
-            (AppResources.Setting, typeof (PrinterSettingsPage)),
+            (AppResources.Accept, typeof(SelectAcceptTypePage)),
+            (AppResources.Move, typeof(CreateNewMovePage)),
+            (AppResources.MoveOut, typeof(CreateMoveOutPage)),
+            (AppResources.Sale, typeof(SelectPartnerPage)),
+            (AppResources.Correction, typeof(CorrectionsPage)),
+            (AppResources.Arhive, typeof(ArhivePage)),
+            (AppResources.UnFinisheds, typeof(UnFinishedPage)),
+            (AppResources.ExchangeData, typeof(SyncPageRegistered)),
+            (AppResources.Setting, typeof(PrinterSettingsPage)),
         })
         {
             Tap(All(menu).OfType<Button>().Single(b => b.Text == text));
