@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using CommunityToolkit.Mvvm.Messaging;
 using lorlaria.Android;
@@ -17,6 +18,7 @@ using lorlaria.Android.Pages.Operations.AcceptPages.ViewModels;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
+using lorlaria.Android.UIControls;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
@@ -385,5 +387,25 @@ public sealed class AcceptTests : IDisposable
         Assert.Equal(new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
         var children = new[] { 501L, 502L }.Select(x => OperationsScope.Stored(x).GetLastNotRemovedChild());
         Assert.All(children, x => Assert.Equal((accept.Docnum, ProductionStatus.Saw), (x.Docnum, x.Status_id)));
+    }
+
+    [Fact]
+    public void UsualChosenAfterGoingBackFromBatchSavesANormalAccept()
+    {
+        scope.Label(501);
+        var accept = new Accept { Type_id = AcceptType.Other, Store_id = "1001" };
+        var page = new SelectAcceptAccountingPage(accept);
+        var navigation = new NavigationPage(page).Navigation;
+        var buttons = ((IVisualTreeElement)page).GetVisualTreeDescendants().OfType<LorlariaImageButton>().ToList();
+        var tap = typeof(TapGestureRecognizer).GetMethod("SendTapped", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        tap.Invoke(buttons[1].TapGestureRecognizer, new object[] { buttons[1], null });
+        navigation.PopAsync();
+        tap.Invoke(buttons[0].TapGestureRecognizer, new object[] { buttons[0], null });
+        var form = StackForm(accept, (AcceptPage)navigation.NavigationStack.Last());
+        form.LabelNumber = "501";
+        form.SaveCommand.Execute(null);
+
+        Assert.False(GenericRepository.FirstOrDefaultNotRemoved<Accept>(x => x.Docnum == accept.Docnum).IsBatchAccept);
     }
 }

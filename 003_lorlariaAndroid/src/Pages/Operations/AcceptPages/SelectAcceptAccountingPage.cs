@@ -62,8 +62,8 @@ public class SelectAcceptAccountingPage : BasePage
 
     private async void UsualAcceptButton_Clicked(object sender, EventArgs e)
     {
-        // IsBatchAccept is left unchanged here, so a value set earlier carries into normal
-        // receiving.
+        // Cleared here, so a Batch tapped earlier and left with back doesn't carry into normal receiving.
+        _accept.IsBatchAccept = false;
         await Navigation.PushAsync(new AcceptPage(_accept));
     }
 }
