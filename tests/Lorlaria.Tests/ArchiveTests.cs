@@ -16,6 +16,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Graphics;
 using Microsoft.Maui.Platform;
 using Xunit;
 
@@ -209,5 +210,87 @@ public sealed class ArchiveTests : IDisposable
         Assert.False(GenericRepository.Exist<Ttn>());
         Assert.IsType<AcceptPage>(page.Navigation.NavigationStack.Last());
         Assert.True(GenericRepository.Exist<Accept>(x => x.Docnum == "7-0001"));
+    }
+
+    static void ClosedMove(string docnum)
+    {
+        GenericRepository.Upsert(new Ttn { Docnum = "ТТН-" + docnum });
+        var move = new Move { Docnum = docnum, Ttn_doc_num = "ТТН-" + docnum, Subdivision_id = "100", Store_from_id = "1001", Destination_store_id = "1002", Closed = "0" };
+        ServiceHelper.GetService<IDocumentService>().Upsert(move);
+        Finalizer.Finalize(move);
+    }
+
+    [Fact]
+    public void AnAcceptanceIsNotTakenAsQueuedForAQueuedNumberThatHoldsItsOwn()
+    {
+        ClosedAccept("A-7-1", AcceptType.Other);
+        Sent();
+        ClosedAccept("A-7-10", AcceptType.Other);
+        var page = new ArhiveAcceptPage(AcceptType.Other, AppResources.OtherAccepts);
+        new Screen(page, null);
+        var row = Shown<ListView>(page).ItemsSource.Cast<ArhiveViewModel>().Single(x => x.DocNum == "A-7-1");
+
+        ((ArhiveAcceptPageViewModel)page.BindingContext).AddForExchangeCommand.Execute(row);
+
+        Assert.Equal(Colors.Black, row.Color);
+        Assert.Equal(new[] { "A-7-1", "A-7-10" }, ExchangeService.GetDocumentsForExchange().Select(x => x.DocNum).Order());
+    }
+
+    [Fact]
+    public void AMoveIsNotTakenAsQueuedForAQueuedNumberThatHoldsItsOwn()
+    {
+        ClosedMove("M-7-1");
+        Sent();
+        ClosedMove("M-7-10");
+        var page = new ArhiveTtnPage(OperationTypeEnum.wfMove, AppResources.TtnMove);
+        new Screen(page, null);
+        var row = Shown<ListView>(page).ItemsSource.Cast<ArhiveViewModel>().Single(x => x.DocNum == "M-7-1");
+
+        ((ArhiveTtnPageViewModel)page.BindingContext).AddForExchangeCommand.Execute(row);
+
+        Assert.Equal(Colors.Black, row.Color);
+        Assert.Equal(new[] { "M-7-1", "M-7-10" }, ExchangeService.GetDocumentsForExchange().Select(x => x.DocNum).Order());
+    }
+
+    [Fact]
+    public void ACorrectionIsNotTakenAsQueuedForAQueuedNumberThatHoldsItsOwn()
+    {
+        foreach (var docnum in new[] { "I-7-1", "I-7-10" })
+        {
+            Sent();
+            var invent = new Invent { Docnum = docnum, Type_id = "1", Subdivision_id = "100", Closed = "0" };
+            ServiceHelper.GetService<IDocumentService>().Upsert(invent);
+            Finalizer.Finalize(invent);
+        }
+        var page = new CorrectionPage();
+        new Screen(page, null);
+        var row = Shown<ListView>(page).ItemsSource.Cast<ArhiveViewModel>().Single(x => x.DocNum == "I-7-1");
+
+        ((CorrectionPageViewModel)page.BindingContext).AddForExchangeCommand.Execute(row);
+
+        Assert.Equal(Colors.Black, row.Color);
+        Assert.Equal(new[] { "I-7-1", "I-7-10" }, ExchangeService.GetDocumentsForExchange().Select(x => x.DocNum).Order());
+    }
+
+    [Fact]
+    public void AcceptanceArchiveListsTheNewestNumberFirst()
+    {
+        ClosedAccept("A-7-9", AcceptType.Other);
+        ClosedAccept("A-7-12", AcceptType.Other);
+
+        var rows = Shown<ListView>(new ArhiveAcceptPage(AcceptType.Other, AppResources.OtherAccepts)).ItemsSource.Cast<ArhiveViewModel>();
+
+        Assert.Equal(new[] { "A-7-12", "A-7-9" }, rows.Select(x => x.DocNum));
+    }
+
+    [Fact]
+    public void WaybillArchiveListsTheNewestNumberFirst()
+    {
+        ClosedMove("M-7-9");
+        ClosedMove("M-7-12");
+
+        var rows = Shown<ListView>(new ArhiveTtnPage(OperationTypeEnum.wfMove, AppResources.TtnMove)).ItemsSource.Cast<ArhiveViewModel>();
+
+        Assert.Equal(new[] { "M-7-12", "M-7-9" }, rows.Select(x => x.DocNum));
     }
 }

@@ -180,7 +180,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
         public ArhiveAcceptPageViewModel(AcceptType acceptTypeId)
         {
             AllAccept = GenericRepository.Find<Accept>(x => x.Closed == "1" && x.Type_id == acceptTypeId
-                                                    && x.Subdivision_id == App.SubDivision.Id).OrderByDescending(x => x.Docnum).ToList();
+                                                    && x.Subdivision_id == App.SubDivision.Id).OrderByDescending(x => x.Docnum.Length).ThenByDescending(x => x.Docnum).ToList();
             // Only numbers are kept. They are used to colour rows red and to stop the same
             // document being queued twice.
             DocumentsForExchange = ExchangeService.GetDocumentsForExchange().Where(x => x.DocType == "Accept").Select(x => x.DocNum).ToList();
@@ -196,9 +196,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
         public async void RegForExchange(object obj)
         {
             var accept = (ArhiveViewModel)obj;
-            // This is a substring match, not equality. A number contained in an already queued
-            // number counts as queued. For example, "12" is found in "0120".
-            if (DocumentsForExchange.Any(x => x.Contains(accept.DocNum)))
+            if (DocumentsForExchange.Contains(accept.DocNum))
             {
                 await Application.Current.MainPage.DisplayAlert(string.Empty, AppResources.DocExistInListForExchange, "Ok");
 
@@ -223,7 +221,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
             // holds the unfiltered first pages. Past the end, nothing is added.
             foreach (var item in AllAccept.Skip(ListAcceptForView.Count).Take(addItems))
             {
-                bool isExchange = DocumentsForExchange.Any(x => x.Contains(item.Docnum));
+                bool isExchange = DocumentsForExchange.Contains(item.Docnum);
                 ListAcceptForView.Add(new ArhiveViewModel()
                 {
                     DocNum = item.Docnum,
@@ -251,7 +249,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
             ListAcceptForView = new ObservableCollection<ArhiveViewModel>();
             foreach (var item in AllAccept.Take(addItems))
             {
-                bool isExchange = DocumentsForExchange.Any(x => x.Contains(item.Docnum));
+                bool isExchange = DocumentsForExchange.Contains(item.Docnum);
                 ListAcceptForView.Add(new ArhiveViewModel()
                 {
                     DocNum = item.Docnum,
@@ -288,7 +286,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                 ListAcceptForView = new ObservableCollection<ArhiveViewModel>();
                 foreach (var item in search)
                 {
-                    bool isExchange = DocumentsForExchange.Any(x => x.Contains(item.Docnum));
+                    bool isExchange = DocumentsForExchange.Contains(item.Docnum);
                     ListAcceptForView.Add(new ArhiveViewModel()
                     {
                         DocNum = item.Docnum,

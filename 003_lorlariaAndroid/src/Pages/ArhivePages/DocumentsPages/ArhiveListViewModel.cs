@@ -138,14 +138,14 @@ public abstract class ArhiveExchangeListViewModel<TDocument, TRow> : ArhiveListV
 
     protected abstract TDocument FindDocument(string docNum);
 
-    protected Color ColorOf(TDocument document) => DocumentsForExchange.Any(x => x.Contains(DocNum(document))) ? Colors.Red : Colors.Black;
+    protected Color ColorOf(TDocument document) => DocumentsForExchange.Contains(DocNum(document)) ? Colors.Red : Colors.Black;
 
     protected override bool Matches(TDocument document, string text) => DocNum(document).EndsWith(text) || DocDate(document).Contains(text);
 
     public async void RegForExchange(object obj)
     {
         var item = (TRow)obj;
-        if (DocumentsForExchange.Any(x => x.Contains(RowDocNum(item))))
+        if (DocumentsForExchange.Contains(RowDocNum(item)))
         {
             await Application.Current.MainPage.DisplayAlert(string.Empty, AppResources.DocExistInListForExchange, "Ok");
             return;

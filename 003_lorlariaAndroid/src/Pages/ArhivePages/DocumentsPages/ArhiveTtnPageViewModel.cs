@@ -62,9 +62,8 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                                                             .Where(x => x.DocType == "Move")
                                                             .Select(x => x.DocNum).ToList();
 
-                        // Docnum is a string, so the descending order is ordinal text order, not
-                        // numeric. "9" sorts before "10".
-                        AllTtnList = moves.Select(x => new ArhiveTtnViewModel { Docnum = x.Docnum, Docdate = x.Docdate.DateToShortFormat(), NumTtn = x.Ttn_doc_num, Document = x }).OrderByDescending(x => x.Docnum).ToList();
+                        // The longer number is the later one, so "A-1-12" comes before "A-1-9".
+                        AllTtnList = moves.Select(x => new ArhiveTtnViewModel { Docnum = x.Docnum, Docdate = x.Docdate.DateToShortFormat(), NumTtn = x.Ttn_doc_num, Document = x }).OrderByDescending(x => x.Docnum.Length).ThenByDescending(x => x.Docnum).ToList();
                     }
                     break;
                 case OperationTypeEnum.wfSale:
@@ -75,7 +74,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                                                             .Where(x => x.DocType == "Sale")
                                                             .Select(x => x.DocNum).ToList();
 
-                        AllTtnList = sales.Select(x => new ArhiveTtnViewModel { Docnum = x.Docnum, Docdate = x.Docdate.DateToShortFormat(), NumTtn = x.Ttn_doc_num, Document = x }).OrderByDescending(x => x.Docnum).ToList();
+                        AllTtnList = sales.Select(x => new ArhiveTtnViewModel { Docnum = x.Docnum, Docdate = x.Docdate.DateToShortFormat(), NumTtn = x.Ttn_doc_num, Document = x }).OrderByDescending(x => x.Docnum.Length).ThenByDescending(x => x.Docnum).ToList();
                     }
                     break;
                 case OperationTypeEnum.wfMoveOut:
@@ -86,7 +85,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                                                             .Where(x => x.DocType == "MoveOut")
                                                             .Select(x => x.DocNum).ToList();
 
-                        AllTtnList = moveUses.Select(x => new ArhiveTtnViewModel { Docnum = x.Docnum, Docdate = x.Docdate.DateToShortFormat(), NumTtn = x.Ttn_doc_num, Document = x }).OrderByDescending(x => x.Docnum).ToList();
+                        AllTtnList = moveUses.Select(x => new ArhiveTtnViewModel { Docnum = x.Docnum, Docdate = x.Docdate.DateToShortFormat(), NumTtn = x.Ttn_doc_num, Document = x }).OrderByDescending(x => x.Docnum.Length).ThenByDescending(x => x.Docnum).ToList();
                     }
                     break;
                 default:
@@ -105,9 +104,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
         public async void RegForExchange(object obj)
         {
             var doc = (ArhiveViewModel)obj;
-            // This is a substring match, so a queued number that contains the selected one also
-            // counts as already queued. For example, queued "00123" blocks "123".
-            if (DocumentsForExchange.Any(x => x.Contains(doc.DocNum)))
+            if (DocumentsForExchange.Contains(doc.DocNum))
             {
                 await Application.Current.MainPage.DisplayAlert(
                     "",
@@ -163,7 +160,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
 
             foreach (var ttn in AllTtnList.Take(addItems))
             {
-                var contains = DocumentsForExchange.Any(x => x.Contains(ttn.Docnum));
+                var contains = DocumentsForExchange.Contains(ttn.Docnum);
                 ListTtnForView.Add(new ArhiveViewModel { DocNum = ttn.Docnum, Document = ttn.Document, DetailInfo = ttn.NumTtn + " - " + ttn.Docdate, Color = contains ? Colors.Red : Colors.Black });
             }
         }
@@ -177,7 +174,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
         {
             foreach (var ttn in AllTtnList.Skip(ListTtnForView.Count).Take(addItems))
             {
-                var contains = DocumentsForExchange.Any(x => x.Contains(ttn.Docnum));
+                var contains = DocumentsForExchange.Contains(ttn.Docnum);
                 ListTtnForView.Add(new ArhiveViewModel { DocNum = ttn.Docnum, Document = ttn.Document, DetailInfo = ttn.NumTtn + " - " + ttn.Docdate, Color = contains ? Colors.Red : Colors.Black });
             }
         }
@@ -282,7 +279,7 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
                 ListTtnForView = [];
                 foreach (var ttn in listToViewModel)
                 {
-                    var contains = DocumentsForExchange.Any(x => x.Contains(ttn.Docnum));
+                    var contains = DocumentsForExchange.Contains(ttn.Docnum);
                     ListTtnForView.Add(new ArhiveViewModel { DocNum = ttn.Docnum, Document = ttn.Document, DetailInfo = ttn.NumTtn + " - " + ttn.Docdate, Color = contains ? Colors.Red : Colors.Black });
                 }
             }
