@@ -77,4 +77,14 @@ public sealed class PrinterSettingsPageTests : IDisposable
         Assert.False(new PrinterInfoProvider().GetSettings().IsValid);
         Assert.Equal(new[] { AppResources.FormatAdress }, alerts);
     }
+
+    [Fact]
+    public void AnAddressTypedInLowerCaseIsSavedInUpperCase()
+    {
+        Save(PrinterData.ChinaTestFast, "00:11:22:aa:bb:cc");
+
+        var settings = new PrinterInfoProvider().GetSettings();
+        Assert.True(settings.IsValid);
+        Assert.Equal("00:11:22:AA:BB:CC", settings.Address);
+    }
 }

@@ -38,8 +38,8 @@ public class MacAddressEntry : Microsoft.Maui.Controls.Entry
 
         try
         {
-            // Remove all non-hex characters
-            string cleanedText = Regex.Replace(e.NewTextValue, @"[^0-9a-fA-F]", "");
+            // Remove all non-hex characters; the digits are upper-cased, as the printer settings keep them
+            string cleanedText = Regex.Replace(e.NewTextValue, @"[^0-9a-fA-F]", "").ToUpperInvariant();
 
             // Limit to 12 hex characters (6 bytes)
             if (cleanedText.Length > 12)
@@ -100,7 +100,7 @@ public class MacAddressEntry : Microsoft.Maui.Controls.Entry
     /// </summary>
     public string GetMacAddress()
     {
-        // Rebuilds the colon form from the stripped hex, so case is kept as typed.
+        // Rebuilds the colon form from the stripped hex, which the entry upper-cased as it was typed.
         return FormatMacAddress(GetCleanMacAddress());
     }
 
