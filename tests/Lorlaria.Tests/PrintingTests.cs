@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.Bluetooth;
 using lorlaria.Android;
@@ -10,6 +12,7 @@ using lorlaria.Android.Printing;
 using lorlaria.Android.Server.Models;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
+using Microsoft.Maui.Controls;
 using Microsoft.Maui.Hosting;
 using Xunit;
 
@@ -122,6 +125,82 @@ public class PrintingTests
     {
         Assert.False(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1a:00:00:07:01" }.IsValid);
         Assert.True(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
+    }
+
+    /// <summary>
+    /// The texts a road and a rail waybill of the model draw, one line per drawing call, its texts joined by "|".
+    /// </summary>
+    static List<string> DrawnWaybills(TtnPreviewModel waybill)
+    {
+        App.Division ??= new Division { FullName = "ДП Ліс", Okpo = "00991234", Address = "Київ" };
+        return DrawnTexts.Of(() =>
+        {
+            GetTtnPreview.TtnContent(waybill, false);
+            GetTtnPreview.RailwayTtnContent(waybill);
+        });
+    }
+
+    /// <summary>
+    /// The previews' drawing commands: each call goes on to the app's own; the texts of the calls made inside Of are kept.
+    /// </summary>
+    public class DrawnTexts : DispatchProxy
+    {
+        static readonly IDrawingCommands drawing = DependencyService.Get<IDrawingCommands>();
+        static readonly AsyncLocal<List<string>> drawn = new();
+
+        static DrawnTexts() => DependencyService.RegisterSingleton(Create<IDrawingCommands, DrawnTexts>());
+
+        public static List<string> Of(Action draw)
+        {
+            drawn.Value = new List<string>();
+            draw();
+            var texts = drawn.Value;
+            drawn.Value = null;
+            return texts;
+        }
+
+        protected override object Invoke(MethodInfo targetMethod, object[] args)
+        {
+            drawn.Value?.Add(string.Join("|", args.OfType<string>()));
+            return targetMethod.Invoke(drawing, args);
+        }
+    }
+
+    [Fact]
+    public void WaybillDrawsTheBatchesOfEveryLabelOfAGroup()
+    {
+        var waybill = new TtnPreviewModel { TtnNumber = "000130" };
+        foreach (var (label, group, diameter) in new[] { ("601", "20-23", 22m), ("602", "24-27", 26m) })
+            waybill.BatchAcceptLabels.Add(new BatchHelperModel { LabelNumber = label, ProductionName = "Пиловник", BreedName = "Сосна", Length = "4", Sort = "C", Quantity = 1, Batches = new() { new BatchItemHelper { DiameterGroupName = group, Diameter = diameter, Quantity = 10 } } });
+
+        var drawn = DrawnWaybills(waybill);
+
+        Assert.Equal(2, drawn.Count(x => x.StartsWith("24-27  |  C|10|")));
+        Assert.Contains(drawn, x => x.StartsWith("  26|C|   10|"));
+    }
+
+    [Fact]
+    public void WaybillTotalsCountThePiecesTheirRowsCount()
+    {
+        var waybill = new TtnPreviewModel { TtnNumber = "000131" };
+        foreach (var (label, group, diameter, pieces) in new[] { ("501", "24-27", "24", 3), ("502", "28-31", "28", 2) })
+            waybill.SortimentAcceptLabels.Add(new SortimentHelperModel { LabelNumber = label, ProductionName = "Пиловник", BreedName = "Сосна", Length = "4", DiameterGroupName = group, Diameter = diameter, Sort = "C", Quantity = pieces });
+
+        var drawn = DrawnWaybills(waybill);
+
+        Assert.Equal(4, drawn.Count(x => x.StartsWith("Разом:|5шт")));
+        Assert.Contains(drawn, x => x.StartsWith("24|C|3|"));
+    }
+
+    [Fact]
+    public void WaybillHeadsAStemsLengthColumnL()
+    {
+        var waybill = new TtnPreviewModel { TtnNumber = "000132" };
+        waybill.HlustAcceptLabels.Add(new HlustHelperModel { LabelNumber = "701", ProductionName = "Хлист", BreedName = "Сосна", HeightClassName = "1", Diameter = "30", Length = "18" });
+
+        var drawn = DrawnWaybills(waybill);
+
+        Assert.Equal(4, drawn.Count(x => x.StartsWith("Розряд|D,cм|L,м|")));
     }
 }
 

@@ -218,8 +218,7 @@ namespace lorlaria.Android.Preview
                         drawingCommands.TextFontAWithSpaces(detail.Diameter, detail.Sort, detail.Quantity.ToString(), detail.Volume.ToVolumeFormat(), priceString, totalCostString);
                     }
                 }
-                // The count here is the number of labels, not the sum of Quantity.
-                drawingCommands.TextFontARight("Разом:", $"{ttnPreviewModel.SortimentAcceptLabels.Count}шт, V:{ttnPreviewModel.SortimentTotalVolume.ToVolumeFormat()}м³");
+                drawingCommands.TextFontARight("Разом:", $"{ttnPreviewModel.SortimentAcceptLabels.Sum(x => x.Quantity)}шт, V:{ttnPreviewModel.SortimentTotalVolume.ToVolumeFormat()}м³");
             }
 
             if (ttnPreviewModel.WtabelAcceptLabels.Any())
@@ -269,8 +268,6 @@ namespace lorlaria.Android.Preview
                 {
                     drawingCommands.MultiLineTextFontA($"{tgroup.ProductionName}, {tgroup.BreedName}", TextAlign.Left, true);
                     drawingCommands.PositionY += 27;
-                    // The header's third column says L, while the appendix header for the same
-                    // data says H. Both print detail.Length.
                     drawingCommands.TextFontAWithSpaces("Розряд", "D,cм", "L,м", "V,м³", "Ціна за м³,", "Сума,", dontshift: false);
                     drawingCommands.TextFontAWithSpaces("висот", " ", " ", " ", "(без ПДВ)", ttnPreviewModel.CurrencyName ?? "грн", dontshift: false);
 
@@ -288,9 +285,8 @@ namespace lorlaria.Android.Preview
                         if (ttnPreviewModel.BatchAcceptLabels.Any())
                         {
                             // Groups batch labels by product, breed and length, then by sort and
-                            // price. Each subgroup takes Batches from its first label where
-                            // Batches is not null. First throws if every label in a subgroup has
-                            // null Batches. Subgroups are ordered by Sort.
+                            // price. Each subgroup takes the Batches of all its labels. Subgroups
+                            // are ordered by Sort.
                             var batchGrouping = ttnPreviewModel.BatchAcceptLabels.GroupBy(x => new {x.ProductionName, x.BreedName, x.Length})
                                 .Select(y => new
                                 {
@@ -298,7 +294,7 @@ namespace lorlaria.Android.Preview
                                     LabelName = string.Join(", ", y.Select(l => l.LabelNumber)),
                                     labelsGroup = y.GroupBy(z => new {z.ProductionName, z.BreedName, z.Length, z.Sort, z.Price}).Select(q => new
                                     {
-                                        q.Key.Sort, q.First(b => b.Batches!=null).Batches,
+                                        q.Key.Sort, Batches = q.Where(b => b.Batches != null).SelectMany(b => b.Batches).ToList(),
                                         Quantity = q.Sum(s => s.Quantity), Volume = q.Sum(v => v.Volume),
                                         q.Key.Price, Cost = CalculateData.Round(q.Sum(t => t.CostPrice), 2)
                                     }).OrderBy(x => x.Sort).ToList()
@@ -317,7 +313,7 @@ namespace lorlaria.Android.Preview
                                 drawingCommands.TextFontAWithSpaces("  см", "якості", "шт", " ", "(без ПДВ)",ttnPreviewModel.CurrencyName ?? "грн", dontshift: false);
                                 foreach (var detail in tgroup.labelsGroup)
                                 {
-                                    // Rows come from that one label's batches, regrouped by
+                                    // Rows come from the subgroup's batches, regrouped by
                                     // diameter group and price and ordered by group name. Volume
                                     // is per item, so row volume is the sum of Volume times
                                     // Quantity; for example, 3 pieces of 0.25 m³ and 2 pieces of
@@ -337,8 +333,7 @@ namespace lorlaria.Android.Preview
                                 }
                             }
                             // The total uses BatchTotalVolume from the model, not the rows drawn
-                            // above. The two can differ when a subgroup holds several labels but
-                            // only one label's batches are drawn.
+                            // above.
                             drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Count}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
                         }
 
@@ -474,14 +469,13 @@ namespace lorlaria.Android.Preview
 
                 // This total sums label volumes directly. The summary section used
                 // SortimentTotalVolume from the model.
-                drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.SortimentAcceptLabels.Count}шт V:{ttnPreviewModel.SortimentAcceptLabels.Sum(x=>x.Volume).ToVolumeFormat()}м³");
+                drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.SortimentAcceptLabels.Sum(x => x.Quantity)}шт V:{ttnPreviewModel.SortimentAcceptLabels.Sum(x=>x.Volume).ToVolumeFormat()}м³");
             }
 
             if (ttnPreviewModel.BatchAcceptLabels.Any())
             {
                 // Groups by sort only, not price, so this subgroup can merge labels that the
-                // summary split by price. It draws the batches of just the first label with
-                // non-null Batches, and still throws if none has Batches.
+                // summary split by price. It draws the batches of all its labels.
                 var grouping = ttnPreviewModel.BatchAcceptLabels.GroupBy(x => new { ProductionName = x.ProductionName, BreedName = x.BreedName, length = x.Length }).Select(y => new
                 {
                     y.Key.ProductionName,
@@ -491,7 +485,7 @@ namespace lorlaria.Android.Preview
                     {
                         q.Key.Sort,
                         labelnames = string.Join(", ", q.Select(l => l.LabelNumber)),
-                        q.First(b => b.Batches != null).Batches
+                        Batches = q.Where(b => b.Batches != null).SelectMany(b => b.Batches).ToList()
                     }).ToList()
                 }).ToList();
                 foreach (var tgroup in grouping)
@@ -564,8 +558,7 @@ namespace lorlaria.Android.Preview
                 {
                     drawingCommands.MultiLineTextFontA($"{tgroup.ProductionName}, {tgroup.BreedName}", TextAlign.Left, true);
                     drawingCommands.PositionY += 27;
-                    // The third column is headed H, but it prints Length.
-                    drawingCommands.TextFontAWithSpaces("Розряд", "D,cм", "H,м", "Об'єм,м³", dontshift: false);
+                    drawingCommands.TextFontAWithSpaces("Розряд", "D,cм", "L,м", "Об'єм,м³", dontshift: false);
                     drawingCommands.TextFontAWithSpaces("висот", " ", " ", "   ", dontshift: false);
 
                     foreach (var detail in tgroup.labelsGrouping)
@@ -733,7 +726,7 @@ namespace lorlaria.Android.Preview
                     }
                 }
 
-                drawingCommands.TextFontARight("Разом:", $"{ttnPreviewModel.SortimentAcceptLabels.Count}шт, V:{ttnPreviewModel.SortimentTotalVolume.ToVolumeFormat()}м³");
+                drawingCommands.TextFontARight("Разом:", $"{ttnPreviewModel.SortimentAcceptLabels.Sum(x => x.Quantity)}шт, V:{ttnPreviewModel.SortimentTotalVolume.ToVolumeFormat()}м³");
             }
 
             //WTABEL
@@ -795,8 +788,7 @@ namespace lorlaria.Android.Preview
 
                         if (ttnPreviewModel.BatchAcceptLabels.Any())
                         {
-                            // Same batch grouping as the road note, and it also throws if a
-                            // subgroup has no label with Batches.
+                            // Same batch grouping as the road note.
                             var batchGrouping = ttnPreviewModel.BatchAcceptLabels.GroupBy(x => new {x.ProductionName, x.BreedName, x.Length})
                                 .Select(y => new
                                 {
@@ -804,7 +796,7 @@ namespace lorlaria.Android.Preview
                                     LabelName = string.Join(", ", y.Select(l => l.LabelNumber)),
                                     labelsGroup = y.GroupBy(z => new {z.ProductionName, z.BreedName, z.Length, z.Sort, z.Price}).Select(q => new
                                     {
-                                        q.Key.Sort, q.First(b => b.Batches != null).Batches,
+                                        q.Key.Sort, Batches = q.Where(b => b.Batches != null).SelectMany(b => b.Batches).ToList(),
                                         Quantity = q.Sum(s => s.Quantity), Volume = q.Sum(v => v.Volume),
                                         q.Key.Price, Cost = CalculateData.Round(q.Sum(t => t.CostPrice), 2)
                                     }).OrderBy(x => x.Sort).ToList()
@@ -855,17 +847,15 @@ namespace lorlaria.Android.Preview
 
                         if (ttnPreviewModel.SortimentAcceptLabels.Any())
                         {
-                            // Groups by product, breed and length. Group Quantity sums label
-                            // Quantity, but each diameter and sort row counts labels. The row
-                            // counts can therefore differ from the group total in the "Разом"
-                            // line.
+                            // Groups by product, breed and length. The group and each diameter
+                            // and sort row sum label Quantity.
                             var grouping = ttnPreviewModel.SortimentAcceptLabels.GroupBy(x => new{x.ProductionName, x.BreedName, x.Length})
                                 .Select(y => new
                                 {
                                     y.Key.ProductionName, y.Key.BreedName, y.Key.Length, Quantity = y.Sum(x => x.Quantity), Volume = y.Sum(x => x.Volume),
                                     labelsGroup = y.GroupBy(z => new {z.ProductionName, z.BreedName, z.Length, z.Diameter, z.Sort}).Select(q => new
                                     {
-                                        q.Key.Diameter, q.Key.Sort, labelnames = string.Join(", ", q.Select(x => x.LabelNumber)), Quantity = q.Count(), Volume = q.Sum(v => v.Volume)
+                                        q.Key.Diameter, q.Key.Sort, labelnames = string.Join(", ", q.Select(x => x.LabelNumber)), Quantity = q.Sum(s => s.Quantity), Volume = q.Sum(v => v.Volume)
                                     }).ToList()
                                 }).ToList();
                             // Unlike the summary sections, there is no rule before this caption.
@@ -970,7 +960,7 @@ namespace lorlaria.Android.Preview
                                     $"{tgroup.ProductionName}, {tgroup.BreedName}", TextAlign.Left, true);
 
                                 drawingCommands.PositionY += 27;
-                                drawingCommands.TextFontAWithSpaces("Розряд", "D,cм", "H,м", "V,м³",
+                                drawingCommands.TextFontAWithSpaces("Розряд", "D,cм", "L,м", "V,м³",
                                     dontshift: false);
                                 drawingCommands.TextFontAWithSpaces("висот", " ", " ", " ",
                                     dontshift: false);
