@@ -1,8 +1,11 @@
 using System.Linq;
+using lorlaria.Android;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Db;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.PageModels.Operations.ExportPageModels;
+using lorlaria.Android.Preview;
+using lorlaria.Android.Printing;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.Operations.TransfersPages;
 using lorlaria.Android.Resources;
@@ -124,5 +127,23 @@ public sealed class MoveTests : System.IDisposable
         Assert.Equal("AA1234", transport.CarNumber);
         Assert.Equal(new[] { AppResources.CarNumberFormatErrorMessage, AppResources.CarNumberFormatErrorMessage }, scope.Messages);
         Assert.False(GenericRepository.Exist<Ttn>());
+    }
+
+    [Fact]
+    public void AWaybillPrintsTheSeriesAndNumberItWasGivenAndAMoveOutIsNumberedApart()
+    {
+        GenericRepository.Upsert(App.SubDivision);
+        var numbers = ServiceHelper.GetService<IDocumentNumberManager>();
+        var move = new Move { Docnum = numbers.CreateNumber("wfMove"), Store_id = "1001", Store_from_id = "1001" };
+        GenericRepository.Upsert(move);
+        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null, numbers, navigation, ServiceHelper.GetService<IMessage>());
+        transport.Initialize(move, 1m);
+        transport.CarNumber = "АА1234ВВ";
+        transport.Driver = "Petrenko";
+        transport.ForwardCommand.Execute(null);
+
+        var waybill = GetTtnPreviewModel.TtnModel(move.Docnum, OperationTypeEnum.wfMove, new PrinterData());
+        Assert.Equal(("007", "000001"), (waybill.TtnSeries, waybill.TtnNumber));
+        Assert.NotEqual(move.Docnum, numbers.CreateNumber("wfMoveOut"));
     }
 }

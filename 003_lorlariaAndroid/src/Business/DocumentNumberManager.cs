@@ -6,8 +6,10 @@ namespace lorlaria.Android.Business;
 
 /// <summary>
 /// Numbers this device's documents. The device record keeps the last number used for each document
-/// class; a new number is the next one, written as letter-device-number, e.g. the 123rd accept of
-/// device 7 is "A-7-123" (the letter is the class's first after "wf").
+/// class; a new number is the next one, in six digits. A document's number is class-device-number,
+/// e.g. the 123rd accept of device 7 is "Accept-7-000123" (the class without "wf"), so each class
+/// has numbers of its own; a waybill's number is its series, the device in three digits, then its
+/// number, e.g. "007000123", series "007" and number "000123".
 /// </summary>
 public class DocumentNumberManager : IDocumentNumberManager
 {
@@ -29,7 +31,12 @@ public class DocumentNumberManager : IDocumentNumberManager
         docNum.Doc_num = number.ToString();
         CommonService.UpdatePda(pda);
 
-        var letter = docName.StartsWith("wf") ? docName.Substring(2, 1) : docName.Substring(0, 1);
-        return $"{letter}-{pda.Id}-{number}";
+        if (docName == "wfTTN")
+        {
+            return $"{pda.Id:D3}{number:D6}";
+        }
+
+        var documentClass = docName.StartsWith("wf") ? docName.Substring(2) : docName;
+        return $"{documentClass}-{pda.Id}-{number:D6}";
     }
 }
