@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Bluetooth;
@@ -122,6 +123,21 @@ public class PrintingTests
     {
         Assert.False(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1a:00:00:07:01" }.IsValid);
         Assert.True(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
+    }
+
+    [Fact]
+    public void ARowWithoutADiameterGroupKeepsItsValuesInTheirColumns()
+    {
+        var drawing = services.GetRequiredService<IDrawingCommands>();
+        byte[] Row(string diameterGroup)
+        {
+            drawing.CreateTemplateBitmap();
+            drawing.EmptyLine();
+            drawing.TextFontAWithSpaces(diameterGroup, "A", "10", "2.5000");
+            return File.ReadAllBytes(drawing.SaveBitmap(Guid.NewGuid().ToString()));
+        }
+
+        Assert.Equal(Row(""), Row(null));
     }
 }
 

@@ -199,13 +199,15 @@ namespace lorlaria.Android.Printer
         }
 
         /// <summary>
-        /// One table row: the given texts in columns of equal width. With dontshift the texts start
-        /// at their column's left edge, otherwise each is centred in its column; space leaves a gap
-        /// of half a line under the row.
+        /// One table row: the given texts in columns of equal width, four or as many as up to the
+        /// last optional text given; a null text before it leaves its cell empty. With dontshift
+        /// the texts start at their column's left edge, otherwise each is centred in its column;
+        /// space leaves a gap of half a line under the row.
         /// </summary>
         public void TextFontAWithSpaces(string text1, string text2, string text3, string text4, string text5 = null, string text6 = null, string text7 = null, bool space = false, bool dontshift = true)
         {
-            DrawColumns(new[] { text1, text2, text3, text4, text5, text6, text7 }.Where(t => t != null).ToArray(), dontshift);
+            var texts = new[] { text1, text2, text3, text4, text5, text6, text7 };
+            DrawColumns(texts.Take(Math.Max(4, Array.FindLastIndex(texts, t => t != null) + 1)).ToArray(), dontshift);
             if (space)
                 PositionY += FontALine / 2;
         }
