@@ -4,11 +4,13 @@ using System.Linq;
 using System.Threading;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.Operations.SalePages;
 using lorlaria.Android.Pages.Operations.SalePages.ViewModels;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -127,5 +129,22 @@ public sealed class SaleTests : IDisposable
         Assert.True(stored.IsBatch);
         Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
         Assert.Equal(new[] { 100m, 200m }, OperationsScope.Stored(601).GetLastNotRemovedChild().Batch.BatchItems.Select(x => x.Price));
+    }
+
+    [Fact]
+    public void ASalesWaybillNamesTheBuyer()
+    {
+        var sale = NewSale();
+        sale.Docnum = "Sale-7-000001";
+        GenericRepository.Upsert(sale);
+        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
+            ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());
+        transport.Initialize(sale, 1m);
+        transport.CarNumber = "АА1234ВВ";
+        transport.Driver = "Petrenko";
+        transport.ForwardCommand.Execute(null);
+
+        var waybill = GenericRepository.FirstOrDefaultIncludeRemoved<Ttn>(x => x.Docnum == sale.Ttn_doc_num);
+        Assert.Equal(("Buyer Ltd", "12345678"), (waybill.CargoRecipient, waybill.CargoRecipientOKPO));
     }
 }

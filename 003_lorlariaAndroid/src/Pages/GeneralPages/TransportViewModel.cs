@@ -14,7 +14,8 @@ namespace lorlaria.Android.Pages.GeneralPages
     /// <summary>
     /// The transport of a waybill: by road (car and trailer plates, driver, carrier) or by rail
     /// (wagon numbers, railway invoice, stations). ">>>" writes the waybill, ties it to the
-    /// document and opens the waybill's preview.
+    /// document and opens the waybill's preview. A sale's waybill names the buyer as the cargo's
+    /// recipient, with its code.
     /// </summary>
     public class TransportViewModel : ObservableProperty
     {
@@ -239,6 +240,9 @@ namespace lorlaria.Android.Pages.GeneralPages
                     break;
                 case Sale sale:
                     ttn.StoreId = sale.Store_id;
+                    var buyer = GenericRepository.FirstOrDefaultIncludeRemoved<Partner>(x => x.Id == sale.Partner_id);
+                    ttn.CargoRecipient = buyer.FullName;
+                    ttn.CargoRecipientOKPO = buyer.Okpo;
                     sale.Ttn_doc_num = ttn.Docnum;
                     GenericRepository.Upsert(sale);
                     break;
