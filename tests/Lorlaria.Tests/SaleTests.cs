@@ -101,8 +101,10 @@ public sealed class SaleTests : IDisposable
         Assert.Null(OperationsScope.Stored(503).GetLastNotRemovedChild());
     }
 
-    [Fact]
-    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    /// <summary>
+    /// A batch label of two diameter groups put on a new sale: its page, once its lines are in.
+    /// </summary>
+    SaleBatchViewModel OpenBatch()
     {
         var batch = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
         batch.Production_id = "6";
@@ -122,6 +124,13 @@ public sealed class SaleTests : IDisposable
         TypeLabels(601);
         var prices = (SaleBatchViewModel)navigation.NavigationStack.Last().BindingContext;
         SpinWait.SpinUntil(() => prices.ListOfDiameters?.Count == 2, 5000);
+        return prices;
+    }
+
+    [Fact]
+    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    {
+        var prices = OpenBatch();
         prices.ListOfDiameters.Single(x => x.DiameterLabel == 24).Price = "200";
         prices.ForwardCommand.Execute(null);
 
@@ -129,6 +138,23 @@ public sealed class SaleTests : IDisposable
         Assert.True(stored.IsBatch);
         Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
         Assert.Equal(new[] { 100m, 200m }, OperationsScope.Stored(601).GetLastNotRemovedChild().Batch.BatchItems.Select(x => x.Price));
+    }
+
+    [Fact]
+    public void TheSaleOfABatchTakesItsLinesCountsAndLeavesARemovedLineOut()
+    {
+        var prices = OpenBatch();
+        // The page on a screen while its lines change, then the screen left before ">>>".
+        var window = (Window)((IApplication)new Application { MainPage = (Page)navigation.NavigationStack[0].Parent }).CreateWindow(null);
+        ((IPageController)navigation.NavigationStack.Last()).SendAppearing();
+        prices.ListOfDiameters.Single(x => x.DiameterLabel == 20).DecreaseCommand.Execute(20m);
+        prices.ListOfDiameters.Single(x => x.DiameterLabel == 24).DeleteItemCommand.Execute(null);
+        window.Page = new ContentPage();
+        prices.ForwardCommand.Execute(null);
+
+        var sold = OperationsScope.Stored(601).Labels.WfLabelRegistryChild;
+        Assert.Equal(new[] { ("20", 9) }, sold.Last().Batch.BatchItems.Select(x => (x.DiameterGroupId, x.Quantity)));
+        Assert.Equal(new[] { 10, 4 }, sold.First().Batch.BatchItems.Select(x => x.Quantity));
     }
 
     [Fact]

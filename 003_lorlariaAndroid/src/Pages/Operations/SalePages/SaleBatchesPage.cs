@@ -93,14 +93,23 @@ public class SaleBatchesPage : BasePage
     {
         base.OnAppearing();
         WeakReferenceMessenger.Default.Unregister<BatchDiameterDataViewModel, string>(this, "DeleteBatchItemMessage");
-        // A removed row leaves the batch's list; its diameter group is not sold.
+        WeakReferenceMessenger.Default.Unregister<BatchDiameterDataViewModel, string>(this, "UpdateDiameterQuantityMessage");
+        // A removed row leaves the batch's list and its diameter group the sale; a row's quantity
+        // is the sale's count of its diameter group.
         WeakReferenceMessenger.Default.Register<BatchDiameterDataViewModel, string>(this, "DeleteBatchItemMessage",
-            (r, row) => _viewModel.ListOfDiameters.Remove(row));
+            (r, row) =>
+            {
+                _viewModel.ListOfDiameters.Remove(row);
+                _viewModel.UpdateSaleItems();
+            });
+        WeakReferenceMessenger.Default.Register<BatchDiameterDataViewModel, string>(this, "UpdateDiameterQuantityMessage",
+            (r, row) => _viewModel.UpdateSaleItems());
     }
 
     protected override void OnDisappearing()
     {
         base.OnDisappearing();
         WeakReferenceMessenger.Default.Unregister<BatchDiameterDataViewModel, string>(this, "DeleteBatchItemMessage");
+        WeakReferenceMessenger.Default.Unregister<BatchDiameterDataViewModel, string>(this, "UpdateDiameterQuantityMessage");
     }
 }

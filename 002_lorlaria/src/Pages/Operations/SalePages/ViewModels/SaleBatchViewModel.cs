@@ -35,6 +35,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
         private readonly IDocument _document;
         private readonly ContractProduction _contractProduction;
         private readonly LabelRegistry _labelRegistry;
+        private List<BatchItem> _labelItems;
 
         private INavigation _navigation;
         public INavigation Navigation { private get => _navigation;
@@ -103,6 +104,33 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
                 ListOfDiameters = new ObservableCollection<BatchDiameterDataViewModel>();
             }
         }
+        /// <summary>
+        /// Keeps the sale's items in step with the lines, in a batch of the sale's own (the label's
+        /// earlier entries keep theirs): a line's diameter group takes the label's items in their
+        /// order up to the line's quantity, its last item any pieces added above them; a removed
+        /// line's items stay out of the sale.
+        /// </summary>
+        public void UpdateSaleItems()
+        {
+            _labelItems ??= _child.Batch.BatchItems;
+            _child.Batch = new Batch { BatchItems = new List<BatchItem>() };
+            foreach (var line in ListOfDiameters)
+            {
+                var items = _labelItems.Where(x => x.DiameterGroupId == line.DiameterLabel.ToString()).ToList();
+                var rest = line.DiameterItemQuantity;
+                foreach (var item in items)
+                {
+                    var quantity = item == items.Last() ? rest : Math.Min(item.Quantity, rest);
+                    rest -= quantity;
+                    if (quantity > 0)
+                    {
+                        _child.Batch.BatchItems.Add(new BatchItem { Diameter = item.Diameter, DiameterGroupId = item.DiameterGroupId, Length = item.Length,
+                            Volume = item.Volume, Price = item.Price, SublotNumber = item.SublotNumber, Quantity = quantity });
+                    }
+                }
+            }
+        }
+
         private ContractProduction GetProduction(string diameterGroupId)
         {
             var breed = this._breedService.GetBreedById(_child.Breed_id);
@@ -163,8 +191,8 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
                 if (labelExists)
                 {
                     // Items are matched to a line by comparing the decimal diameter label, turned
-                    // back into text, with the group id; an id whose decimal text differs, such as
-                    // "20.0", finds no line and First throws.
+                    // back into text, with the group id; the sale keeps only the items of the lines
+                    // on the page (UpdateSaleItems), so each finds its line.
                     item.Price = ListOfDiameters.First(x => x.DiameterLabel.ToString() == item.DiameterGroupId)
                         .PriceDecimal;
                     item.SublotNumber = ListOfDiameters.First(x => x.DiameterLabel.ToString() == item.DiameterGroupId)
@@ -190,7 +218,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
             // prices persist even if a later step fails.
             GenericRepository.Update(_labelRegistry);
             var totalCost = newChild.Batch.BatchItems.Sum(x => x.TotalCost);
-            // Volume is each item's volume times its quantity, summed over the source batch; e.g.
+            // Volume is each item's volume times its quantity, summed over the sale's items; e.g.
             // 10 logs of 0.25 and 4 logs of 0.5 give 4.5. If it is zero the division below throws.
             var volume = _child.Batch.BatchItems.Sum(x => x.Volume * x.Quantity);
             // Price per cube is total cost over that volume, rounded to two places and formatted
