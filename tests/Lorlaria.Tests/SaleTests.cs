@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using lorlaria.Android.Db;
@@ -132,11 +133,21 @@ public sealed class SaleTests : IDisposable
     {
         var prices = OpenBatch();
         prices.ListOfDiameters.Single(x => x.DiameterLabel == 24).Price = "200";
-        prices.ForwardCommand.Execute(null);
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("uk-UA");
+        try
+        {
+            prices.ForwardCommand.Execute(null);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
 
         var stored = GenericRepository.Find<Sale>().Single();
         Assert.True(stored.IsBatch);
-        Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
+        Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, CultureInfo.InvariantCulture));
+        Assert.Equal("144.4400", stored.Nomenclature.WfSaleNomenclature.Single().Price);
         Assert.Equal(new[] { 100m, 200m }, OperationsScope.Stored(601).GetLastNotRemovedChild().Batch.BatchItems.Select(x => x.Price));
     }
 

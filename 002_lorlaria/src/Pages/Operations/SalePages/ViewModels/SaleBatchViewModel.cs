@@ -222,9 +222,8 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
             // 10 logs of 0.25 and 4 logs of 0.5 give 4.5. If it is zero the division below throws.
             var volume = _child.Batch.BatchItems.Sum(x => x.Volume * x.Quantity);
             // Price per cube is total cost over that volume, rounded to two places and formatted
-            // with the invariant culture; e.g. 900 over 4.5 gives 200.
-            var pricePerCube = (CalculateData.Round(totalCost / volume, 2)).ToVolumeFormat()
-                .ToString(CultureInfo.InvariantCulture);
+            // with the invariant culture; e.g. 900 over 4.5 gives "200.0000".
+            var pricePerCube = CalculateData.Round(totalCost / volume, 2).ToString("0.0000", CultureInfo.InvariantCulture);
             var totalCostStr = CalculateData.Round(totalCost, 2).ToString(CultureInfo.InvariantCulture);
             _sale.AddLabel(_labelRegistry, -1, _contractProduction?.Sublot_number, _contractProduction?.Docnum, pricePerCube, totalCostStr);
             _sale.IsBatch = true;
