@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -222,5 +223,20 @@ public class PrintingTests
         var drawn = DrawnWaybills(waybill);
 
         Assert.Equal(4, drawn.Count(x => x.StartsWith("Розряд|D,cм|L,м|")));
+    }
+
+    [Fact]
+    public void ARowWithoutADiameterGroupKeepsItsValuesInTheirColumns()
+    {
+        var drawing = services.GetRequiredService<IDrawingCommands>();
+        byte[] Row(string diameterGroup)
+        {
+            drawing.CreateTemplateBitmap();
+            drawing.EmptyLine();
+            drawing.TextFontAWithSpaces(diameterGroup, "A", "10", "2.5000");
+            return File.ReadAllBytes(drawing.SaveBitmap(Guid.NewGuid().ToString()));
+        }
+
+        Assert.Equal(Row(""), Row(null));
     }
 }

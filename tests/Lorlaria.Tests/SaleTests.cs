@@ -1,14 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
+using lorlaria.Android.Interfaces;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.Operations.SalePages;
 using lorlaria.Android.Pages.Operations.SalePages.ViewModels;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
+using lorlaria.Android.Service;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -99,8 +102,10 @@ public sealed class SaleTests : IDisposable
         Assert.Null(OperationsScope.Stored(503).GetLastNotRemovedChild());
     }
 
-    [Fact]
-    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    /// <summary>
+    /// A batch label of two diameter groups put on a new sale: its page, once its lines are in.
+    /// </summary>
+    SaleBatchViewModel OpenBatch()
     {
         var batch = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
         batch.Production_id = "6";
@@ -120,12 +125,63 @@ public sealed class SaleTests : IDisposable
         TypeLabels(601);
         var prices = (SaleBatchViewModel)navigation.NavigationStack.Last().BindingContext;
         SpinWait.SpinUntil(() => prices.ListOfDiameters?.Count == 2, 5000);
+        return prices;
+    }
+
+    [Fact]
+    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    {
+        var prices = OpenBatch();
         prices.ListOfDiameters.Single(x => x.DiameterLabel == 24).Price = "200";
-        prices.ForwardCommand.Execute(null);
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("uk-UA");
+        try
+        {
+            prices.ForwardCommand.Execute(null);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
 
         var stored = GenericRepository.Find<Sale>().Single();
         Assert.True(stored.IsBatch);
-        Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
+        Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, CultureInfo.InvariantCulture));
+        Assert.Equal("144.4400", stored.Nomenclature.WfSaleNomenclature.Single().Price);
         Assert.Equal(new[] { 100m, 200m }, OperationsScope.Stored(601).GetLastNotRemovedChild().Batch.BatchItems.Select(x => x.Price));
+    }
+
+    [Fact]
+    public void TheSaleOfABatchTakesItsLinesCountsAndLeavesARemovedLineOut()
+    {
+        var prices = OpenBatch();
+        // The page on a screen while its lines change, then the screen left before ">>>".
+        var window = (Window)((IApplication)new Application { MainPage = (Page)navigation.NavigationStack[0].Parent }).CreateWindow(null);
+        ((IPageController)navigation.NavigationStack.Last()).SendAppearing();
+        prices.ListOfDiameters.Single(x => x.DiameterLabel == 20).DecreaseCommand.Execute(20m);
+        prices.ListOfDiameters.Single(x => x.DiameterLabel == 24).DeleteItemCommand.Execute(null);
+        window.Page = new ContentPage();
+        prices.ForwardCommand.Execute(null);
+
+        var sold = OperationsScope.Stored(601).Labels.WfLabelRegistryChild;
+        Assert.Equal(new[] { ("20", 9) }, sold.Last().Batch.BatchItems.Select(x => (x.DiameterGroupId, x.Quantity)));
+        Assert.Equal(new[] { 10, 4 }, sold.First().Batch.BatchItems.Select(x => x.Quantity));
+    }
+
+    [Fact]
+    public void ASalesWaybillNamesTheBuyer()
+    {
+        var sale = NewSale();
+        sale.Docnum = "Sale-7-000001";
+        GenericRepository.Upsert(sale);
+        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
+            ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());
+        transport.Initialize(sale, 1m);
+        transport.CarNumber = "АА1234ВВ";
+        transport.Driver = "Petrenko";
+        transport.ForwardCommand.Execute(null);
+
+        var waybill = GenericRepository.FirstOrDefaultIncludeRemoved<Ttn>(x => x.Docnum == sale.Ttn_doc_num);
+        Assert.Equal(("Buyer Ltd", "12345678"), (waybill.CargoRecipient, waybill.CargoRecipientOKPO));
     }
 }
