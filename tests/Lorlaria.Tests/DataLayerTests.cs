@@ -85,12 +85,12 @@ public class DataLayerTests
         });
         var manager = ServiceHelper.GetService<IDocumentNumberManager>();
 
-        Assert.Equal("Accept-7-000123", manager.CreateNumber("wfAccept"));
-        Assert.Equal("Accept-7-000124", manager.CreateNumber("wfAccept"));
-        Assert.Equal("Invent-7-000001", manager.CreateNumber("wfInvent"));
+        Assert.Equal("A-7-123", manager.CreateNumber("wfAccept"));
+        Assert.Equal("A-7-124", manager.CreateNumber("wfAccept"));
+        Assert.Equal("I-7-1", manager.CreateNumber("wfInvent"));
         var kept = CommonService.GetCurrentPda().Docnums.WfPDADocNum;
         Assert.Equal("124", kept.Single(x => x.Doc_class == "wfAccept").Doc_num);
-        Assert.Equal(123, new Accept { Docnum = "Accept-7-000123" }.Id);
+        Assert.Equal(123, new Accept { Docnum = "A-7-123" }.Id);
     }
 
     [Fact]

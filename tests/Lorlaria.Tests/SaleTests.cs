@@ -172,7 +172,7 @@ public sealed class SaleTests : IDisposable
     public void ASalesWaybillNamesTheBuyer()
     {
         var sale = NewSale();
-        sale.Docnum = "Sale-7-000001";
+        sale.Docnum = "S-7-1";
         GenericRepository.Upsert(sale);
         var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
             ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());

@@ -6,10 +6,10 @@ namespace lorlaria.Android.Business;
 
 /// <summary>
 /// Numbers this device's documents. The device record keeps the last number used for each document
-/// class; a new number is the next one, in six digits. A document's number is class-device-number,
-/// e.g. the 123rd accept of device 7 is "Accept-7-000123" (the class without "wf"), so each class
-/// has numbers of its own; a waybill's number is its series, the device in three digits, then its
-/// number, e.g. "007000123", series "007" and number "000123".
+/// class; a new number is the next one. A document's number is letters-device-number, e.g. the 123rd
+/// accept of device 7 is "A-7-123" and its 123rd move-out "MO-7-123" (the capitals of the class after
+/// "wf"), so each class has numbers of its own; a waybill's number is its series, the device in three
+/// digits, then its number in six, e.g. "007000123", series "007" and number "000123".
 /// </summary>
 public class DocumentNumberManager : IDocumentNumberManager
 {
@@ -36,7 +36,7 @@ public class DocumentNumberManager : IDocumentNumberManager
             return $"{pda.Id:D3}{number:D6}";
         }
 
-        var documentClass = docName.StartsWith("wf") ? docName.Substring(2) : docName;
-        return $"{documentClass}-{pda.Id}-{number:D6}";
+        var letters = string.Concat((docName.StartsWith("wf") ? docName.Substring(2) : docName).Where(char.IsUpper));
+        return $"{letters}-{pda.Id}-{number}";
     }
 }
