@@ -29,10 +29,9 @@ public static class ExchangeServer
         var dataFile = builder.Configuration["DataFile"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "data", "lorlaria-data.xml");
         var storeFolder = builder.Configuration["StoreFolder"] ?? System.IO.Path.Combine(AppContext.BaseDirectory, "store");
         builder.Services.AddSingleton(new ExchangeState(dataFile, storeFolder));
-        // The app's settings point at 127.0.0.1:5080, and its connection check asks for port 80 of
-        // the same host.
+        // The app's settings point at 127.0.0.1:5080.
         if (builder.Configuration["urls"] == null)
-            builder.WebHost.UseUrls("http://127.0.0.1:5080", "http://127.0.0.1:80");
+            builder.WebHost.UseUrls("http://127.0.0.1:5080");
         var app = builder.Build();
 
         app.MapPost("/api/auth", (AuthRequest r, ExchangeState s) => s.Auth(r.Imei, r.Phone));

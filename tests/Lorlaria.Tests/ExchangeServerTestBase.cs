@@ -20,7 +20,7 @@ using Xunit;
 namespace Lorlaria.Tests;
 
 /// <summary>
-/// Tests against the exchange server (stubs/LorlariaServer), started on port 80 of a loopback
+/// Tests against the exchange server (stubs/LorlariaServer), started on port 5080 of a loopback
 /// address of its own, with the app's settings pointing at it and the services the exchange uses.
 /// </summary>
 public abstract class ExchangeServerTestBase : IAsyncLifetime
@@ -31,12 +31,12 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
     protected readonly string store = Directory.CreateTempSubdirectory("lorlaria-store-").FullName;
     WebApplication server;
 
-    // An address of the loopback network of its own, so runs at the same time don't meet on port 80.
+    // An address of the loopback network of its own, so runs at the same time don't meet on port 5080.
     protected readonly string host = $"127.{Random.Shared.Next(1, 255)}.{Random.Shared.Next(0, 256)}.{Random.Shared.Next(1, 255)}";
 
     public virtual async Task InitializeAsync()
     {
-        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
         await server.StartAsync();
         ServiceHelper.Initialize(new ServiceCollection()
             .AddSingleton(previous.GetRequiredService<IFileService>())
@@ -47,7 +47,7 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
             .AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService>()
             .AddTransient<IDataService, DataService>()
             .BuildServiceProvider());
-        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
     }
 
     public virtual async Task DisposeAsync()

@@ -19,8 +19,8 @@ using Xunit;
 namespace Lorlaria.Tests;
 
 /// <summary>
-/// The app's exchange with the exchange server (stubs/LorlariaServer, started here on port 80,
-/// where the app's connection check looks), through the app's own proxy,
+/// The app's exchange with the exchange server (stubs/LorlariaServer, started here on port 5080),
+/// through the app's own proxy,
 /// unpacking, synchronization and background send.
 /// </summary>
 [Collection("AppDatabase")]
@@ -112,5 +112,11 @@ public class ExchangeTests : ExchangeServerTestBase
 
         Assert.Null(auth.ResultCode);
         Assert.False(string.IsNullOrEmpty(auth.ResultText));
+    }
+
+    [Fact]
+    public async Task TheConnectionCheckReachesTheServerOnItsUrlsPort()
+    {
+        Assert.True((await InternetConnect.ConnectingAsync()).IsConnect);
     }
 }

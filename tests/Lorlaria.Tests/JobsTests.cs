@@ -21,7 +21,7 @@ namespace Lorlaria.Tests;
 
 /// <summary>
 /// The background jobs MauiProgram registers, run as the Shiny stand-in runs them, against the
-/// exchange server (stubs/LorlariaServer) on port 80 of a loopback address of their own.
+/// exchange server (stubs/LorlariaServer) on port 5080 of a loopback address of their own.
 /// </summary>
 [Collection("AppDatabase")]
 public class JobsTests : ExchangeServerTestBase

@@ -58,16 +58,16 @@ public class SignInTests
     [Fact]
     public async Task ANewInstallExchangesWithTheServerAndGoesOnToSignIn()
     {
-        // The exchange server on a loopback address of its own, port 80 as the app's connectivity check probes.
+        // The exchange server on a loopback address of its own.
         var host = $"127.{Random.Shared.Next(1, 255)}.{Random.Shared.Next(0, 256)}.{Random.Shared.Next(1, 255)}";
         var store = Directory.CreateTempSubdirectory("lorlaria-store-").FullName;
-        await using var server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+        await using var server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
         await server.StartAsync();
         try
         {
             using var app = new AppStart();
             global::Android.Telephony.TelephonyManager.SetDeviceIdentity("356938035643809", "+380501234567");
-            GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+            GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
             var nav = app.Launch();
             Assert.IsType<SyncPage>(nav.RootPage);
 

@@ -24,9 +24,8 @@ namespace lorlaria.Android.Business
 			var settingsProvider = new LorlariaServiceSettingsProvider();
 			var connectAlias = new Uri(settingsProvider.GetSettings().Url);
 
-			// Only the host of the configured server URL is probed on port 80 with a 5000 ms
-			// timeout; the URL's own port and scheme are not used.
-			var isConnect = await CrossConnectivity.Current.IsRemoteReachable(connectAlias.Host, 80, 5000);
+			// The host and port of the configured server URL are probed with a 5000 ms timeout.
+			var isConnect = await CrossConnectivity.Current.IsRemoteReachable(connectAlias.Host, connectAlias.Port, 5000);
 
 			if (!isConnect)
 			{
