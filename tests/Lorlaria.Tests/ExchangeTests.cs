@@ -119,4 +119,14 @@ public class ExchangeTests : ExchangeServerTestBase
     {
         Assert.True((await InternetConnect.ConnectingAsync()).IsConnect);
     }
+
+    [Fact]
+    public void APackageGoesOutEncryptedAndEndsWhereTheZipEnds()
+    {
+        var zip = DataSerializer.SerializeToXmlAndZip(new anyType[] { new User { Id = "1", Name = "Ivanenko" } }, HashUtils.Md5Hash("session-1"));
+
+        using var file = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zip));
+        Assert.True(file[0].IsCrypted);
+        Assert.Equal(new byte[] { 0x50, 0x4B, 5, 6 }, zip[^22..^18]);
+    }
 }

@@ -62,6 +62,7 @@ namespace lorlaria.Android.Business
             ZipOutputStream zipStream = new ZipOutputStream(zippedStream);
 
             zipStream.SetLevel(9);
+            zipStream.Password = password;
             MemoryStream xmlStream = new MemoryStream();
             StreamWriter xmlWriter = new StreamWriter(xmlStream, Encoding.UTF8);
             xmlWriter.Write(xml);
@@ -78,16 +79,11 @@ namespace lorlaria.Android.Business
 
             //Closing streams
             zipStream.CloseEntry();
-            // Leaves zippedStream open after Close so its position can be reset and its buffer
-            // read.
+            // Leaves zippedStream open after Close so the written zip can be read from it.
             zipStream.IsStreamOwner = false;
             zipStream.Close();
-            // The password is set only after the entry is written and the stream closed.
-            zipStream.Password = password;
             zippedStream.Position = 0;
-            // GetBuffer returns the whole internal buffer, which can be longer than the written
-            // zip, so the array may end in unused bytes.
-            return zippedStream.GetBuffer();
+            return zippedStream.ToArray();
 
         }
         private static byte[] SerializeToStream(anyType[] array)
