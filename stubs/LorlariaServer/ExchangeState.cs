@@ -226,6 +226,7 @@ public class ExchangeState
                 TypeOf(r) == "wfLabelRegistry" && (string)r.Element("id") == (string)x.Element("id")) ?? x)
             .Concat(received.Select(x => Specification(x, received)).Where(x => x != null).Reverse())
             .Where(x => TypeOf(x) != "wfPDA" || (string)x.Element("imei") == imei)
+            .Select(x => TypeOf(x) == "wfPDA" ? WithCounters(x) : x)
             .Where(x => !confirmed.Contains(x.ToString(SaveOptions.DisableFormatting)))
             .ToList();
         if (records.Count == 0)
@@ -237,6 +238,32 @@ public class ExchangeState
             Data = Zip(records, Md5(sessionId)),
             Records = records.Select(x => x.ToString(SaveOptions.DisableFormatting)).ToList()
         };
+    }
+
+    /// <summary>
+    /// The device's wfPDA record with, for each document class, the highest number among the
+    /// documents the device sent (letter-device-number, as the app numbers them), so a package
+    /// never sets the device's counter back.
+    /// </summary>
+    private XElement WithCounters(XElement pda)
+    {
+        var folder = Path.Combine(_storeFolder, (string)pda.Element("imei"));
+        var sent = Directory.Exists(folder)
+            ? Directory.GetFiles(folder, "*.xml").SelectMany(x => XDocument.Load(x).Root!.Elements("anyType"))
+            : Enumerable.Empty<XElement>();
+        var result = new XElement(pda);
+        var docnums = result.Element("docnums")!;
+        foreach (var used in sent
+            .Select(x => (Class: TypeOf(x), Parts: ((string)x.Element("docnum"))?.Split('-')))
+            .Where(x => x.Parts?.Length == 3 && x.Parts[0] == x.Class.Substring(2, 1) && x.Parts[1] == (string)pda.Element("id"))
+            .GroupBy(x => x.Class, x => int.Parse(x.Parts[2])))
+        {
+            var docNum = docnums.Elements("wfPDADocNum").FirstOrDefault(x => (string)x.Element("doc_class") == used.Key);
+            if (docNum == null)
+                docnums.Add(docNum = new XElement("wfPDADocNum", new XElement("doc_class", used.Key), new XElement("doc_num", 0)));
+            docNum.SetElementValue("doc_num", Math.Max((int)docNum.Element("doc_num")!, used.Max()));
+        }
+        return result;
     }
 
     /// <summary>

@@ -36,8 +36,7 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
 
     public virtual async Task InitializeAsync()
     {
-        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
-        await server.StartAsync();
+        await StartServer();
         ServiceHelper.Initialize(new ServiceCollection()
             .AddSingleton(previous.GetRequiredService<IFileService>())
             .AddHttpClient()
@@ -48,6 +47,17 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
             .AddTransient<IDataService, DataService>()
             .BuildServiceProvider());
         GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
+    }
+
+    /// <summary>
+    /// Starts the server, or starts it again: a new server keeps only what its store folder holds.
+    /// </summary>
+    protected async Task StartServer()
+    {
+        if (server != null)
+            await server.DisposeAsync();
+        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+        await server.StartAsync();
     }
 
     public virtual async Task DisposeAsync()

@@ -129,4 +129,24 @@ public class ExchangeTests : ExchangeServerTestBase
         Assert.True(file[0].IsCrypted);
         Assert.Equal(new byte[] { 0x50, 0x4B, 5, 6 }, zip[^22..^18]);
     }
+
+    [Fact]
+    public async Task AfterTheServerRestartsTheDeviceNumbersOnFromWhatItSent()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        GenericRepository.DeleteAll<DocumentForExchange>();
+        await Exchange(true);
+        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
+        GenericRepository.Upsert(new LabelRegistry { Id = 2000003, Name = "2000003" });
+        var accept = new Accept { Docnum = new DocumentNumberManager().CreateNumber("wfAccept"), Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
+        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000003 });
+        GenericRepository.Upsert(accept);
+        ExchangeService.RegisterForExchange(accept);
+        await SyncBackgroundService.SendData(CancellationToken.None);
+
+        await StartServer();
+        await Exchange(false);
+
+        Assert.Equal("A-1-2", new DocumentNumberManager().CreateNumber("wfAccept"));
+    }
 }
