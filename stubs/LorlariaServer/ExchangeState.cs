@@ -222,6 +222,7 @@ public class ExchangeState
         var received = ReceivedRecords().ToList();
         // A label goes out as the devices last sent it, as a label request answers it.
         var records = Records()
+            .Select(x => TypeOf(x) == "wfContract" ? WithSales(x, received) : x)
             .Select(x => TypeOf(x) != "wfLabelRegistry" ? x : received.FirstOrDefault(r =>
                 TypeOf(r) == "wfLabelRegistry" && (string)r.Element("id") == (string)x.Element("id")) ?? x)
             .Concat(received.Select(x => Specification(x, received)).Where(x => x != null).Reverse())
@@ -264,6 +265,40 @@ public class ExchangeState
             docNum.SetElementValue("doc_num", Math.Max((int)docNum.Element("doc_num")!, used.Max()));
         }
         return result;
+    }
+
+    /// <summary>
+    /// The contract with the volume the sales devices sent took from it: each sold label's volume
+    /// (its entry of that sale) counts on the sale's subject (anex_sale_volume) and on the first
+    /// line of that subject with the label's production, breed and sort, or sort "-1" (sale_volume).
+    /// </summary>
+    private static XElement WithSales(XElement contract, List<XElement> received)
+    {
+        var result = new XElement(contract);
+        var sold = received
+            .Where(x => TypeOf(x) == "wfSale" && (string)x.Element("contract_id") == (string)contract.Element("id"))
+            .GroupBy(x => (string)x.Element("docnum"), (_, x) => x.First())
+            .SelectMany(sale => sale.Element("nomenclature")!.Elements().Select(line => (
+                Subject: (string)sale.Element("ContractAnnexNumber"),
+                Entry: received.FirstOrDefault(l => TypeOf(l) == "wfLabelRegistry" && (string)l.Element("id") == (string)line.Element("number"))
+                    ?.Element("labels")?.Elements().FirstOrDefault(c => (string)c.Element("doctype") == "wfSale"
+                        && (string)c.Element("docnum") == (string)sale.Element("docnum") && (string)c.Element("marked") != "1"))))
+            .Where(x => x.Entry != null);
+        foreach (var (subject, entry) in sold)
+        {
+            var volume = (decimal)entry.Element("volume")!;
+            AddVolume(result.Elements("anex_totals").FirstOrDefault(x => (string)x.Element("annex_docnum") == subject), "anex_sale_volume", volume);
+            AddVolume(result.Elements("production").FirstOrDefault(x => (string)x.Element("contract_annex_docnum") == subject
+                && (string)x.Element("production_id") == (string)entry.Element("production_id")
+                && (string)x.Element("breed_id") == (string)entry.Element("breed_id")
+                && ((string)x.Element("sort_id") == (string)entry.Element("sort_id") || (string)x.Element("sort_id") == "-1")), "sale_volume", volume);
+        }
+        return result;
+    }
+
+    private static void AddVolume(XElement record, string name, decimal volume)
+    {
+        record?.SetElementValue(name, ((decimal?)record.Element(name) ?? 0) + volume);
     }
 
     /// <summary>

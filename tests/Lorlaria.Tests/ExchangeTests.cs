@@ -149,4 +149,25 @@ public class ExchangeTests : ExchangeServerTestBase
 
         Assert.Equal("A-1-2", new DocumentNumberManager().CreateNumber("wfAccept"));
     }
+
+    [Fact]
+    public async Task ASaleSentOnAContractLeavesItsSubjectAndLineTheVolumeNotSold()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        GenericRepository.DeleteAll<DocumentForExchange>();
+        await Exchange(true);
+        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
+        var sold = new WfLabelRegistryChild { Docnum = "S-1-900", Doctype = OperationTypeEnum.wfSale, Status_id = ProductionStatus.Sale, Breed_id = 1, Production_id = "1", Sort_id = "1", Volume = 12.6m };
+        GenericRepository.Upsert(new LabelRegistry { Id = 2000004, Name = "2000004", Labels = new Labels { WfLabelRegistryChild = new() { sold } } });
+        var sale = new Sale { Docnum = "S-1-900", Contract_id = "700", ContractSubjectNum = "A1", IsStrictContract = true, Closed = "1" };
+        sale.Nomenclature.WfSaleNomenclature.Add(new WfSaleNomenclature { Number = 2000004 });
+        GenericRepository.Upsert(sale);
+        ExchangeService.RegisterForExchange(sale);
+        await SyncBackgroundService.SendData(CancellationToken.None);
+
+        await Exchange(false);
+
+        var subject = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700").SubContracts.Single();
+        Assert.Equal((2.4m, 2.4m), (subject.VolumeAvailable, subject.ProductionList.Single().VolumeAvailable));
+    }
 }
