@@ -60,6 +60,21 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
         await server.StartAsync();
     }
 
+    /// <summary>
+    /// An exchange as the app makes it: the package is read into the database and confirmed.
+    /// </summary>
+    protected async Task Exchange(bool firstInit)
+    {
+        var proxy = ServiceHelper.GetService<ILorlariaProxy>();
+        var auth = await proxy.AuthAsync(Imei, "+380501234567");
+        await proxy.GetDataAsync(auth.SessionId, firstInit, true);
+        DataResponse data;
+        while ((data = await proxy.GetDataAsync(auth.SessionId, firstInit, false)).ResultCode == "2")
+            await Task.Delay(50);
+        await new Parser().InsertData(Archive.UnzipData(HashUtils.Md5Hash(auth.SessionId), data.Data), firstInit);
+        await proxy.Confirm(auth.SessionId, data.MessageNo);
+    }
+
     public virtual async Task DisposeAsync()
     {
         GenericRepository.Delete<LorlariaServiceSettings>(x => x.Id == 1);

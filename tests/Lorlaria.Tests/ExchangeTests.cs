@@ -82,18 +82,6 @@ public class ExchangeTests : ExchangeServerTestBase
         Assert.Equal("1001", ServiceHelper.GetService<IDocumentService>().GetLastSpecByLabelId(2000002).Store_id);
     }
 
-    async Task Exchange(bool firstInit)
-    {
-        var proxy = ServiceHelper.GetService<ILorlariaProxy>();
-        var auth = await proxy.AuthAsync(Imei, "+380501234567");
-        await proxy.GetDataAsync(auth.SessionId, firstInit, true);
-        DataResponse data;
-        while ((data = await proxy.GetDataAsync(auth.SessionId, firstInit, false)).ResultCode == "2")
-            await Task.Delay(50);
-        await new Parser().InsertData(Archive.UnzipData(HashUtils.Md5Hash(auth.SessionId), data.Data), firstInit);
-        await proxy.Confirm(auth.SessionId, data.MessageNo);
-    }
-
     [Fact]
     public async Task AnUnregisteredDeviceIsRefused()
     {
@@ -169,5 +157,17 @@ public class ExchangeTests : ExchangeServerTestBase
 
         var subject = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700").SubContracts.Single();
         Assert.Equal((2.4m, 2.4m), (subject.VolumeAvailable, subject.ProductionList.Single().VolumeAvailable));
+    }
+
+    [Fact]
+    public async Task AStackSoldOnTheStockContractFindsItsLinesPrice()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        await Exchange(true);
+        var stack = new WfLabelRegistryChild { Breed_id = 1, Production_id = "1", Sort_id = "1", Width = 3, Volume = 4.2m };
+        var label = new LabelRegistry { Id = 2000005, Labels = new Labels { WfLabelRegistryChild = new() { stack } } };
+        var contract = new ContractProductionService(true, GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700"), "A1", new BreedService());
+
+        Assert.Equal(1000m, contract.GetPriceFromProduction(contract.GetProduction(stack), label));
     }
 }

@@ -81,4 +81,19 @@ public class JobsTests : ExchangeServerTestBase
         Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(store, "files", "photos", Imei, "TTN-77", "ttn-1.jpg")));
         Assert.Equal(TtnPhotoStatus.Sent, photos.FindAll().Single().Status);
     }
+
+    [Fact]
+    public async Task JournalsJobClosesTheOpenJournalTheServerSentBeforeToday()
+    {
+        await Exchange(true);
+        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+        var open = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Closed == "0");
+        open.CreatedOn = DateTime.Today.AddDays(-1);
+        GenericRepository.Upsert(open);
+        var services = new ServiceCollection().AddSingleton<IDocumentFinalizer>(new DocumentFinalizer(ServiceHelper.GetService<ILabelRegistryService>(), new lorlaria.Android.Services.ImageService()));
+
+        await Run("JournalsJob", typeof(JournalsJob), services);
+
+        Assert.True(GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == open.Docnum).IsClosed);
+    }
 }
