@@ -87,6 +87,7 @@ public class JobsTests : ExchangeServerTestBase
     {
         await Exchange(true);
         lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+        // The open journal came in yesterday: the job closes the journals that came before today.
         var open = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Closed == "0");
         open.CreatedOn = DateTime.Today.AddDays(-1);
         GenericRepository.Upsert(open);
