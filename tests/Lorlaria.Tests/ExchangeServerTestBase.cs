@@ -20,7 +20,7 @@ using Xunit;
 namespace Lorlaria.Tests;
 
 /// <summary>
-/// Tests against the exchange server (stubs/LorlariaServer), started on port 80 of a loopback
+/// Tests against the exchange server (stubs/LorlariaServer), started on port 5080 of a loopback
 /// address of its own, with the app's settings pointing at it and the services the exchange uses.
 /// </summary>
 public abstract class ExchangeServerTestBase : IAsyncLifetime
@@ -31,13 +31,12 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
     protected readonly string store = Directory.CreateTempSubdirectory("lorlaria-store-").FullName;
     WebApplication server;
 
-    // An address of the loopback network of its own, so runs at the same time don't meet on port 80.
+    // An address of the loopback network of its own, so runs at the same time don't meet on port 5080.
     protected readonly string host = $"127.{Random.Shared.Next(1, 255)}.{Random.Shared.Next(0, 256)}.{Random.Shared.Next(1, 255)}";
 
     public virtual async Task InitializeAsync()
     {
-        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:80", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
-        await server.StartAsync();
+        await StartServer();
         ServiceHelper.Initialize(new ServiceCollection()
             .AddSingleton(previous.GetRequiredService<IFileService>())
             .AddHttpClient()
@@ -47,7 +46,33 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
             .AddTransient<IUnfinishedDocumentService, UnfinishedDocumentService>()
             .AddTransient<IDataService, DataService>()
             .BuildServiceProvider());
-        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
+    }
+
+    /// <summary>
+    /// Starts the server, or starts it again: a new server keeps only what its store folder holds.
+    /// </summary>
+    protected async Task StartServer()
+    {
+        if (server != null)
+            await server.DisposeAsync();
+        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+        await server.StartAsync();
+    }
+
+    /// <summary>
+    /// An exchange as the app makes it: the package is read into the database and confirmed.
+    /// </summary>
+    protected async Task Exchange(bool firstInit)
+    {
+        var proxy = ServiceHelper.GetService<ILorlariaProxy>();
+        var auth = await proxy.AuthAsync(Imei, "+380501234567");
+        await proxy.GetDataAsync(auth.SessionId, firstInit, true);
+        DataResponse data;
+        while ((data = await proxy.GetDataAsync(auth.SessionId, firstInit, false)).ResultCode == "2")
+            await Task.Delay(50);
+        await new Parser().InsertData(Archive.UnzipData(HashUtils.Md5Hash(auth.SessionId), data.Data), firstInit);
+        await proxy.Confirm(auth.SessionId, data.MessageNo);
     }
 
     public virtual async Task DisposeAsync()

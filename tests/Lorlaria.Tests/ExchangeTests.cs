@@ -19,8 +19,8 @@ using Xunit;
 namespace Lorlaria.Tests;
 
 /// <summary>
-/// The app's exchange with the exchange server (stubs/LorlariaServer, started here on port 80,
-/// where the app's connection check looks), through the app's own proxy,
+/// The app's exchange with the exchange server (stubs/LorlariaServer, started here on port 5080),
+/// through the app's own proxy,
 /// unpacking, synchronization and background send.
 /// </summary>
 [Collection("AppDatabase")]
@@ -64,18 +64,6 @@ public class ExchangeTests : ExchangeServerTestBase
         Assert.Equal("1001", ServiceHelper.GetService<IDocumentService>().GetLastSpecByLabelId(2000002).Store_id);
     }
 
-    async Task Exchange(bool firstInit)
-    {
-        var proxy = ServiceHelper.GetService<ILorlariaProxy>();
-        var auth = await proxy.AuthAsync(Imei, "+380501234567");
-        await proxy.GetDataAsync(auth.SessionId, firstInit, true);
-        DataResponse data;
-        while ((data = await proxy.GetDataAsync(auth.SessionId, firstInit, false)).ResultCode == "2")
-            await Task.Delay(50);
-        await new Parser().InsertData(Archive.UnzipData(HashUtils.Md5Hash(auth.SessionId), data.Data), firstInit);
-        await proxy.Confirm(auth.SessionId, data.MessageNo);
-    }
-
     [Fact]
     public async Task AnUnregisteredDeviceIsRefused()
     {
@@ -94,5 +82,74 @@ public class ExchangeTests : ExchangeServerTestBase
 
         Assert.Null(auth.ResultCode);
         Assert.False(string.IsNullOrEmpty(auth.ResultText));
+    }
+
+    [Fact]
+    public async Task TheConnectionCheckReachesTheServerOnItsUrlsPort()
+    {
+        Assert.True((await InternetConnect.ConnectingAsync()).IsConnect);
+    }
+
+    [Fact]
+    public void APackageGoesOutEncryptedAndEndsWhereTheZipEnds()
+    {
+        var zip = DataSerializer.SerializeToXmlAndZip(new anyType[] { new User { Id = "1", Name = "Ivanenko" } }, HashUtils.Md5Hash("session-1"));
+
+        using var file = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zip));
+        Assert.True(file[0].IsCrypted);
+        Assert.Equal(new byte[] { 0x50, 0x4B, 5, 6 }, zip[^22..^18]);
+    }
+
+    [Fact]
+    public async Task AfterTheServerRestartsTheDeviceNumbersOnFromWhatItSent()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        GenericRepository.DeleteAll<DocumentForExchange>();
+        await Exchange(true);
+        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
+        GenericRepository.Upsert(new LabelRegistry { Id = 2000003, Name = "2000003" });
+        var accept = new Accept { Docnum = new DocumentNumberManager().CreateNumber("wfAccept"), Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
+        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000003 });
+        GenericRepository.Upsert(accept);
+        ExchangeService.RegisterForExchange(accept);
+        await SyncBackgroundService.SendData(CancellationToken.None);
+
+        await StartServer();
+        await Exchange(false);
+
+        Assert.Equal("A-1-2", new DocumentNumberManager().CreateNumber("wfAccept"));
+    }
+
+    [Fact]
+    public async Task ASaleSentOnAContractLeavesItsSubjectAndLineTheVolumeNotSold()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        GenericRepository.DeleteAll<DocumentForExchange>();
+        await Exchange(true);
+        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
+        var sold = new WfLabelRegistryChild { Docnum = "S-1-900", Doctype = OperationTypeEnum.wfSale, Status_id = ProductionStatus.Sale, Breed_id = 1, Production_id = "1", Sort_id = "1", Volume = 12.6m };
+        GenericRepository.Upsert(new LabelRegistry { Id = 2000004, Name = "2000004", Labels = new Labels { WfLabelRegistryChild = new() { sold } } });
+        var sale = new Sale { Docnum = "S-1-900", Contract_id = "700", ContractSubjectNum = "A1", IsStrictContract = true, Closed = "1" };
+        sale.Nomenclature.WfSaleNomenclature.Add(new WfSaleNomenclature { Number = 2000004 });
+        GenericRepository.Upsert(sale);
+        ExchangeService.RegisterForExchange(sale);
+        await SyncBackgroundService.SendData(CancellationToken.None);
+
+        await Exchange(false);
+
+        var subject = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700").SubContracts.Single();
+        Assert.Equal((2.4m, 2.4m), (subject.VolumeAvailable, subject.ProductionList.Single().VolumeAvailable));
+    }
+
+    [Fact]
+    public async Task AStackSoldOnTheStockContractFindsItsLinesPrice()
+    {
+        GenericRepository.DeleteAll<PDA>();
+        await Exchange(true);
+        var stack = new WfLabelRegistryChild { Breed_id = 1, Production_id = "1", Sort_id = "1", Width = 3, Volume = 4.2m };
+        var label = new LabelRegistry { Id = 2000005, Labels = new Labels { WfLabelRegistryChild = new() { stack } } };
+        var contract = new ContractProductionService(true, GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700"), "A1", new BreedService());
+
+        Assert.Equal(1000m, contract.GetPriceFromProduction(contract.GetProduction(stack), label));
     }
 }

@@ -21,7 +21,7 @@ namespace Lorlaria.Tests;
 
 /// <summary>
 /// The background jobs MauiProgram registers, run as the Shiny stand-in runs them, against the
-/// exchange server (stubs/LorlariaServer) on port 80 of a loopback address of their own.
+/// exchange server (stubs/LorlariaServer) on port 5080 of a loopback address of their own.
 /// </summary>
 [Collection("AppDatabase")]
 public class JobsTests : ExchangeServerTestBase
@@ -84,5 +84,21 @@ public class JobsTests : ExchangeServerTestBase
         Assert.True(result.Success);
         Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Path.Combine(store, "files", "photos", Imei, "TTN-77", "ttn-1.jpg")));
         Assert.Equal(TtnPhotoStatus.Sent, photos.FindAll().Single().Status);
+    }
+
+    [Fact]
+    public async Task JournalsJobClosesTheOpenJournalTheServerSentBeforeToday()
+    {
+        await Exchange(true);
+        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
+        // The open journal came in yesterday: the job closes the journals that came before today.
+        var open = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Closed == "0");
+        open.CreatedOn = DateTime.Today.AddDays(-1);
+        GenericRepository.Upsert(open);
+        var services = new ServiceCollection().AddSingleton<IDocumentFinalizer>(new DocumentFinalizer(ServiceHelper.GetService<ILabelRegistryService>(), new lorlaria.Android.Services.ImageService()));
+
+        await Run("JournalsJob", typeof(JournalsJob), services);
+
+        Assert.True(GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == open.Docnum).IsClosed);
     }
 }
