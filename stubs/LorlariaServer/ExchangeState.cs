@@ -243,8 +243,7 @@ public class ExchangeState
 
     /// <summary>
     /// The device's wfPDA record with, for each document class, the highest number among the
-    /// documents the device sent (letter-device-number, as the app numbers them), so a package
-    /// never sets the device's counter back.
+    /// documents the device sent, so a package never sets the device's counter back.
     /// </summary>
     private XElement WithCounters(XElement pda)
     {
@@ -255,9 +254,9 @@ public class ExchangeState
         var result = new XElement(pda);
         var docnums = result.Element("docnums")!;
         foreach (var used in sent
-            .Select(x => (Class: TypeOf(x), Parts: ((string)x.Element("docnum"))?.Split('-')))
-            .Where(x => x.Parts?.Length == 3 && x.Parts[0] == x.Class.Substring(2, 1) && x.Parts[1] == (string)pda.Element("id"))
-            .GroupBy(x => x.Class, x => int.Parse(x.Parts[2])))
+            .Select(x => (Class: TypeOf(x), Number: NumberOf(TypeOf(x), (string)x.Element("docnum"), (string)pda.Element("id"))))
+            .Where(x => x.Number != null)
+            .GroupBy(x => x.Class, x => x.Number!.Value))
         {
             var docNum = docnums.Elements("wfPDADocNum").FirstOrDefault(x => (string)x.Element("doc_class") == used.Key);
             if (docNum == null)
@@ -265,6 +264,20 @@ public class ExchangeState
             docNum.SetElementValue("doc_num", Math.Max((int)docNum.Element("doc_num")!, used.Max()));
         }
         return result;
+    }
+
+    /// <summary>
+    /// The number of a document of the device as the app numbers it: a waybill's is the device in three
+    /// digits, then the number in six; another's is letters-device-number, the letters the capitals of
+    /// its class after "wf". Null for a number in another form.
+    /// </summary>
+    private static int? NumberOf(string documentClass, string docnum, string device)
+    {
+        if (documentClass == "wfTTN")
+            return docnum?.Length == 9 && docnum.StartsWith(device.PadLeft(3, '0')) && int.TryParse(docnum.Substring(3), out var waybill) ? waybill : null;
+        var parts = docnum?.Split('-');
+        return parts?.Length == 3 && parts[0] == string.Concat(documentClass.Substring(2).Where(char.IsUpper)) && parts[1] == device
+            && int.TryParse(parts[2], out var number) ? number : null;
     }
 
     /// <summary>
