@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Db;
@@ -26,9 +27,10 @@ public sealed class MoveTests : System.IDisposable
     /// <summary>
     /// Types the label numbers into the label page on top of the stack, as a scan would.
     /// </summary>
-    SelectLabelsPage TypeLabels(params long[] numbers)
+    SelectLabelsPage TypeLabels(params long[] numbers) => TypeLabels((SelectLabelsPage)navigation.NavigationStack.Last(), numbers);
+
+    static SelectLabelsPage TypeLabels(SelectLabelsPage page, params long[] numbers)
     {
-        var page = (SelectLabelsPage)navigation.NavigationStack.Last();
         var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
         var entry = views.OfType<Entry>().First();
         var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
@@ -94,6 +96,7 @@ public sealed class MoveTests : System.IDisposable
         var baseLabel = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
         scope.Label(503);
         var move = new Move { Docnum = "M-7-1", Store_from_id = "1001", Destination_store_id = "1002" };
+        move.AddLabel(baseLabel, -1);
         var page = new SelectLabelsPage(move);
         navigation.PushModalAsync(new ContentPage());
         var split = new SplitWtabelViewModel(baseLabel, move, page) { Navigation = navigation };
@@ -124,5 +127,23 @@ public sealed class MoveTests : System.IDisposable
         Assert.Equal("AA1234", transport.CarNumber);
         Assert.Equal(new[] { AppResources.CarNumberFormatErrorMessage, AppResources.CarNumberFormatErrorMessage }, scope.Messages);
         Assert.False(GenericRepository.Exist<Ttn>());
+    }
+
+    [Fact]
+    public void AfterASplitTheListShowsTheVolumesTheSplitSaved()
+    {
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(503);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = TypeLabels(new SelectLabelsPage(move), 501);
+        navigation.PushModalAsync(new ContentPage());
+        var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = navigation };
+
+        split.NewLabelNumber = "503";
+        split.NewHeight = "1";
+        split.NewLenght = "3";
+        split.SaveCommand.Execute(null);
+
+        Assert.Equal(new[] { 2.1m, 2.1m }, page._collectionForListView.Select(x => decimal.Parse(x.Volume, CultureInfo.InvariantCulture)));
     }
 }

@@ -338,6 +338,8 @@ namespace lorlaria.Android.Pages.GeneralPages
 					}
 					
 					_baseLabelRegistry.Labels.WfLabelRegistryChild.Add(baseWfLabelChild);
+					// The base stack's row shows the volume the split leaves it.
+					_page._collectionForListView.First(x => x.NumberLabel == _baseLabelRegistry.Id).Volume = baseWfLabelChild.Volume.ToString(CultureInfo.InvariantCulture);
 					
 					_page.AddNewLabel(labelRegistry, _baseLabelRegistry.Id);
 
