@@ -146,4 +146,32 @@ public sealed class MoveTests : System.IDisposable
 
         Assert.Equal(new[] { 2.1m, 2.1m }, page._collectionForListView.Select(x => decimal.Parse(x.Volume, CultureInfo.InvariantCulture)));
     }
+
+    [Fact]
+    public void RemovingASplitOffLabelGivesItsVolumeBackToTheStack()
+    {
+        // signed in, so the page's question whether to remove is answered Yes
+        using var app = new AppStart { AlertAnswer = true };
+        var nav = app.SignedIn();
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(503);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = TypeLabels(new SelectLabelsPage(move), 501);
+        nav.PushAsync(page);
+        nav.Navigation.PushModalAsync(new ContentPage());
+        var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = nav.Navigation };
+        split.NewLabelNumber = "503";
+        split.NewHeight = "1";
+        split.NewLenght = "3";
+        split.SaveCommand.Execute(null);
+
+        var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
+        views.OfType<ListView>().Single().SelectedItem = page._collectionForListView.Single(x => x.NumberLabel == 503);
+        ((IButtonController)views.OfType<Button>().First(x => x.Text == AppResources.Delete)).SendClicked();
+
+        Assert.True(AppStart.WaitFor(() => page._collectionForListView.Count == 1));
+        nav.PopAsync();
+        Assert.Equal(4.2m, OperationsScope.Stored(501).GetLastNotRemovedChild().Volume);
+        Assert.Equal(4.2m, decimal.Parse(page._collectionForListView.Single().Volume, CultureInfo.InvariantCulture));
+    }
 }

@@ -197,6 +197,7 @@ public class SelectLabelsPage : SelectLabelsBasePage
 
     protected override void RemoveLabel(long number)
     {
+        UndoSplit(number);
         switch (_document)
         {
             case Move move: move.Nomenclature.ListMoveOutNomenclature.RemoveAll(x => x.Number == number); break;
@@ -209,6 +210,40 @@ public class SelectLabelsPage : SelectLabelsBasePage
 
         _labelRegistryService.RemoveCurrentChild(new List<long> { number }, _document);
         SaveDocument();
+    }
+
+    /// <summary>
+    /// A label split off a stack of this document gives its volume back to the stack; once
+    /// nothing split off it here is left, the stack's entry is as it was before its first split.
+    /// </summary>
+    private void UndoSplit(long number)
+    {
+        var parentNumber = _document switch
+        {
+            Move move => move.Nomenclature.ListMoveOutNomenclature.FirstOrDefault(x => x.Number == number)?.Parent_label,
+            MoveOut moveOut => moveOut.Nomenclature.ListMoveOutNomenclature.FirstOrDefault(x => x.Number == number)?.Parent_label,
+            Sale sale => sale.Nomenclature.WfSaleNomenclature.FirstOrDefault(x => x.Number == number)?.Parent_label,
+            _ => null
+        };
+        var parent = parentNumber > 0 ? _labelRegistryService.GetLabelRegistryById(parentNumber.Value) : null;
+        var child = parent?.Labels.WfLabelRegistryChild.LastOrDefault(x => x.Docnum == _document.Docnum && x.Doctype == _document.OperationTypeEnum);
+        if (child == null) return;
+
+        var volume = _labelRegistryService.GetLabelRegistryById(number).GetLastNotRemovedChild().Volume;
+        child.Delta_volume -= volume;
+        if (child.Delta_volume > 0)
+        {
+            child.Volume += volume;
+            child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
+            child.Length = CalculateData.Round(child.Stack_volume / child.Height / child.Width);
+        }
+        else
+        {
+            parent.Labels.WfLabelRegistryChild.Remove(child);
+            _labelRegistryService.AppendNewLabelRegistryChild(parent, _document is Sale ? ProductionStatus.Sale : ProductionStatus.Standart, _document);
+        }
+        GenericRepository.Update(parent);
+        _collectionForListView.First(x => x.NumberLabel == parent.Id).Volume = parent.GetLastNotRemovedChild().Volume.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 
     private async void SplitButton_Clicked(object sender, EventArgs e)
