@@ -174,4 +174,32 @@ public sealed class MoveTests : System.IDisposable
         Assert.Equal(4.2m, OperationsScope.Stored(501).GetLastNotRemovedChild().Volume);
         Assert.Equal(4.2m, decimal.Parse(page._collectionForListView.Single().Volume, CultureInfo.InvariantCulture));
     }
+
+    [Fact]
+    public void AKoefTypedWithAPointSplitsUnderTheUkrainianCultureAndTheStackKeepsItsOwn()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("uk-UA");
+        try
+        {
+            var baseLabel = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+            scope.Label(503);
+            var move = new Move { Docnum = "M-7-1", Store_from_id = "1001", Destination_store_id = "1002" };
+            move.AddLabel(baseLabel, -1);
+            navigation.PushModalAsync(new ContentPage());
+            var split = new SplitWtabelViewModel(baseLabel, move, new SelectLabelsPage(move)) { Navigation = navigation };
+
+            split.NewLabelNumber = "503";
+            split.NewKoef = "0.8";
+            split.NewHeight = "1";
+            split.NewLenght = "3";
+            split.SaveCommand.Execute(null);
+
+            Assert.Equal(new decimal?[] { 0.7m, 0.8m }, new long[] { 501, 503 }.Select(x => OperationsScope.Stored(x).GetLastNotRemovedChild()?.Koef));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
 }

@@ -316,10 +316,11 @@ namespace lorlaria.Android.Pages.GeneralPages
 					}
 					labelRegistry.Labels.WfLabelRegistryChild.Add(wfLabelChild);
 					// The base entry starts as a copy of the new child, keeping breed, sort,
-					// production and document fields. Status, volumes and dimensions are then
+					// production and document fields. Status, koef, volumes and dimensions are then
 					// overwritten with the reduced base values.
 					var baseWfLabelChild = wfLabelChild.Clone();
 					baseWfLabelChild.Status_id = ProductionStatus.Standart;
+					baseWfLabelChild.Koef = BaseKoef.GetDecimal();
 					baseWfLabelChild.IsSplitted = true;
 					baseWfLabelChild.Delta_volume = NewVolume.GetDecimal();
 					baseWfLabelChild.Volume = BaseVolume.GetDecimal();
@@ -387,9 +388,7 @@ namespace lorlaria.Android.Pages.GeneralPages
 				return AppResources.HeightMustBeGreaterThan0;
 			if (NewLenght.GetDecimal() <= 0)
 				return AppResources.LenghtMustBeGreaterThan0;
-			// This is parsed with double.Parse under the current culture, unlike the other fields
-			// that use GetDecimal.
-			if (double.Parse(NewKoef) <= 0)
+			if (NewKoef.GetDecimal() <= 0)
 				return AppResources.KoefMustBeGreaterThan0;
 			
 			return "Ok";
