@@ -202,4 +202,28 @@ public sealed class MoveTests : System.IDisposable
             CultureInfo.CurrentCulture = culture;
         }
     }
+
+    [Fact]
+    public void ALabelWhoseNumberWasReplacedOrThatWasSawnGoesIntoNoMove()
+    {
+        // signed in, so the page's alerts are answered
+        using var app = new AppStart();
+        var nav = app.SignedIn();
+        var replaced = OperationsScope.Stack("I-9-1", OperationTypeEnum.wfInvent, 4.2m);
+        replaced.Status_id = ProductionStatus.NumberChange;
+        var sawn = OperationsScope.Stack("A-9-2", OperationTypeEnum.wfAccept, 2.1m);
+        sawn.Status_id = ProductionStatus.Saw;
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m), replaced);
+        scope.Label(502, sawn);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = new SelectLabelsPage(move);
+        nav.PushAsync(page);
+
+        TypeLabels(page, 501, 502);
+
+        Assert.True(AppStart.WaitFor(() => app.Alerts.Count == 2));
+        nav.PopAsync();
+        Assert.Equal(new[] { AppResources.NumberIsNoValid, AppResources.LabelWriteOffAfterSaw }, app.Alerts);
+        Assert.Empty(move.Nomenclature.ListMoveOutNomenclature);
+    }
 }

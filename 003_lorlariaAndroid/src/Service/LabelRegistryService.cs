@@ -45,7 +45,8 @@ public class LabelRegistryService : ILabelRegistryService
     }
 
     /// <summary>
-    /// "Ok" while the label can still go into a document; a sold or written-off label cannot.
+    /// "Ok" while the label can still go into a document; a sold, written-off, sawn or replaced
+    /// label cannot.
     /// </summary>
     public string CheckStatus(WfLabelRegistryChild lastChild)
     {
@@ -53,6 +54,8 @@ public class LabelRegistryService : ILabelRegistryService
         {
             ProductionStatus.Sale => AppResources.LabelSaled,
             ProductionStatus.WriteOff => AppResources.LabelWriteOff,
+            ProductionStatus.Saw => AppResources.LabelWriteOffAfterSaw,
+            ProductionStatus.NumberChange => AppResources.NumberIsNoValid,
             _ => Models.Constants.OkResult
         };
     }
