@@ -386,4 +386,31 @@ public sealed class AcceptTests : IDisposable
         var children = new[] { 501L, 502L }.Select(x => OperationsScope.Stored(x).GetLastNotRemovedChild());
         Assert.All(children, x => Assert.Equal((accept.Docnum, ProductionStatus.Saw), (x.Docnum, x.Status_id)));
     }
+
+    [Fact]
+    public void AStockRoomAcceptTakesALabelWhoseAcceptAndMoveCameInOneExchange()
+    {
+        scope.Label(501, OperationsScope.Stack("M-7-1", OperationTypeEnum.wfMove, 4.2m));
+        GenericRepository.Upsert(new Move { Docnum = "M-7-1", Destination_store_id = "1001", Closed = "1" });
+        // read from one package: the same moment, in the order the server gave them
+        var read = DateTime.Now;
+        foreach (var (type, docnum, store, date) in new[] { ("wfAccept", "A-7-2", "1002", "2026-03-01 10:00:00"), ("wfMove", "M-7-1", "1001", "2026-03-01 11:00:00") })
+        {
+            GenericRepository.Upsert(new Specification
+            {
+                DocNum = docnum,
+                DocDate = date,
+                Base_doc_type = type,
+                Base_doc_num = docnum,
+                Store_id = store,
+                CreatedOn = read,
+                SpecificationLabels = new() { new SpecificationLabel { Label_id = 501 } },
+            });
+        }
+        var accept = new Accept { Type_id = AcceptType.StockRoom, Store_id = "1001" };
+
+        TypeLabels(new SelectLabelsAcceptPage(accept), 501);
+
+        Assert.Equal(new long[] { 501 }, accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
+    }
 }

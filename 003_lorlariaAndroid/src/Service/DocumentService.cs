@@ -51,7 +51,7 @@ public class DocumentService : IDocumentService
     {
         return GenericRepository.Db.GetCollection<Specification>().Query()
             .Where("IsRemoved = false and $.SpecificationLabels[*].Label_id any = @0", labelId)
-            .OrderByDescending(x => x.CreatedOn)
+            .OrderByDescending(x => x.DocDateTime)
             .FirstOrDefault();
     }
 
