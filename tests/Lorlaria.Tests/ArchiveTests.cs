@@ -210,4 +210,16 @@ public sealed class ArchiveTests : IDisposable
         Assert.IsType<AcceptPage>(page.Navigation.NavigationStack.Last());
         Assert.True(GenericRepository.Exist<Accept>(x => x.Docnum == "7-0001"));
     }
+
+    [Fact]
+    public void LabelArchiveShowsALabelsLatestEntryNotRemoved()
+    {
+        var removed = OperationsScope.Stack("7-0003", OperationTypeEnum.wfSale, 4.2m);
+        removed.Marked = "1";
+        scope.Label(501, OperationsScope.Stack("7-0001", OperationTypeEnum.wfAccept, 4.2m), OperationsScope.Stack("7-0002", OperationTypeEnum.wfMove, 4.2m), removed);
+
+        var row = Shown<ListView>(new TagsPage()).ItemsSource.Cast<ArhiveViewModel>().Single();
+
+        Assert.StartsWith("wfMove 7-0002", row.DetailInfo);
+    }
 }

@@ -74,7 +74,7 @@ public class TagsPageViewModel : ArhiveListViewModel<LabelRegistry, ArhiveViewMo
 
     protected override ArhiveViewModel ToRow(LabelRegistry label)
     {
-        var last = label.FirstChildOrDefault();
+        var last = label.GetLastNotRemovedChild();
         return new ArhiveViewModel
         {
             DocNum = label.Id.ToString(),
