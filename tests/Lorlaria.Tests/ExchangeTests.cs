@@ -113,4 +113,18 @@ public class ExchangeTests : ExchangeServerTestBase
         Assert.Null(auth.ResultCode);
         Assert.False(string.IsNullOrEmpty(auth.ResultText));
     }
+
+    [Fact]
+    public async Task TheDatabaseIsSentUnderTheDeviceRegisteredAfterTheAppStarted()
+    {
+        using var app = new AppStart();
+        app.Launch();
+        // the first exchange registers the device
+        GenericRepository.Upsert(new PDA { Id = 1, Imei = Imei });
+        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}/" });
+
+        await ServiceHelper.GetService<IFileService>().SendDb(lorlaria.Android.App.DatabaseFileName);
+
+        Assert.True(File.Exists(Path.Combine(store, "files", "databases", Imei, "lorlaria.db")));
+    }
 }

@@ -66,7 +66,8 @@ public class JobsTests : ExchangeServerTestBase
     [Fact]
     public async Task SendPhotoJobUploadsAWaybillPhotoAndMarksItSent()
     {
-        lorlaria.Android.App.Imei = Imei;
+        // read when the app started, before the device was registered
+        lorlaria.Android.App.Imei = null;
         var file = Path.Combine(store, "ttn-1.jpg");
         File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 1, 2, 3, 0xFF, 0xD9 });
         var photos = GenericRepository.Db.GetCollection<TtnPhoto>();

@@ -1,4 +1,5 @@
 using System.Net.Http.Headers;
+using lorlaria.Android.Business;
 using lorlaria.Android.Db.Models;
 using lorlaria.Android.Models;
 using Serilog;
@@ -30,7 +31,7 @@ public class TtnPhotoHttpClient : ITtnPhotoHttpClient
             form.Add(file, "file", Path.GetFileName(ttnPhoto.FilePath));
             form.Add(new StringContent(ttnPhoto.TtnNum ?? string.Empty), "ttnNum");
             form.Add(new StringContent(ttnPhoto.TtnDate ?? string.Empty), "ttnDate");
-            form.Add(new StringContent(App.Imei ?? string.Empty), "imei");
+            form.Add(new StringContent(GetImeiAndPhone.GetImei() ?? string.Empty), "imei");
 
             var response = await _httpClient.PostAsync("photos", form);
             return response.IsSuccessStatusCode;

@@ -1,4 +1,5 @@
 using System.Net.Http.Headers;
+using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Db.Models;
 using lorlaria.Android.Interfaces;
@@ -45,15 +46,16 @@ public class FileService : IFileService
     public async Task SendDb(string sqliteFilename)
     {
         var path = GetDatabasePath(sqliteFilename);
+        var imei = GetImeiAndPhone.GetImei();
         // The open database is closed so its file is complete when read.
         GenericRepository.DisposeDb();
-        await SendFile(path, App.Imei, DatabasesBucket, sqliteFilename);
+        await SendFile(path, imei, DatabasesBucket, sqliteFilename);
     }
 
     public async Task LoadDb(string sqliteFilename)
     {
         using var client = CreateClient();
-        var bytes = await client.GetByteArrayAsync(FileUri(App.Imei, DatabasesBucket, sqliteFilename));
+        var bytes = await client.GetByteArrayAsync(FileUri(GetImeiAndPhone.GetImei(), DatabasesBucket, sqliteFilename));
         GenericRepository.DisposeDb();
         await File.WriteAllBytesAsync(GetDatabasePath(sqliteFilename), bytes);
     }
@@ -79,7 +81,7 @@ public class FileService : IFileService
                 break;
             try
             {
-                await SendFile(photo.FilePath, App.Imei, PhotosBucket, Path.GetFileName(photo.FilePath));
+                await SendFile(photo.FilePath, GetImeiAndPhone.GetImei(), PhotosBucket, Path.GetFileName(photo.FilePath));
                 photo.Status = TtnPhotoStatus.Sent;
                 GenericRepository.Update(photo);
             }
