@@ -293,4 +293,16 @@ public sealed class ArchiveTests : IDisposable
 
         Assert.Equal(new[] { "M-7-12", "M-7-9" }, rows.Select(x => x.DocNum));
     }
+
+    [Fact]
+    public void LabelArchiveShowsALabelsLatestEntryNotRemoved()
+    {
+        var removed = OperationsScope.Stack("7-0003", OperationTypeEnum.wfSale, 4.2m);
+        removed.Marked = "1";
+        scope.Label(501, OperationsScope.Stack("7-0001", OperationTypeEnum.wfAccept, 4.2m), OperationsScope.Stack("7-0002", OperationTypeEnum.wfMove, 4.2m), removed);
+
+        var row = Shown<ListView>(new TagsPage()).ItemsSource.Cast<ArhiveViewModel>().Single();
+
+        Assert.StartsWith("wfMove 7-0002", row.DetailInfo);
+    }
 }

@@ -152,4 +152,18 @@ public class ExchangeTests : ExchangeServerTestBase
 
         Assert.Equal(1000m, contract.GetPriceFromProduction(contract.GetProduction(stack), label));
     }
+
+    [Fact]
+    public async Task TheDatabaseIsSentUnderTheDeviceRegisteredAfterTheAppStarted()
+    {
+        using var app = new AppStart();
+        app.Launch();
+        // the first exchange registers the device
+        GenericRepository.Upsert(new PDA { Id = 1, Imei = Imei });
+        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
+
+        await ServiceHelper.GetService<IFileService>().SendDb(lorlaria.Android.App.DatabaseFileName);
+
+        Assert.True(File.Exists(Path.Combine(store, "files", "databases", Imei, "lorlaria.db")));
+    }
 }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using lorlaria.Android;
 using lorlaria.Android.Domain.Models;
@@ -29,9 +30,10 @@ public sealed class MoveTests : System.IDisposable
     /// <summary>
     /// Types the label numbers into the label page on top of the stack, as a scan would.
     /// </summary>
-    SelectLabelsPage TypeLabels(params long[] numbers)
+    SelectLabelsPage TypeLabels(params long[] numbers) => TypeLabels((SelectLabelsPage)navigation.NavigationStack.Last(), numbers);
+
+    static SelectLabelsPage TypeLabels(SelectLabelsPage page, params long[] numbers)
     {
-        var page = (SelectLabelsPage)navigation.NavigationStack.Last();
         var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
         var entry = views.OfType<Entry>().First();
         var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
@@ -97,6 +99,7 @@ public sealed class MoveTests : System.IDisposable
         var baseLabel = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
         scope.Label(503);
         var move = new Move { Docnum = "M-7-1", Store_from_id = "1001", Destination_store_id = "1002" };
+        move.AddLabel(baseLabel, -1);
         var page = new SelectLabelsPage(move);
         navigation.PushModalAsync(new ContentPage());
         var split = new SplitWtabelViewModel(baseLabel, move, page) { Navigation = navigation };
@@ -145,5 +148,103 @@ public sealed class MoveTests : System.IDisposable
         var waybill = GetTtnPreviewModel.TtnModel(move.Docnum, OperationTypeEnum.wfMove, new PrinterData());
         Assert.Equal(("007", "000001"), (waybill.TtnSeries, waybill.TtnNumber));
         Assert.NotEqual(move.Docnum, numbers.CreateNumber("wfMoveOut"));
+    }
+
+    [Fact]
+    public void AfterASplitTheListShowsTheVolumesTheSplitSaved()
+    {
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(503);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = TypeLabels(new SelectLabelsPage(move), 501);
+        navigation.PushModalAsync(new ContentPage());
+        var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = navigation };
+
+        split.NewLabelNumber = "503";
+        split.NewHeight = "1";
+        split.NewLenght = "3";
+        split.SaveCommand.Execute(null);
+
+        Assert.Equal(new[] { 2.1m, 2.1m }, page._collectionForListView.Select(x => decimal.Parse(x.Volume, CultureInfo.InvariantCulture)));
+    }
+
+    [Fact]
+    public void RemovingASplitOffLabelGivesItsVolumeBackToTheStack()
+    {
+        // signed in, so the page's question whether to remove is answered Yes
+        using var app = new AppStart { AlertAnswer = true };
+        var nav = app.SignedIn();
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(503);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = TypeLabels(new SelectLabelsPage(move), 501);
+        nav.PushAsync(page);
+        nav.Navigation.PushModalAsync(new ContentPage());
+        var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = nav.Navigation };
+        split.NewLabelNumber = "503";
+        split.NewHeight = "1";
+        split.NewLenght = "3";
+        split.SaveCommand.Execute(null);
+
+        var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
+        views.OfType<ListView>().Single().SelectedItem = page._collectionForListView.Single(x => x.NumberLabel == 503);
+        ((IButtonController)views.OfType<Button>().First(x => x.Text == AppResources.Delete)).SendClicked();
+
+        Assert.True(AppStart.WaitFor(() => page._collectionForListView.Count == 1));
+        nav.PopAsync();
+        Assert.Equal(4.2m, OperationsScope.Stored(501).GetLastNotRemovedChild().Volume);
+        Assert.Equal(4.2m, decimal.Parse(page._collectionForListView.Single().Volume, CultureInfo.InvariantCulture));
+    }
+
+    [Fact]
+    public void AKoefTypedWithAPointSplitsUnderTheUkrainianCultureAndTheStackKeepsItsOwn()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("uk-UA");
+        try
+        {
+            var baseLabel = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+            scope.Label(503);
+            var move = new Move { Docnum = "M-7-1", Store_from_id = "1001", Destination_store_id = "1002" };
+            move.AddLabel(baseLabel, -1);
+            navigation.PushModalAsync(new ContentPage());
+            var split = new SplitWtabelViewModel(baseLabel, move, new SelectLabelsPage(move)) { Navigation = navigation };
+
+            split.NewLabelNumber = "503";
+            split.NewKoef = "0.8";
+            split.NewHeight = "1";
+            split.NewLenght = "3";
+            split.SaveCommand.Execute(null);
+
+            Assert.Equal(new decimal?[] { 0.7m, 0.8m }, new long[] { 501, 503 }.Select(x => OperationsScope.Stored(x).GetLastNotRemovedChild()?.Koef));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+    }
+
+    [Fact]
+    public void ALabelWhoseNumberWasReplacedOrThatWasSawnGoesIntoNoMove()
+    {
+        // signed in, so the page's alerts are answered
+        using var app = new AppStart();
+        var nav = app.SignedIn();
+        var replaced = OperationsScope.Stack("I-9-1", OperationTypeEnum.wfInvent, 4.2m);
+        replaced.Status_id = ProductionStatus.NumberChange;
+        var sawn = OperationsScope.Stack("A-9-2", OperationTypeEnum.wfAccept, 2.1m);
+        sawn.Status_id = ProductionStatus.Saw;
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m), replaced);
+        scope.Label(502, sawn);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = new SelectLabelsPage(move);
+        nav.PushAsync(page);
+
+        TypeLabels(page, 501, 502);
+
+        Assert.True(AppStart.WaitFor(() => app.Alerts.Count == 2));
+        nav.PopAsync();
+        Assert.Equal(new[] { AppResources.NumberIsNoValid, AppResources.LabelWriteOffAfterSaw }, app.Alerts);
+        Assert.Empty(move.Nomenclature.ListMoveOutNomenclature);
     }
 }

@@ -316,10 +316,11 @@ namespace lorlaria.Android.Pages.GeneralPages
 					}
 					labelRegistry.Labels.WfLabelRegistryChild.Add(wfLabelChild);
 					// The base entry starts as a copy of the new child, keeping breed, sort,
-					// production and document fields. Status, volumes and dimensions are then
+					// production and document fields. Status, koef, volumes and dimensions are then
 					// overwritten with the reduced base values.
 					var baseWfLabelChild = wfLabelChild.Clone();
 					baseWfLabelChild.Status_id = ProductionStatus.Standart;
+					baseWfLabelChild.Koef = BaseKoef.GetDecimal();
 					baseWfLabelChild.IsSplitted = true;
 					baseWfLabelChild.Delta_volume = NewVolume.GetDecimal();
 					baseWfLabelChild.Volume = BaseVolume.GetDecimal();
@@ -338,6 +339,8 @@ namespace lorlaria.Android.Pages.GeneralPages
 					}
 					
 					_baseLabelRegistry.Labels.WfLabelRegistryChild.Add(baseWfLabelChild);
+					// The base stack's row shows the volume the split leaves it.
+					_page._collectionForListView.First(x => x.NumberLabel == _baseLabelRegistry.Id).Volume = baseWfLabelChild.Volume.ToString(CultureInfo.InvariantCulture);
 					
 					_page.AddNewLabel(labelRegistry, _baseLabelRegistry.Id);
 
@@ -385,9 +388,7 @@ namespace lorlaria.Android.Pages.GeneralPages
 				return AppResources.HeightMustBeGreaterThan0;
 			if (NewLenght.GetDecimal() <= 0)
 				return AppResources.LenghtMustBeGreaterThan0;
-			// This is parsed with double.Parse under the current culture, unlike the other fields
-			// that use GetDecimal.
-			if (double.Parse(NewKoef) <= 0)
+			if (NewKoef.GetDecimal() <= 0)
 				return AppResources.KoefMustBeGreaterThan0;
 			
 			return "Ok";
