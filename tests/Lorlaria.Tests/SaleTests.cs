@@ -67,7 +67,7 @@ public sealed class SaleTests : IDisposable
     [Fact]
     public void LabelsAreSoldUnderTheContractSubject()
     {
-        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 6.3m));
         scope.Label(502, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 2.1m));
         var sale = NewSale();
 
@@ -77,6 +77,7 @@ public sealed class SaleTests : IDisposable
         var stored = GenericRepository.Find<Sale>().Single();
         Assert.Equal("S1", stored.ContractSubjectNum);
         Assert.Equal(new long[] { 501, 502 }, stored.Nomenclature.WfSaleNomenclature.Select(x => x.Number));
+        Assert.Equal(new[] { "100", "100" }, stored.Nomenclature.WfSaleNomenclature.Select(x => x.Price));
         Assert.Equal(ProductionStatus.Sale, OperationsScope.Stored(502).GetLastNotRemovedChild().Status_id);
     }
 

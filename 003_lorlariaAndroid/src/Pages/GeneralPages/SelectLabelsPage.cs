@@ -8,6 +8,7 @@ using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.UIControls;
+using System.Globalization;
 
 namespace lorlaria.Android.Pages.GeneralPages;
 
@@ -153,14 +154,14 @@ public class SelectLabelsPage : SelectLabelsBasePage
     /// </summary>
     public void AddNewLabel(LabelRegistry label, long parentLabel)
     {
+        // The label's volume is already counted as sold on its line, so the line's limit is not asked again.
+        var line = _contractProductionService.GetProduction(label.GetLastNotRemovedChild(), true);
         var added = _document switch
         {
             Move move => move.AddLabel(label, parentLabel),
             MoveOut moveOut => moveOut.AddLabel(label, parentLabel),
-            Sale sale => sale.AddLabel(label, parentLabel,
-                _contractProductionService.GetProduction(label.GetLastNotRemovedChild())?.Sublot_number,
-                _contractProductionService.GetProduction(label.GetLastNotRemovedChild())?.Docnum,
-                _contractProductionService.GetPriceFromProduction(_contractProductionService.GetProduction(label.GetLastNotRemovedChild()), label)?.ToString()),
+            Sale sale => sale.AddLabel(label, parentLabel, line?.Sublot_number, line?.Docnum,
+                _contractProductionService.GetPriceFromProduction(line, label)?.ToString(CultureInfo.InvariantCulture)),
             _ => false
         };
         if (!added) return;
