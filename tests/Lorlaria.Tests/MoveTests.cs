@@ -125,4 +125,23 @@ public sealed class MoveTests : System.IDisposable
         Assert.Equal(new[] { AppResources.CarNumberFormatErrorMessage, AppResources.CarNumberFormatErrorMessage }, scope.Messages);
         Assert.False(GenericRepository.Exist<Ttn>());
     }
+
+    [Fact]
+    public void ClosingAMoveOrMoveOutDatesEveryLineWithTheClosingTime()
+    {
+        var label = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m),
+            OperationsScope.Stack("M-7-1", OperationTypeEnum.wfMove, 4.2m), OperationsScope.Stack("V-7-1", OperationTypeEnum.wfMoveOut, 4.2m));
+        GenericRepository.Upsert(new Ttn { Docnum = "ТТН-0001" });
+        var move = new Move { Docnum = "M-7-1", Ttn_doc_num = "ТТН-0001" };
+        var moveOut = new MoveOut { Docnum = "V-7-1", Ttn_doc_num = "ТТН-0001" };
+        move.AddLabel(label);
+        moveOut.AddLabel(label);
+        var finalizer = new DocumentFinalizer(ServiceHelper.GetService<ILabelRegistryService>(), null);
+
+        finalizer.Finalize(move);
+        finalizer.Finalize(moveOut);
+
+        Assert.Equal(move.Docdate, move.Nomenclature.ListMoveOutNomenclature.Single().Reg_datetime);
+        Assert.Equal(moveOut.Docdate, moveOut.Nomenclature.ListMoveOutNomenclature.Single().Reg_datetime);
+    }
 }

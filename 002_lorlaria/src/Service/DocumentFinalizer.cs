@@ -203,18 +203,20 @@ namespace lorlaria.Android.Service
             var regDateTime = CommonService.GetRegDateTime();
             foreach (var nomenclature in moveOut.Nomenclature.ListMoveOutNomenclature)
             {
+                nomenclature.Reg_datetime = regDateTime;
                 var labelRegistryParent = _labelRegistryService.GetLabelRegistryById(nomenclature.Number);
                 var labelRegistryParentChild = labelRegistryParent?.Labels?.WfLabelRegistryChild?.FirstOrDefault(x =>
                     x.Doctype == OperationTypeEnum.wfMoveOut && x.Docnum == moveOut.Docnum);
                 if (labelRegistryParentChild == null)
                 {
                     Log.Warning("UpdateMoveOutAfterPrint child is null, {moveOutNomenclatureNumber} docNumber {docNumber}", nomenclature.Number, moveOut.Docnum);
-                    // Without an entry for this move-out on the label, the line is skipped and
-                    // keeps no registration time.
+                    // Without an entry for this move-out on the label, only the line is stamped.
                     continue;
                 }
-                // The line and both labels are stamped only when a parent label exists and also
-                // holds an entry for this document; otherwise the line stays unstamped.
+                labelRegistryParent.CreatedOn = DateTime.Now;
+                labelRegistryParentChild.Reg_datetime = regDateTime;
+                GenericRepository.Update(labelRegistryParent);
+                // A split label's parent is stamped too when it holds an entry for this document.
                 if (labelRegistryParent.Parent_id > 0)
                 {
                     var labelRegistryChild =
@@ -224,11 +226,6 @@ namespace lorlaria.Android.Service
                             x.Doctype == OperationTypeEnum.wfMoveOut && x.Docnum == moveOut.Docnum);
                     if (labelRegistryChildChild != null)
                     {
-                        nomenclature.Reg_datetime = regDateTime;
-                        labelRegistryParent.CreatedOn = DateTime.Now;
-                        labelRegistryParentChild.Reg_datetime = regDateTime;
-                        GenericRepository.Update(labelRegistryParent);
-
                         labelRegistryChild.CreatedOn = DateTime.Now;
                         labelRegistryChildChild.Reg_datetime = regDateTime;
                         GenericRepository.Update(labelRegistryChild);
@@ -260,6 +257,7 @@ namespace lorlaria.Android.Service
             var regDateTime = CommonService.GetRegDateTime();
             foreach (var nomenclature in move.Nomenclature.ListMoveOutNomenclature)
             {
+                nomenclature.Reg_datetime = regDateTime;
                 var labelRegistryParent = _labelRegistryService.GetLabelRegistryById(nomenclature.Number);
                 var labelRegistryParentChild = labelRegistryParent?.Labels?.WfLabelRegistryChild?.FirstOrDefault(x =>
                     x.Doctype == OperationTypeEnum.wfMove && x.Docnum == move.Docnum);
@@ -268,8 +266,10 @@ namespace lorlaria.Android.Service
                     Log.Warning("UpdateMoveAfterPrint child is null, {moveOutNomenclatureNumber} docNumber {docNumber}", nomenclature.Number, move.Docnum);
                     continue;
                 }
-                // Same rule as for move-out: both the label and its parent need an entry for this
-                // move before anything is stamped.
+                labelRegistryParent.CreatedOn = DateTime.Now;
+                labelRegistryParentChild.Reg_datetime = regDateTime;
+                GenericRepository.Update(labelRegistryParent);
+                // A split label's parent is stamped too when it holds an entry for this document.
                 if (labelRegistryParent.Parent_id > 0)
                 {
                     var labelRegistryChild =
@@ -279,11 +279,6 @@ namespace lorlaria.Android.Service
                             x.Doctype == OperationTypeEnum.wfMove && x.Docnum == move.Docnum);
                     if (labelRegistryChildChild != null)
                     {
-                        nomenclature.Reg_datetime = regDateTime;
-                        labelRegistryParent.CreatedOn = DateTime.Now;
-                        labelRegistryParentChild.Reg_datetime = regDateTime;
-                        GenericRepository.Update(labelRegistryParent);
-
                         labelRegistryChild.CreatedOn = DateTime.Now;
                         labelRegistryChildChild.Reg_datetime = regDateTime;
                         GenericRepository.Update(labelRegistryChild);
