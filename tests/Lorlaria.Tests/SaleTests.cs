@@ -128,4 +128,20 @@ public sealed class SaleTests : IDisposable
         Assert.Equal(650m, decimal.Parse(stored.Nomenclature.WfSaleNomenclature.Single().Total_cost, System.Globalization.CultureInfo.InvariantCulture));
         Assert.Equal(new[] { 100m, 200m }, OperationsScope.Stored(601).GetLastNotRemovedChild().Batch.BatchItems.Select(x => x.Price));
     }
+
+    [Fact]
+    public void LabelsThatFillALineOrTheExtraVolumeExactlyAreSold()
+    {
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 10m));
+        var log = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 5m);
+        log.Production_id = "6";
+        log.Width = 0;
+        log.Diameter_group_id = "24";
+        scope.Label(502, log);
+        new ContractViewModel(NewSale()) { Navigation = navigation }.ForwardCommand.Execute(null);
+
+        TypeLabels(501, 502);
+
+        Assert.Equal(new long[] { 501, 502 }, GenericRepository.Find<Sale>().Single().Nomenclature.WfSaleNomenclature.Select(x => x.Number));
+    }
 }

@@ -45,9 +45,8 @@ namespace lorlaria.Android.Business
 
 			if (!ignoreVolumeLimit)
 			{
-				// Strictly greater: a line whose available volume equals the child's volume is
-				// skipped.
-				production = production.Where(x => x.VolumeAvailable > lastChild.Volume);
+				// A line whose available volume equals the child's volume still takes it.
+				production = production.Where(x => x.VolumeAvailable >= lastChild.Volume);
 			}
 
 			ContractProduction contractProduction = null;
@@ -116,10 +115,10 @@ namespace lorlaria.Android.Business
 					return contractProduction;
 
 				// Fallback to a line with a different diameter group is only accepted when the
-				// extra volume strictly exceeds the child's volume.
+				// extra volume covers the child's volume.
 				contractProduction = production.FirstOrDefault();
 
-				if (_subContract.ExtraAvailable > lastChild.Volume)
+				if (_subContract.ExtraAvailable >= lastChild.Volume)
 					return contractProduction;
 
 				break;
