@@ -99,8 +99,10 @@ public sealed class SaleTests : IDisposable
         Assert.Null(OperationsScope.Stored(503).GetLastNotRemovedChild());
     }
 
-    [Fact]
-    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    /// <summary>
+    /// A batch of the line's logs: 2.5 m3 of diameter group 20, which has a line, and 2 m3 of group 24.
+    /// </summary>
+    static WfLabelRegistryChild LogBatch()
     {
         var batch = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
         batch.Production_id = "6";
@@ -113,7 +115,13 @@ public sealed class SaleTests : IDisposable
             new BatchItem { DiameterGroupId = "24", Diameter = 24, Length = 4, Quantity = 4, Volume = 0.5m },
         }
         };
-        scope.Label(601, batch);
+        return batch;
+    }
+
+    [Fact]
+    public void ABatchIsSoldAtThePricesOfItsDiameters()
+    {
+        scope.Label(601, LogBatch());
         var sale = NewSale();
         new ContractViewModel(sale) { Navigation = navigation }.ForwardCommand.Execute(null);
 
@@ -143,5 +151,19 @@ public sealed class SaleTests : IDisposable
         TypeLabels(501, 502);
 
         Assert.Equal(new long[] { 501, 502 }, GenericRepository.Find<Sale>().Single().Nomenclature.WfSaleNomenclature.Select(x => x.Number));
+    }
+
+    [Fact]
+    public void ABatchIsBookedOnTheLineItsLogsMatched()
+    {
+        var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "C1");
+        contract.Production.Insert(0, new ContractProduction { Docnum = "S1", Production_id = "6", Breed_id = 11, Sort_id = "9", Diameter_group_id = "28", Volume = 10, Price = 90 });
+        GenericRepository.Upsert(contract);
+        var sale = NewSale();
+        sale.ContractSubjectNum = "S1";
+
+        var line = new SelectLabelsPage(sale)._contractProductionService.GetProduction(LogBatch());
+
+        Assert.Equal("20", line.Diameter_group_id);
     }
 }

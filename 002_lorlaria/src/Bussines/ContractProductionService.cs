@@ -65,15 +65,16 @@ namespace lorlaria.Android.Business
 
 				//Учет объема по диаметрам внутри партии
 				decimal alreadyMatchVolume = 0m;
-				// Batch items go from largest volume down, and contractProduction keeps the match
-				// of the last item checked, even when an earlier item matched.
+				// Batch items go from largest volume down; the batch goes on the line the first
+				// matching item found.
 				foreach (var batchItem in lastChild.Batch.BatchItems.OrderByDescending(x => x.TotalVolume))
 				{
-					contractProduction =
+					var itemProduction =
 						production.FirstOrDefault(x =>  x.Diameter_group_id == batchItem.DiameterGroupId);
 
-					if (contractProduction != null)
+					if (itemProduction != null)
 					{
+						contractProduction ??= itemProduction;
 						alreadyMatchVolume += batchItem.TotalVolume;
 					}
 				}
