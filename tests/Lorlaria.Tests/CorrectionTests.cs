@@ -100,4 +100,21 @@ public sealed class CorrectionTests : IDisposable
         Assert.Equal(AppResources.SelectStore, scope.Messages.Single());
         Assert.Single(navigation.NavigationStack);
     }
+
+    [Fact]
+    public void AStacksVolumeWithoutItsCoefficientFollowsTheNewCoefficient()
+    {
+        var label = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        var page = Correction("3");
+
+        foreach (var koef in new[] { "0.5", "0.8" })
+        {
+            navigation.PushModalAsync(new ContentPage());
+            var change = new ChangeQualityAndCheckBalanceVM(page, label) { Navigation = navigation };
+            change.Koef = koef;
+            change.SaveCommand.Execute(null);
+
+            Assert.Equal(6m, OperationsScope.Stored(501).GetLastNotRemovedChild().Stack_volume);
+        }
+    }
 }

@@ -712,13 +712,11 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 }
                 else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
                 {
-                    // The stack volume uses the coefficient already stored on the child, before
-                    // the new Koef is assigned four lines below.
-                    child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
                     child.Length = Length.GetDecimal(4);
                     child.Height = Height.GetDecimal(4);
                     child.Width = Width.GetDecimal(4);
                     child.Koef = Koef.GetDecimal(4);
+                    child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
                 }
                 else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Хлист)
                 {
@@ -766,13 +764,11 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
             }
             else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
             {
-                // child.Koef is still its default here because Koef is assigned only after this
-                // line.
-                child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
                 child.Length = Length.GetDecimal(4);
                 child.Height = Height.GetDecimal(4);
                 child.Width = Width.GetDecimal(4);
                 child.Koef = Koef.GetDecimal(4);
+                child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
             }
             else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Хлист)
             {
