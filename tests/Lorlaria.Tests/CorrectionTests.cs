@@ -117,4 +117,20 @@ public sealed class CorrectionTests : IDisposable
             Assert.Equal(6m, OperationsScope.Stored(501).GetLastNotRemovedChild().Stack_volume);
         }
     }
+
+    [Fact]
+    public void ALogOfTheLargestDiameterAndLengthIsTaken()
+    {
+        var log = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 15.3m);
+        (log.Width, log.Diameter, log.Length) = (0, 120, 13.5m);
+        var label = scope.Label(501, log);
+        GenericRepository.Upsert(new Cubature { Diameter = 120, Length = 13.5m, BreedId = 11, Volume = 15.3m });
+        var page = Correction("3");
+        navigation.PushModalAsync(new ContentPage());
+        var change = new ChangeQualityAndCheckBalanceVM(page, label) { Navigation = navigation };
+
+        change.SaveCommand.Execute(null);
+
+        Assert.Equal(AppResources.InformationSaved, scope.Messages.Single());
+    }
 }

@@ -885,10 +885,10 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 }
             }
 
-            // The diameter and length ranges are exclusive at both ends. For example, 3 and 120
-            // are rejected for the Сортимент type. Other types skip both checks.
+            // The diameter and length ranges exclude their lower ends and include their upper
+            // ends: 3 is rejected and 120 taken for the Сортимент type. Other types skip both checks.
             var diameterDecimal = Diameter.GetDecimal(4);
-            if (diameterDecimal <= 3 || diameterDecimal >= 120)
+            if (diameterDecimal <= 3 || diameterDecimal > 120)
             {
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
@@ -898,7 +898,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
             }
 
             var lengthDecimal = Length.GetDecimal(4);
-            if (lengthDecimal <= 0.5m || lengthDecimal >= 13.5m)
+            if (lengthDecimal <= 0.5m || lengthDecimal > 13.5m)
             {
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
