@@ -386,4 +386,21 @@ public sealed class AcceptTests : IDisposable
         var children = new[] { 501L, 502L }.Select(x => OperationsScope.Stored(x).GetLastNotRemovedChild());
         Assert.All(children, x => Assert.Equal((accept.Docnum, ProductionStatus.Saw), (x.Docnum, x.Status_id)));
     }
+
+    [Fact]
+    public void ALogOfTheLargestDiameterAndLengthIsAccepted()
+    {
+        scope.Label(501);
+        GenericRepository.Upsert(new Cubature { Diameter = 120, Length = 13.5m, BreedId = 11, Volume = 15.3m });
+        var form = StackForm(new Accept { Type_id = AcceptType.Other, Store_id = "1001", Pda_id = 7 });
+        form.SelectedAccountingTypeEnum = AccountingTypeEnum.Сортимент;
+        form.Production = form.ProductionList.Single();
+        form.Sort = form.SortList.Single();
+        (form.Diameter, form.Length, form.LabelNumber) = ("120", "13.5", "501");
+
+        form.SaveCommand.Execute(null);
+
+        var child = OperationsScope.Stored(501).GetLastNotRemovedChild();
+        Assert.Equal((120m, 13.5m, 15.3m), (child.Diameter, child.Length, child.Volume));
+    }
 }

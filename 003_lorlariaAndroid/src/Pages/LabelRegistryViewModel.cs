@@ -665,14 +665,14 @@ namespace lorlaria.Android.Pages
             }
 
             var diameterDecimal = Diameter.GetDecimal(4);
-            if ((diameterDecimal <= 3 || diameterDecimal >= 120) && SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
+            if ((diameterDecimal <= 3 || diameterDecimal > 120) && SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
             {
                 message = AppResources.DiameterMustBeGr3smAndLe120sm;
                 return false;
             }
 
             var lengthDecimal = Length.GetDecimal(4);
-            if ((lengthDecimal <= 0.5m || lengthDecimal >= 13.5m) && SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
+            if ((lengthDecimal <= 0.5m || lengthDecimal > 13.5m) && SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
             {
                 message = AppResources.LengthMustBeGr05mAndLe135m;
                 return false;
