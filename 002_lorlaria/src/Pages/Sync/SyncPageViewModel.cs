@@ -3,6 +3,7 @@ using CommunityToolkit.Mvvm.Messaging.Messages;
 using lorlaria.Android.Business;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Models;
+using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
@@ -219,6 +220,8 @@ namespace lorlaria.Android.Pages.Sync
                 var startedDateTime = DateTime.Now;                
                 var dataForSend = dataService.GetDataForSend(cancellationToken);
                 cancellationToken.ThrowIfCancellationRequested();
+                // False when the server still answers "2" after the last poll.
+                var sent = true;
 
                 if (dataForSend.Item1.Any())
                 {
@@ -289,9 +292,11 @@ namespace lorlaria.Android.Pages.Sync
                             }
                         }
 
-                        // Also reached when all 30 polls return "2", so this message does not
-                        // prove processing finished.
-                        SendMessage(" Відправлення завершено");
+                        sent = response.ResultCode == "0";
+                        if (sent)
+                        {
+                            SendMessage(" Відправлення завершено");
+                        }
                     }
                     else
                     {
@@ -311,11 +316,22 @@ namespace lorlaria.Android.Pages.Sync
 
                 #region Get data
                 cancellationToken.ThrowIfCancellationRequested();
-                await GetDataAsync(cancellationToken, auth.SessionId, pass, firstInit);
-                // Runs only after receiving ends, whatever GetDataAsync returned.
-                await Task.Run(() => UpdateDataAfterSend.UpdateData(startedDateTime));
+                var received = await GetDataAsync(cancellationToken, auth.SessionId, pass, firstInit);
+                // The outgoing list is cleared only when the send ended with "0", as the
+                // background send does; otherwise its documents go with the next exchange.
+                if (sent)
+                {
+                    await Task.Run(() => UpdateDataAfterSend.UpdateData(startedDateTime));
+                }
 
-                SendSuccessMessage("Обмін завершено.\nОбмін відбувся без помилок");
+                if (sent && received)
+                {
+                    SendSuccessMessage("Обмін завершено.\nОбмін відбувся без помилок");
+                }
+                else
+                {
+                    SendErrorMessage(AppResources.ErrorExshangeWithServer);
+                }
                 #endregion
             }
             catch (Exception ex)
@@ -338,8 +354,9 @@ namespace lorlaria.Android.Pages.Sync
         }
 
         /// <summary>
-        /// Returns false when the server reports an error or sends nothing; after 90 "2" replies 5
-        /// seconds apart (about 7.5 minutes) it returns true without having imported anything.
+        /// Returns true when the data is imported or the server has nothing new; false when the
+        /// server reports an error, or still answers "2" after 90 replies 5 seconds apart (about
+        /// 7.5 minutes).
         /// </summary>
         private async Task<bool> GetDataAsync(CancellationToken cancellationToken, string sessionId, string password, bool firstInit)
         {
@@ -401,14 +418,14 @@ namespace lorlaria.Android.Pages.Sync
                         // new.
                         string resultText = data.Data?.Length == 0 ? "Помилка обміну з сервером" : "Нових данних немає";
                         SendMessage(resultText);
-                        return false;
+                        return data.Data == null;
                     }
 
                     return true;
                 }
             }
 
-            return true;
+            return false;
         }
     }
 }
