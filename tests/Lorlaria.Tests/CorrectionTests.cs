@@ -76,4 +76,37 @@ public sealed class CorrectionTests : IDisposable
         Assert.Equal(AppResources.SelectStore, scope.Messages.Single());
         Assert.Single(navigation.NavigationStack);
     }
+
+    [Fact]
+    public void AStacksVolumeWithoutItsCoefficientFollowsTheNewCoefficient()
+    {
+        var label = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        var page = Correction("3");
+
+        foreach (var koef in new[] { "0.5", "0.8" })
+        {
+            navigation.PushModalAsync(new ContentPage());
+            var change = new ChangeQualityAndCheckBalanceVM(page, label) { Navigation = navigation };
+            change.Koef = koef;
+            change.SaveCommand.Execute(null);
+
+            Assert.Equal(6m, OperationsScope.Stored(501).GetLastNotRemovedChild().Stack_volume);
+        }
+    }
+
+    [Fact]
+    public void ALogOfTheLargestDiameterAndLengthIsTaken()
+    {
+        var log = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 15.3m);
+        (log.Width, log.Diameter, log.Length) = (0, 120, 13.5m);
+        var label = scope.Label(501, log);
+        GenericRepository.Upsert(new Cubature { Diameter = 120, Length = 13.5m, BreedId = 11, Volume = 15.3m });
+        var page = Correction("3");
+        navigation.PushModalAsync(new ContentPage());
+        var change = new ChangeQualityAndCheckBalanceVM(page, label) { Navigation = navigation };
+
+        change.SaveCommand.Execute(null);
+
+        Assert.Equal(AppResources.InformationSaved, scope.Messages.Single());
+    }
 }

@@ -104,9 +104,9 @@ public sealed class SaleTests : IDisposable
     }
 
     /// <summary>
-    /// A batch label of two diameter groups put on a new sale: its page, once its lines are in.
+    /// A batch of the line's logs: 2.5 m3 of diameter group 20, which has a line, and 2 m3 of group 24.
     /// </summary>
-    SaleBatchViewModel OpenBatch()
+    static WfLabelRegistryChild LogBatch()
     {
         var batch = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.5m);
         batch.Production_id = "6";
@@ -119,7 +119,15 @@ public sealed class SaleTests : IDisposable
             new BatchItem { DiameterGroupId = "24", Diameter = 24, Length = 4, Quantity = 4, Volume = 0.5m },
         }
         };
-        scope.Label(601, batch);
+        return batch;
+    }
+
+    /// <summary>
+    /// A batch label of two diameter groups put on a new sale: its page, once its lines are in.
+    /// </summary>
+    SaleBatchViewModel OpenBatch()
+    {
+        scope.Label(601, LogBatch());
         var sale = NewSale();
         new ContractViewModel(sale) { Navigation = navigation }.ForwardCommand.Execute(null);
 
@@ -184,5 +192,35 @@ public sealed class SaleTests : IDisposable
 
         var waybill = GenericRepository.FirstOrDefaultIncludeRemoved<Ttn>(x => x.Docnum == sale.Ttn_doc_num);
         Assert.Equal(("Buyer Ltd", "12345678"), (waybill.CargoRecipient, waybill.CargoRecipientOKPO));
+    }
+
+    [Fact]
+    public void LabelsThatFillALineOrTheExtraVolumeExactlyAreSold()
+    {
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 10m));
+        var log = OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 5m);
+        log.Production_id = "6";
+        log.Width = 0;
+        log.Diameter_group_id = "24";
+        scope.Label(502, log);
+        new ContractViewModel(NewSale()) { Navigation = navigation }.ForwardCommand.Execute(null);
+
+        TypeLabels(501, 502);
+
+        Assert.Equal(new long[] { 501, 502 }, GenericRepository.Find<Sale>().Single().Nomenclature.WfSaleNomenclature.Select(x => x.Number));
+    }
+
+    [Fact]
+    public void ABatchIsBookedOnTheLineItsLogsMatched()
+    {
+        var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "C1");
+        contract.Production.Insert(0, new ContractProduction { Docnum = "S1", Production_id = "6", Breed_id = 11, Sort_id = "9", Diameter_group_id = "28", Volume = 10, Price = 90 });
+        GenericRepository.Upsert(contract);
+        var sale = NewSale();
+        sale.ContractSubjectNum = "S1";
+
+        var line = new SelectLabelsPage(sale)._contractProductionService.GetProduction(LogBatch());
+
+        Assert.Equal("20", line.Diameter_group_id);
     }
 }

@@ -44,9 +44,8 @@ namespace lorlaria.Android.Business
 
 			if (!ignoreVolumeLimit)
 			{
-				// Strictly greater: a line whose available volume equals the child's volume is
-				// skipped.
-				production = production.Where(x => x.VolumeAvailable > lastChild.Volume);
+				// A line whose available volume equals the child's volume still takes it.
+				production = production.Where(x => x.VolumeAvailable >= lastChild.Volume);
 			}
 
 			ContractProduction contractProduction = null;
@@ -65,15 +64,16 @@ namespace lorlaria.Android.Business
 
 				//Учет объема по диаметрам внутри партии
 				decimal alreadyMatchVolume = 0m;
-				// Batch items go from largest volume down, and contractProduction keeps the match
-				// of the last item checked, even when an earlier item matched.
+				// Batch items go from largest volume down; the batch goes on the line the first
+				// matching item found.
 				foreach (var batchItem in lastChild.Batch.BatchItems.OrderByDescending(x => x.TotalVolume))
 				{
-					contractProduction =
+					var itemProduction =
 						production.FirstOrDefault(x =>  x.Diameter_group_id == batchItem.DiameterGroupId);
 
-					if (contractProduction != null)
+					if (itemProduction != null)
 					{
+						contractProduction ??= itemProduction;
 						alreadyMatchVolume += batchItem.TotalVolume;
 					}
 				}
@@ -115,10 +115,10 @@ namespace lorlaria.Android.Business
 					return contractProduction;
 
 				// Fallback to a line with a different diameter group is only accepted when the
-				// extra volume strictly exceeds the child's volume.
+				// extra volume covers the child's volume.
 				contractProduction = production.FirstOrDefault();
 
-				if (_subContract.ExtraAvailable > lastChild.Volume)
+				if (_subContract.ExtraAvailable >= lastChild.Volume)
 					return contractProduction;
 
 				break;

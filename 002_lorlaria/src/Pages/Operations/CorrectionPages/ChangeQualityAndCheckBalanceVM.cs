@@ -711,13 +711,11 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 }
                 else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
                 {
-                    // The stack volume uses the coefficient already stored on the child, before
-                    // the new Koef is assigned four lines below.
-                    child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
                     child.Length = Length.GetDecimal(4);
                     child.Height = Height.GetDecimal(4);
                     child.Width = Width.GetDecimal(4);
                     child.Koef = Koef.GetDecimal(4);
+                    child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
                 }
                 else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Хлист)
                 {
@@ -765,13 +763,11 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
             }
             else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Штабель)
             {
-                // child.Koef is still its default here because Koef is assigned only after this
-                // line.
-                child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
                 child.Length = Length.GetDecimal(4);
                 child.Height = Height.GetDecimal(4);
                 child.Width = Width.GetDecimal(4);
                 child.Koef = Koef.GetDecimal(4);
+                child.Stack_volume = CalculateData.CalculateStackVolume(child.Volume, child.Koef);
             }
             else if (SelectedAccountingTypeEnum == AccountingTypeEnum.Хлист)
             {
@@ -888,10 +884,10 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
                 }
             }
 
-            // The diameter and length ranges are exclusive at both ends. For example, 3 and 120
-            // are rejected for the Сортимент type. Other types skip both checks.
+            // The diameter and length ranges exclude their lower ends and include their upper
+            // ends: 3 is rejected and 120 taken for the Сортимент type. Other types skip both checks.
             var diameterDecimal = Diameter.GetDecimal(4);
-            if (diameterDecimal <= 3 || diameterDecimal >= 120)
+            if (diameterDecimal <= 3 || diameterDecimal > 120)
             {
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
@@ -901,7 +897,7 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
             }
 
             var lengthDecimal = Length.GetDecimal(4);
-            if (lengthDecimal <= 0.5m || lengthDecimal >= 13.5m)
+            if (lengthDecimal <= 0.5m || lengthDecimal > 13.5m)
             {
                 if (SelectedAccountingTypeEnum == AccountingTypeEnum.Сортимент)
                 {
