@@ -37,6 +37,22 @@ public sealed class OperationsScope : IDisposable
 {
     readonly IServiceProvider previous = ServiceHelper.Current;
 
+    /// <summary>
+    /// Types the label numbers into a label page, as a scan would.
+    /// </summary>
+    public static T TypeLabels<T>(T page, params long[] numbers) where T : Page
+    {
+        var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
+        var entry = views.OfType<Entry>().First();
+        var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
+        foreach (var number in numbers)
+        {
+            entry.Text = number.ToString();
+            ((IButtonController)download).SendClicked();
+        }
+        return page;
+    }
+
     public OperationsScope()
     {
         Folder = Directory.CreateTempSubdirectory("lorlaria-ops-").FullName;
@@ -286,21 +302,6 @@ public sealed class AcceptTests : IDisposable
         Assert.Single(accept.Nomenclature.WfAcceptNomenclature);
     }
 
-    /// <summary>
-    /// Types the label numbers into a label page, as a scan would.
-    /// </summary>
-    static void TypeLabels(Page page, params long[] numbers)
-    {
-        var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
-        var entry = views.OfType<Entry>().First();
-        var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
-        foreach (var number in numbers)
-        {
-            entry.Text = number.ToString();
-            ((IButtonController)download).SendClicked();
-        }
-    }
-
     [Fact]
     public void AStockRoomAcceptTakesTheLabelsMovedToIt()
     {
@@ -316,7 +317,7 @@ public sealed class AcceptTests : IDisposable
         });
         var accept = new Accept { Type_id = AcceptType.StockRoom, Store_id = "1001" };
 
-        TypeLabels(new SelectLabelsAcceptPage(accept), 501, 502);
+        OperationsScope.TypeLabels(new SelectLabelsAcceptPage(accept), 501, 502);
 
         var stored = GenericRepository.FirstOrDefaultNotRemoved<Accept>(x => x.Docnum == accept.Docnum);
         Assert.Equal(new long[] { 501, 502 }, stored.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
@@ -358,7 +359,7 @@ public sealed class AcceptTests : IDisposable
         nav.PushAsync(page);
         Assert.True(AppStart.WaitFor(() => WeakReferenceMessenger.Default.IsRegistered<ScanBarcodeMessage>(page)));
 
-        TypeLabels(page, 501);
+        OperationsScope.TypeLabels(page, 501);
         Assert.True(AppStart.WaitFor(() => app.Alerts.Count == 1));
         WeakReferenceMessenger.Default.Send(new ScanBarcodeMessage("502"));
         Assert.True(AppStart.WaitFor(() => app.Alerts.Count == 2));
@@ -412,7 +413,7 @@ public sealed class AcceptTests : IDisposable
         }
         var accept = new Accept { Type_id = AcceptType.StockRoom, Store_id = "1001" };
 
-        TypeLabels(new SelectLabelsAcceptPage(accept), 501);
+        OperationsScope.TypeLabels(new SelectLabelsAcceptPage(accept), 501);
 
         Assert.Equal(new long[] { 501 }, accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number));
     }

@@ -30,20 +30,7 @@ public sealed class MoveTests : System.IDisposable
     /// <summary>
     /// Types the label numbers into the label page on top of the stack, as a scan would.
     /// </summary>
-    SelectLabelsPage TypeLabels(params long[] numbers) => TypeLabels((SelectLabelsPage)navigation.NavigationStack.Last(), numbers);
-
-    static SelectLabelsPage TypeLabels(SelectLabelsPage page, params long[] numbers)
-    {
-        var views = ((IVisualTreeElement)page).GetVisualTreeDescendants();
-        var entry = views.OfType<Entry>().First();
-        var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
-        foreach (var number in numbers)
-        {
-            entry.Text = number.ToString();
-            ((IButtonController)download).SendClicked();
-        }
-        return page;
-    }
+    SelectLabelsPage TypeLabels(params long[] numbers) => OperationsScope.TypeLabels((SelectLabelsPage)navigation.NavigationStack.Last(), numbers);
 
     [Fact]
     public void AMoveCarriesItsLabelsToTheOtherStoreOnAWaybill()
@@ -156,7 +143,7 @@ public sealed class MoveTests : System.IDisposable
         scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
         scope.Label(503);
         var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
-        var page = TypeLabels(new SelectLabelsPage(move), 501);
+        var page = OperationsScope.TypeLabels(new SelectLabelsPage(move), 501);
         navigation.PushModalAsync(new ContentPage());
         var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = navigation };
 
@@ -177,7 +164,7 @@ public sealed class MoveTests : System.IDisposable
         scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
         scope.Label(503);
         var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
-        var page = TypeLabels(new SelectLabelsPage(move), 501);
+        var page = OperationsScope.TypeLabels(new SelectLabelsPage(move), 501);
         nav.PushAsync(page);
         nav.Navigation.PushModalAsync(new ContentPage());
         var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = nav.Navigation };
@@ -240,7 +227,7 @@ public sealed class MoveTests : System.IDisposable
         var page = new SelectLabelsPage(move);
         nav.PushAsync(page);
 
-        TypeLabels(page, 501, 502);
+        OperationsScope.TypeLabels(page, 501, 502);
 
         Assert.True(AppStart.WaitFor(() => app.Alerts.Count == 2));
         nav.PopAsync();

@@ -52,17 +52,7 @@ public sealed class SaleTests : IDisposable
 
     Sale NewSale() => new() { Store_id = "1001", Partner_id = "P1", Contract_id = "C1", IsStrictContract = true };
 
-    void TypeLabels(params long[] numbers)
-    {
-        var views = ((IVisualTreeElement)navigation.NavigationStack.Last()).GetVisualTreeDescendants();
-        var entry = views.OfType<Entry>().First();
-        var download = views.OfType<Button>().First(x => x.Text == AppResources.Download);
-        foreach (var number in numbers)
-        {
-            entry.Text = number.ToString();
-            ((IButtonController)download).SendClicked();
-        }
-    }
+    void TypeLabels(params long[] numbers) => OperationsScope.TypeLabels(navigation.NavigationStack.Last(), numbers);
 
     [Fact]
     public void LabelsAreSoldUnderTheContractSubject()
