@@ -244,7 +244,7 @@ public class SelectLabelsPage : SelectLabelsBasePage
             _labelRegistryService.AppendNewLabelRegistryChild(parent, _document is Sale ? ProductionStatus.Sale : ProductionStatus.Standart, _document);
         }
         GenericRepository.Update(parent);
-        _collectionForListView.First(x => x.NumberLabel == parent.Id).Volume = parent.GetLastNotRemovedChild().Volume.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        _collectionForListView.First(x => x.NumberLabel == parent.Id).Volume = parent.GetLastNotRemovedChild().Volume.ToString(CultureInfo.InvariantCulture);
     }
 
     private async void SplitButton_Clicked(object sender, EventArgs e)
