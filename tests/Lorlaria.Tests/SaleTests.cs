@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
@@ -165,6 +166,9 @@ public sealed class SaleTests : IDisposable
         var sold = OperationsScope.Stored(601).Labels.WfLabelRegistryChild;
         Assert.Equal(new[] { ("20", 9) }, sold.Last().Batch.BatchItems.Select(x => (x.DiameterGroupId, x.Quantity)));
         Assert.Equal(new[] { 10, 4 }, sold.First().Batch.BatchItems.Select(x => x.Quantity));
+        // The sale's entry and the transport page take the volume of what is sold: 9 logs of 0.25.
+        var transportVolume = typeof(TransportPage).GetField("_totalVolume", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(navigation.NavigationStack.Last());
+        Assert.Equal((2.25m, 2.25m), (sold.Last().Volume, (decimal)transportVolume));
     }
 
     [Fact]

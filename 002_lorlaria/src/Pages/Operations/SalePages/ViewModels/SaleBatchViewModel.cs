@@ -213,13 +213,14 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
                     });
                 }
             }
+            // Volume is each item's volume times its quantity, summed over the sale's items; e.g.
+            // 10 logs of 0.25 and 4 logs of 0.5 give 4.5. If it is zero the division below throws.
+            var volume = _child.Batch.BatchItems.Sum(x => x.Volume * x.Quantity);
+            newChild.Volume = volume;
             // The registry is saved before the sale totals are computed, so the child and its
             // prices persist even if a later step fails.
             GenericRepository.Update(_labelRegistry);
             var totalCost = newChild.Batch.BatchItems.Sum(x => x.TotalCost);
-            // Volume is each item's volume times its quantity, summed over the sale's items; e.g.
-            // 10 logs of 0.25 and 4 logs of 0.5 give 4.5. If it is zero the division below throws.
-            var volume = _child.Batch.BatchItems.Sum(x => x.Volume * x.Quantity);
             // Price per cube is total cost over that volume, rounded to two places and formatted
             // with the invariant culture; e.g. 900 over 4.5 gives "200.0000".
             var pricePerCube = CalculateData.Round(totalCost / volume, 2).ToString("0.0000", CultureInfo.InvariantCulture);
@@ -230,7 +231,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
             _sale.Pdv = SelectedVAT;
             GenericRepository.Upsert(_sale);
             await Navigation.PushAsync(new TransportPage(this._document,
-                _child.Volume));
+                volume));
         }
 
 
