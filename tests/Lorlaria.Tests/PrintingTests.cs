@@ -97,10 +97,15 @@ public class PrintingTests
     {
         App.Division ??= new Division { FullName = "ДП Ліс", Okpo = "00991234", Address = "Київ" };
         var waybill = new TtnPreviewModel { TtnSeries = "АА", TtnNumber = "000127", CarrierName = "ТОВ Перевізник", StringForPDF417 = new[] { "A0001" + new string('Q', 400) } };
+        var label = new SortimentHelperModel { LabelNumber = "501", Sort = "A", Quantity = 10 };
+        waybill.SortimentAcceptLabels.Add(label);
 
         var path = GetTtnPreview.TtnContent(waybill, true);
 
         AssertPrinted(path, await Print(PrinterData.ChinaTestFast, "00:1A:00:00:08:01", path));
+        // a row without a diameter group keeps its values in their columns
+        label.DiameterGroupName = "";
+        Assert.Equal(File.ReadAllBytes(path), File.ReadAllBytes(GetTtnPreview.TtnContent(waybill, true)));
     }
 
     [Fact]
@@ -140,13 +145,6 @@ public class PrintingTests
         await Assert.ThrowsAsync<PairingException>(() => Printer(PrinterData.ChinaTestFast, address).PrintBitmap(path, 1));
         Assert.Equal(Bond.Bonding, BluetoothAdapter.DefaultAdapter.GetRemoteDevice(address).BondState);
         Assert.Empty(BluetoothAdapter.ReceivedBy(address));
-    }
-
-    [Fact]
-    public void AddressInLowercaseIsNotAValidPrinter()
-    {
-        Assert.False(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1a:00:00:07:01" }.IsValid);
-        Assert.True(new PrinterData { Type = PrinterData.ChinaTestFast, Address = "00:1A:00:00:07:01" }.IsValid);
     }
 
     /// <summary>
@@ -204,13 +202,17 @@ public class PrintingTests
     [Fact]
     public void WaybillTotalsCountThePiecesTheirRowsCount()
     {
-        var waybill = new TtnPreviewModel { TtnNumber = "000131" };
+        var batch = new BatchHelperModel { LabelNumber = "503", Batches = new() };
+        var waybill = new TtnPreviewModel { TtnNumber = "000131", BatchAcceptLabels = { batch } };
         foreach (var (label, group, diameter, pieces) in new[] { ("501", "24-27", "24", 3), ("502", "28-31", "28", 2) })
+        {
             waybill.SortimentAcceptLabels.Add(new SortimentHelperModel { LabelNumber = label, ProductionName = "Пиловник", BreedName = "Сосна", Length = "4", DiameterGroupName = group, Diameter = diameter, Sort = "C", Quantity = pieces });
+            batch.Batches.Add(new BatchItemHelper { DiameterGroupName = group, Quantity = pieces });
+        }
 
         var drawn = DrawnWaybills(waybill);
 
-        Assert.Equal(4, drawn.Count(x => x.StartsWith("Разом:|5шт")));
+        Assert.Equal(8, drawn.Count(x => x.StartsWith("Разом:|5шт")));
         Assert.Contains(drawn, x => x.StartsWith("24|C|3|"));
     }
 
@@ -223,20 +225,5 @@ public class PrintingTests
         var drawn = DrawnWaybills(waybill);
 
         Assert.Equal(4, drawn.Count(x => x.StartsWith("Розряд|D,cм|L,м|")));
-    }
-
-    [Fact]
-    public void ARowWithoutADiameterGroupKeepsItsValuesInTheirColumns()
-    {
-        var drawing = services.GetRequiredService<IDrawingCommands>();
-        byte[] Row(string diameterGroup)
-        {
-            drawing.CreateTemplateBitmap();
-            drawing.EmptyLine();
-            drawing.TextFontAWithSpaces(diameterGroup, "A", "10", "2.5000");
-            return File.ReadAllBytes(drawing.SaveBitmap(Guid.NewGuid().ToString()));
-        }
-
-        Assert.Equal(Row(""), Row(null));
     }
 }

@@ -334,7 +334,7 @@ namespace lorlaria.Android.Preview
                             }
                             // The total uses BatchTotalVolume from the model, not the rows drawn
                             // above.
-                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Count}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
+                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity))}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
                         }
 
 
@@ -511,7 +511,7 @@ namespace lorlaria.Android.Preview
                     }
                 }
 
-                drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Count}шт V:{ttnPreviewModel.BatchAcceptLabels.Sum(x=>x.Volume).ToVolumeFormat()}м³");
+                drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity))}шт V:{ttnPreviewModel.BatchAcceptLabels.Sum(x=>x.Volume).ToVolumeFormat()}м³");
             }
 
             if (ttnPreviewModel.WtabelAcceptLabels.Any())
@@ -827,7 +827,7 @@ namespace lorlaria.Android.Preview
                                     
                                 }
                             }
-                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Count}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
+                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity))}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
                         }
 
 
@@ -988,8 +988,8 @@ namespace lorlaria.Android.Preview
             if (ttnPreviewModel.BatchAcceptLabels.Any())
             {
                 // Batches are listed by sort with label counts and summed label volumes. Group
-                // Quantity sums label Quantity, so the group total and the rows can count
-                // differently.
+                // Quantity sums the pieces of the labels' batches, so the group total and the rows
+                // count differently.
                 var batchGrouping = ttnPreviewModel.BatchAcceptLabels.GroupBy(x => new { x.ProductionName, x.BreedName, x.Length }).Select
                 (
                     y => new
@@ -997,7 +997,7 @@ namespace lorlaria.Android.Preview
                         y.Key.ProductionName,
                         y.Key.BreedName,
                         y.Key.Length,
-                        Quantity = y.Sum(x => x.Quantity),
+                        Quantity = y.Sum(x => x.Batches.Sum(b => b.Quantity)),
                         Volume = y.Sum(x => x.Volume),
                         labelsGroup = y.GroupBy(z => new { z.ProductionName, z.BreedName, z.Length, z.Sort }).Select
                         (
