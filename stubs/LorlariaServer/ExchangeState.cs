@@ -243,18 +243,24 @@ public class ExchangeState
 
     /// <summary>
     /// The device's wfPDA record with, for each document class, the highest number among the
-    /// documents the device sent, so a package never sets the device's counter back.
+    /// documents the device sent and the open documents it last listed (its OpenDocs parameter,
+    /// e.g. "wfMove=M-1-1;"), so a package never sets the device's counter back.
     /// </summary>
     private XElement WithCounters(XElement pda)
     {
         var folder = Path.Combine(_storeFolder, (string)pda.Element("imei"));
         var sent = Directory.Exists(folder)
-            ? Directory.GetFiles(folder, "*.xml").SelectMany(x => XDocument.Load(x).Root!.Elements("anyType"))
-            : Enumerable.Empty<XElement>();
+            ? Directory.GetFiles(folder, "*.xml").OrderBy(Path.GetFileName, StringComparer.Ordinal)
+                .SelectMany(x => XDocument.Load(x).Root!.Elements("anyType")).ToList()
+            : new List<XElement>();
+        var open = ((string)sent.LastOrDefault(x => TypeOf(x) == "wfApplicationParameter" && (string)x.Element("Name") == "OpenDocs")
+                ?.Element("StrValue") ?? "")
+            .Split(';', StringSplitOptions.RemoveEmptyEntries).Select(x => x.Split('='));
         var result = new XElement(pda);
         var docnums = result.Element("docnums")!;
         foreach (var used in sent
             .Select(x => (Class: TypeOf(x), Number: NumberOf(TypeOf(x), (string)x.Element("docnum"), (string)pda.Element("id"))))
+            .Concat(open.Select(x => (Class: x[0], Number: NumberOf(x[0], x[1], (string)pda.Element("id")))))
             .Where(x => x.Number != null)
             .GroupBy(x => x.Class, x => x.Number!.Value))
         {
@@ -283,7 +289,9 @@ public class ExchangeState
     /// <summary>
     /// The contract with the volume the sales devices sent took from it: each sold label's volume
     /// (its entry of that sale) counts on the sale's subject (anex_sale_volume) and on the first
-    /// line of that subject with the label's production, breed and sort, or sort "-1" (sale_volume).
+    /// line of that subject with the label's production, breed and sort, or sort "-1" (sale_volume);
+    /// a batch counts its items instead, each item's volume times its quantity, on the line of the
+    /// item's diameter group, or group "-1".
     /// </summary>
     private static XElement WithSales(XElement contract, List<XElement> received)
     {
@@ -299,12 +307,17 @@ public class ExchangeState
             .Where(x => x.Entry != null);
         foreach (var (subject, entry) in sold)
         {
-            var volume = (decimal)entry.Element("volume")!;
-            AddVolume(result.Elements("anex_totals").FirstOrDefault(x => (string)x.Element("annex_docnum") == subject), "anex_sale_volume", volume);
-            AddVolume(result.Elements("production").FirstOrDefault(x => (string)x.Element("contract_annex_docnum") == subject
-                && (string)x.Element("production_id") == (string)entry.Element("production_id")
-                && (string)x.Element("breed_id") == (string)entry.Element("breed_id")
-                && ((string)x.Element("sort_id") == (string)entry.Element("sort_id") || (string)x.Element("sort_id") == "-1")), "sale_volume", volume);
+            var items = entry.Element("batch")?.Elements()
+                .Select(x => (Group: (string)x.Element("diameter_group_id"), Volume: (decimal)x.Element("volume")! * (int)x.Element("quantity")!)).ToList();
+            if (items is not { Count: > 0 })
+                items = new() { (Group: null, Volume: (decimal)entry.Element("volume")!) };
+            AddVolume(result.Elements("anex_totals").FirstOrDefault(x => (string)x.Element("annex_docnum") == subject), "anex_sale_volume", items.Sum(x => x.Volume));
+            foreach (var item in items)
+                AddVolume(result.Elements("production").FirstOrDefault(x => (string)x.Element("contract_annex_docnum") == subject
+                    && (string)x.Element("production_id") == (string)entry.Element("production_id")
+                    && (string)x.Element("breed_id") == (string)entry.Element("breed_id")
+                    && ((string)x.Element("sort_id") == (string)entry.Element("sort_id") || (string)x.Element("sort_id") == "-1")
+                    && (item.Group == null || (string)x.Element("diameter_group_id") == item.Group || (string)x.Element("diameter_group_id") == "-1")), "sale_volume", item.Volume);
         }
         return result;
     }
