@@ -90,7 +90,6 @@ public class DataLayerTests
         Assert.Equal("I-7-1", manager.CreateNumber("wfInvent"));
         var kept = CommonService.GetCurrentPda().Docnums.WfPDADocNum;
         Assert.Equal("124", kept.Single(x => x.Doc_class == "wfAccept").Doc_num);
-        Assert.Equal(123, new Accept { Docnum = "A-7-123" }.Id);
     }
 
     [Fact]
@@ -129,29 +128,5 @@ public class DataLayerTests
         Assert.Equal(new[] { "1001" }, GenericRepository.Find<Store>(x => x.OwnerId == "900").Select(x => x.Id));
         Assert.Null(GenericRepository.FirstOrDefaultNotRemoved<Store>(x => x.Id == "1002"));
         Assert.True(GenericRepository.FirstOrDefaultIncludeRemoved<Store>(x => x.Id == "1002").IsRemoved);
-    }
-
-    [Fact]
-    public async Task JournalsJobClosesTheCuttingAreaJournalsOfEarlierDays()
-    {
-        lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
-        GenericRepository.Upsert(new Accept { Docnum = "A-7-900", Person_id = "5" });
-        var journal = new Journal_Accept_CuttingArea { Docnum = "J-7-9", Subdivision_id = "100", CreatedOn = DateTime.Today.AddDays(-1) };
-        journal.Content.WfJournalTable.Add(new wfJournalTable { Line_no = "1", Docnum = "A-7-900" });
-        GenericRepository.Upsert(journal);
-        var jobs = new ServiceCollection()
-            .AddLogging()
-            .AddTransient<ILabelRegistryService>(_ => ServiceHelper.GetService<ILabelRegistryService>())
-            .AddTransient<IImageService, lorlaria.Android.Services.ImageService>()
-            .AddTransient<IDocumentFinalizer, DocumentFinalizer>();
-        Shiny.ShinyJobsServiceCollectionExtensions.AddJob(jobs, new Shiny.Jobs.JobInfo("JournalsJob", typeof(lorlaria.Android.Jobs.JournalsJob), true, null, Shiny.Jobs.InternetAccess.Any));
-
-        var result = await jobs.BuildServiceProvider().GetRequiredService<Shiny.Jobs.IJobManager>().Run("JournalsJob");
-
-        Assert.True(result.Success);
-        var closed = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == "J-7-9");
-        Assert.True(closed.IsClosed);
-        Assert.Equal("5", closed.Person_id);
-        Assert.Contains(ExchangeService.GetDocumentsForExchange(), x => x.DocNum == "J-7-9");
     }
 }

@@ -36,7 +36,8 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
 
     public virtual async Task InitializeAsync()
     {
-        await StartServer();
+        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
+        await server.StartAsync();
         ServiceHelper.Initialize(new ServiceCollection()
             .AddSingleton(previous.GetRequiredService<IFileService>())
             .AddHttpClient()
@@ -47,17 +48,6 @@ public abstract class ExchangeServerTestBase : IAsyncLifetime
             .AddTransient<IDataService, DataService>()
             .BuildServiceProvider());
         GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
-    }
-
-    /// <summary>
-    /// Starts the server, or starts it again: a new server keeps only what its store folder holds.
-    /// </summary>
-    protected async Task StartServer()
-    {
-        if (server != null)
-            await server.DisposeAsync();
-        server = LorlariaServer.ExchangeServer.Build(new[] { "--urls", $"http://{host}:5080", "--StoreFolder", store, "--Logging:LogLevel:Default=Warning" });
-        await server.StartAsync();
     }
 
     /// <summary>

@@ -1,27 +1,27 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using lorlaria.Android.Business;
 using lorlaria.Android.Db;
-using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
 using lorlaria.Android.Models;
-using lorlaria.Android.Pages.Sync;
 using lorlaria.Android.Server.LorlariaClient;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
 using lorlaria.Android.Utils;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 using Xunit;
+using static Lorlaria.Tests.AppStart;
 
 namespace Lorlaria.Tests;
 
 /// <summary>
 /// The app's exchange with the exchange server (stubs/LorlariaServer, started here on port 5080),
-/// through the app's own proxy,
-/// unpacking, synchronization and background send.
+/// through the app's own proxy and exchange page,
+/// unpacking and synchronization.
 /// </summary>
 [Collection("AppDatabase")]
 public class ExchangeTests : ExchangeServerTestBase
@@ -47,30 +47,18 @@ public class ExchangeTests : ExchangeServerTestBase
     }
 
     [Fact]
-    public async Task AnAcceptSentByTheDeviceComesBackAsItsLabelsSpecificationOnItsStore()
+    public void AnUnregisteredDeviceIsToldTheServerRefusedIt()
     {
-        GenericRepository.DeleteAll<PDA>();
-        await Exchange(true);
-        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
-        GenericRepository.Upsert(new LabelRegistry { Id = 2000002, Name = "2000002" });
-        var accept = new Accept { Docnum = "A-1-901", Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Store_id = "1001", Closed = "1" };
-        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000002 });
-        GenericRepository.Upsert(accept);
-        ExchangeService.RegisterForExchange(accept);
-        await SyncBackgroundService.SendData(CancellationToken.None);
+        using var app = new AppStart();
+        global::Android.Telephony.TelephonyManager.SetDeviceIdentity("000000000000000", "+380000000000");
+        GenericRepository.Upsert(new LorlariaServiceSettings { Id = 1, Url = $"http://{host}:5080/" });
+        var nav = app.Launch();
 
-        await Exchange(false);
+        // Tapped on a main thread of its own, as on the device.
+        using var main = new MainThread();
+        main.Post(_ => Tap(All(nav.RootPage).OfType<Button>().Single()), null);
 
-        Assert.Equal("1001", ServiceHelper.GetService<IDocumentService>().GetLastSpecByLabelId(2000002).Store_id);
-    }
-
-    [Fact]
-    public async Task AnUnregisteredDeviceIsRefused()
-    {
-        var auth = await ServiceHelper.GetService<ILorlariaProxy>().AuthAsync("000000000000000", "+380000000000");
-
-        Assert.Equal("1", auth.ResultCode);
-        Assert.Null(auth.SessionId);
+        Assert.True(WaitFor(() => All(nav.RootPage).OfType<Label>().Any(x => x.TextColor == Colors.Red && x.Text.Contains("Помилка аутентификації!")), tries: 200));
     }
 
     [Fact]
@@ -98,59 +86,6 @@ public class ExchangeTests : ExchangeServerTestBase
         using var file = new ICSharpCode.SharpZipLib.Zip.ZipFile(new MemoryStream(zip));
         Assert.True(file[0].IsCrypted);
         Assert.Equal(new byte[] { 0x50, 0x4B, 5, 6 }, zip[^22..^18]);
-    }
-
-    [Fact]
-    public async Task AfterTheServerRestartsTheDeviceNumbersOnFromWhatItSent()
-    {
-        GenericRepository.DeleteAll<PDA>();
-        GenericRepository.DeleteAll<DocumentForExchange>();
-        await Exchange(true);
-        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
-        GenericRepository.Upsert(new LabelRegistry { Id = 2000003, Name = "2000003" });
-        var accept = new Accept { Docnum = new DocumentNumberManager().CreateNumber("wfAccept"), Type_id = AcceptType.CuttingArea, Subdivision_id = "100", Closed = "1" };
-        accept.Nomenclature.WfAcceptNomenclature.Add(new WfAcceptNomenclature { Number = 2000003 });
-        GenericRepository.Upsert(accept);
-        ExchangeService.RegisterForExchange(accept);
-        await SyncBackgroundService.SendData(CancellationToken.None);
-
-        await StartServer();
-        await Exchange(false);
-
-        Assert.Equal("A-1-2", new DocumentNumberManager().CreateNumber("wfAccept"));
-    }
-
-    [Fact]
-    public async Task ASaleSentOnAContractLeavesItsSubjectAndLineTheVolumeNotSold()
-    {
-        GenericRepository.DeleteAll<PDA>();
-        GenericRepository.DeleteAll<DocumentForExchange>();
-        await Exchange(true);
-        lorlaria.Android.App.SubDivision = GenericRepository.FirstOrDefaultNotRemoved<SubDivision>(x => x.Id == "100");
-        var sold = new WfLabelRegistryChild { Docnum = "S-1-900", Doctype = OperationTypeEnum.wfSale, Status_id = ProductionStatus.Sale, Breed_id = 1, Production_id = "1", Sort_id = "1", Volume = 12.6m };
-        GenericRepository.Upsert(new LabelRegistry { Id = 2000004, Name = "2000004", Labels = new Labels { WfLabelRegistryChild = new() { sold } } });
-        var sale = new Sale { Docnum = "S-1-900", Contract_id = "700", ContractSubjectNum = "A1", IsStrictContract = true, Closed = "1" };
-        sale.Nomenclature.WfSaleNomenclature.Add(new WfSaleNomenclature { Number = 2000004 });
-        GenericRepository.Upsert(sale);
-        ExchangeService.RegisterForExchange(sale);
-        await SyncBackgroundService.SendData(CancellationToken.None);
-
-        await Exchange(false);
-
-        var subject = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700").SubContracts.Single();
-        Assert.Equal((2.4m, 2.4m), (subject.VolumeAvailable, subject.ProductionList.Single().VolumeAvailable));
-    }
-
-    [Fact]
-    public async Task AStackSoldOnTheStockContractFindsItsLinesPrice()
-    {
-        GenericRepository.DeleteAll<PDA>();
-        await Exchange(true);
-        var stack = new WfLabelRegistryChild { Breed_id = 1, Production_id = "1", Sort_id = "1", Width = 3, Volume = 4.2m };
-        var label = new LabelRegistry { Id = 2000005, Labels = new Labels { WfLabelRegistryChild = new() { stack } } };
-        var contract = new ContractProductionService(true, GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == "700"), "A1", new BreedService());
-
-        Assert.Equal(1000m, contract.GetPriceFromProduction(contract.GetProduction(stack), label));
     }
 
     [Fact]

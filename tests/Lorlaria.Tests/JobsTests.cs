@@ -92,14 +92,22 @@ public class JobsTests : ExchangeServerTestBase
     {
         await Exchange(true);
         lorlaria.Android.App.SubDivision = new SubDivision { Id = "100" };
-        // The open journal came in yesterday: the job closes the journals that came before today.
+        // The open journal came in yesterday: the job closes the journals that came before today,
+        // under the person of the accept it lists.
         var open = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Closed == "0");
         open.CreatedOn = DateTime.Today.AddDays(-1);
         GenericRepository.Upsert(open);
-        var services = new ServiceCollection().AddSingleton<IDocumentFinalizer>(new DocumentFinalizer(ServiceHelper.GetService<ILabelRegistryService>(), new lorlaria.Android.Services.ImageService()));
+        GenericRepository.Upsert(new Accept { Docnum = "A-1-2", Person_id = "5" });
+        var services = new ServiceCollection()
+            .AddTransient<ILabelRegistryService>(_ => ServiceHelper.GetService<ILabelRegistryService>())
+            .AddTransient<IImageService, lorlaria.Android.Services.ImageService>()
+            .AddTransient<IDocumentFinalizer, DocumentFinalizer>();
 
-        await Run("JournalsJob", typeof(JournalsJob), services);
+        var result = await Run("JournalsJob", typeof(JournalsJob), services);
 
-        Assert.True(GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == open.Docnum).IsClosed);
+        Assert.True(result.Success);
+        var closed = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == open.Docnum);
+        Assert.Equal((true, "5"), (closed.IsClosed, closed.Person_id));
+        Assert.Contains(ExchangeService.GetDocumentsForExchange(), x => x.DocNum == open.Docnum);
     }
 }

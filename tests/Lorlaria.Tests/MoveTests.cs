@@ -83,13 +83,12 @@ public sealed class MoveTests : System.IDisposable
     [Fact]
     public void ASplitStackMakesTwoLabelsWhoseVolumesAddUp()
     {
-        var baseLabel = scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
         scope.Label(503);
-        var move = new Move { Docnum = "M-7-1", Store_from_id = "1001", Destination_store_id = "1002" };
-        move.AddLabel(baseLabel, -1);
-        var page = new SelectLabelsPage(move);
+        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
+        var page = OperationsScope.TypeLabels(new SelectLabelsPage(move), 501);
         navigation.PushModalAsync(new ContentPage());
-        var split = new SplitWtabelViewModel(baseLabel, move, page) { Navigation = navigation };
+        var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = navigation };
 
         split.NewLabelNumber = "503";
         split.NewHeight = "1";
@@ -100,6 +99,8 @@ public sealed class MoveTests : System.IDisposable
         Assert.Equal(new[] { 2.1m, 2.1m }, parts);
         Assert.Equal(501, OperationsScope.Stored(503).Parent_id);
         Assert.Contains(move.Nomenclature.ListMoveOutNomenclature, x => x.Number == 503 && x.Parent_label == 501);
+        // and the list shows the volumes the split saved
+        Assert.Equal(new[] { 2.1m, 2.1m }, page._collectionForListView.Select(x => decimal.Parse(x.Volume, CultureInfo.InvariantCulture)));
     }
 
     [Fact]
@@ -135,24 +136,6 @@ public sealed class MoveTests : System.IDisposable
         var waybill = GetTtnPreviewModel.TtnModel(move.Docnum, OperationTypeEnum.wfMove, new PrinterData());
         Assert.Equal(("007", "000001"), (waybill.TtnSeries, waybill.TtnNumber));
         Assert.NotEqual(move.Docnum, numbers.CreateNumber("wfMoveOut"));
-    }
-
-    [Fact]
-    public void AfterASplitTheListShowsTheVolumesTheSplitSaved()
-    {
-        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 4.2m));
-        scope.Label(503);
-        var move = new Move { Store_from_id = "1001", Destination_store_id = "1002" };
-        var page = OperationsScope.TypeLabels(new SelectLabelsPage(move), 501);
-        navigation.PushModalAsync(new ContentPage());
-        var split = new SplitWtabelViewModel(OperationsScope.Stored(501), move, page) { Navigation = navigation };
-
-        split.NewLabelNumber = "503";
-        split.NewHeight = "1";
-        split.NewLenght = "3";
-        split.SaveCommand.Execute(null);
-
-        Assert.Equal(new[] { 2.1m, 2.1m }, page._collectionForListView.Select(x => decimal.Parse(x.Volume, CultureInfo.InvariantCulture)));
     }
 
     [Fact]
