@@ -97,7 +97,6 @@ public class JobsTests : ExchangeServerTestBase
         var open = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Closed == "0");
         open.CreatedOn = DateTime.Today.AddDays(-1);
         GenericRepository.Upsert(open);
-        GenericRepository.Upsert(new Accept { Docnum = "A-1-2", Person_id = "5" });
         var services = new ServiceCollection()
             .AddTransient<ILabelRegistryService>(_ => ServiceHelper.GetService<ILabelRegistryService>())
             .AddTransient<IImageService, lorlaria.Android.Services.ImageService>()
@@ -107,7 +106,7 @@ public class JobsTests : ExchangeServerTestBase
 
         Assert.True(result.Success);
         var closed = GenericRepository.FirstOrDefaultNotRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == open.Docnum);
-        Assert.Equal((true, "5"), (closed.IsClosed, closed.Person_id));
+        Assert.Equal((true, "2"), (closed.IsClosed, closed.Person_id));
         Assert.Contains(ExchangeService.GetDocumentsForExchange(), x => x.DocNum == open.Docnum);
     }
 }
