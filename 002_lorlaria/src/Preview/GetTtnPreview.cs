@@ -334,7 +334,7 @@ namespace lorlaria.Android.Preview
                             }
                             // The total uses BatchTotalVolume from the model, not the rows drawn
                             // above.
-                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity))}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
+                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchTotalQuantity}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
                         }
 
 
@@ -511,7 +511,7 @@ namespace lorlaria.Android.Preview
                     }
                 }
 
-                drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity))}шт V:{ttnPreviewModel.BatchAcceptLabels.Sum(x=>x.Volume).ToVolumeFormat()}м³");
+                drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchTotalQuantity}шт V:{ttnPreviewModel.BatchAcceptLabels.Sum(x=>x.Volume).ToVolumeFormat()}м³");
             }
 
             if (ttnPreviewModel.WtabelAcceptLabels.Any())
@@ -827,7 +827,7 @@ namespace lorlaria.Android.Preview
                                     
                                 }
                             }
-                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity))}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
+                            drawingCommands.TextFontARight("Разом:",$"{ttnPreviewModel.BatchTotalQuantity}шт, V:{ttnPreviewModel.BatchTotalVolume.ToVolumeFormat()}м³");
                         }
 
 

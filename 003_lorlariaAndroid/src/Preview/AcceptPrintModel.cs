@@ -124,6 +124,7 @@ public class GenericPreviewModel
     public decimal HlustTotalVolume { get => HlustAcceptLabels.Sum(x => CalculateData.Round(x.Volume, 4)); }
     public List<BatchHelperModel> BatchAcceptLabels { get; set; }
     public decimal BatchTotalVolume { get => BatchAcceptLabels.Sum(x => CalculateData.Round(x.Volume, 4)); }
+    public int BatchTotalQuantity { get => BatchAcceptLabels.Sum(x => x.Batches.Sum(b => b.Quantity)); }
 
     /// <summary>
     /// Counts labels, not pieces: a batch label adds one no matter how many items or Quantity it
