@@ -55,8 +55,8 @@ namespace lorlaria.Android.Service
             if (!string.IsNullOrWhiteSpace(removedDocNum) && !string.IsNullOrWhiteSpace(removedDocType))
             {
                 // A removed document is handled only when both its number and its type match a
-                // journal entry.
-                var doc = documentsForExchange.FirstOrDefault(x => x.DocNum == removedDocNum && x.DocType == removedDocType);
+                // journal entry; the type comes as the server names it, the journal's with "wf" before it.
+                var doc = documentsForExchange.FirstOrDefault(x => x.DocNum == removedDocNum && "wf" + x.DocType == removedDocType);
 
                 if (doc != null)
                 {
@@ -75,26 +75,31 @@ namespace lorlaria.Android.Service
                         // with Closed = "0" and saved.
                         case "wfAccept":
                             var accept = _documentService.GetAcceptByDocNumber(removedDocNum);
+                            if (accept == null) break;
                             accept.Closed = "0";
                             _documentService.Upsert(accept);
                             break;
                         case "wfMove":
                             var move = _documentService.GetMoveByDocNum(removedDocNum);
+                            if (move == null) break;
                             move.Closed = "0";
                             _documentService.Upsert(move);
                             break;
                         case "wfMoveOut":
                             var moveOut = _documentService.GetMoveOutByDocNum(removedDocNum);
+                            if (moveOut == null) break;
                             moveOut.Closed = "0";
                             _documentService.Upsert(moveOut);
                             break;
                         case "wfSale":
                             var sale = _documentService.GetSaleByDocNum(removedDocNum);
+                            if (sale == null) break;
                             sale.Closed = "0";
                             _documentService.Upsert(sale);
                             break;
                         case "wfInvent":
                             var invent = _documentService.GetInventByDocNum(removedDocNum);
+                            if (invent == null) break;
                             invent.Closed = "0";
                             _documentService.Upsert(invent);
                             break;
