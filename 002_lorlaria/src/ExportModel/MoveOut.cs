@@ -24,18 +24,18 @@ namespace lorlaria.Android.Server.Models
         [XmlElement(ElementName = "pda_id")]           public int Pda_id { get; set; }
         [XmlElement(ElementName = "user_id")]          public string User_id { get; set; }
         /// <summary>
-        /// Read-only mirror of Subdivision_id, so the sender subdivision is always exported equal
-        /// to it.
+        /// Mirror of Subdivision_id (assigned values are ignored), so the sender subdivision is
+        /// always exported equal to it.
         /// </summary>
-        [XmlElement(ElementName = "subdiv_from_id")]   public string Subdiv_from_id => Subdivision_id;
+        [XmlElement(ElementName = "subdiv_from_id")]   public string Subdiv_from_id { get => Subdivision_id; set { } }
         [XmlElement(ElementName = "subdivision_id")]   public string Subdivision_id { get; set; }
         [XmlElement(ElementName = "subdiv_to_id")]     public string Subdiv_to_id { get; set; }
         [XmlElement(ElementName = "division_id")]      public string Division_id { get; set;}
         [XmlElement(ElementName = "store_id")]         public string Store_id { get; set; }
         /// <summary>
-        /// Read-only mirror of Store_id, so the source store is always exported equal to it.
+        /// Mirror of Store_id (assigned values are ignored), so the source store is always exported equal to it.
         /// </summary>
-        [XmlElement(ElementName = "store_from_id")]    public string Store_from_id => Store_id;
+        [XmlElement(ElementName = "store_from_id")]    public string Store_from_id { get => Store_id; set { } }
         [XmlElement(ElementName = "destination_class")]public string Destination_class { get; set; }
         [XmlElement(ElementName = "destination_id")]   public string Destination_id { get; set; }
         [XmlElement(ElementName = "additional_doc_date")] public string Additional_doc_date { get; set; }
