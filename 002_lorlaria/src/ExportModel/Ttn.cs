@@ -234,9 +234,8 @@ namespace lorlaria.Android.Server.Models
         {
             if (!string.IsNullOrWhiteSpace(docNum))
             {
-                // A non-blank string shorter than four characters gives a negative start index, so
-                // Substring throws ArgumentOutOfRangeException.
-                long.TryParse(docNum.Substring(docNum.Length - 4), out var result);
+                // A non-blank string shorter than four characters is read whole.
+                long.TryParse(docNum.Substring(Math.Max(0, docNum.Length - 4)), out var result);
                 return result;
             }
 
