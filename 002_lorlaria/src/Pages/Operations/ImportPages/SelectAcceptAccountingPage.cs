@@ -60,8 +60,9 @@ namespace lorlaria.Pages.Operations.ImportPages
 
         async void UsualAcceptButton_Clicked(object sender, EventArgs e)
         {
-            // IsBatchAccept is left as is here, so a true value set by an earlier batch choice is
-            // not cleared.
+            // IsBatchAccept is cleared here, so a true value set by an earlier batch choice does
+            // not remain.
+            _accept.IsBatchAccept = false;
             await Navigation.PushAsync(new AcceptPage(_accept));
         }
     }
