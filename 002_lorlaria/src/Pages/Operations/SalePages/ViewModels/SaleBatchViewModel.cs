@@ -155,6 +155,10 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
         }
         private async Task Forward()
         {
+            if (ListOfDiameters == null)
+            {
+                return;
+            }
             // Every diameter line must have a positive price before anything is saved; one
             // unpriced line blocks the whole step.
             if (!this.ListOfDiameters.All(x => x.PriceDecimal > 0))
@@ -163,15 +167,16 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
                     AppResources.NotAllLinesInDocumentPriced, "Ok");
                 return;
             }
-            // Looks for any sale child still marked "0"; if one exists it is reused instead of
+            // Looks for a child of this sale still marked "0"; if one exists it is reused instead of
             // adding another child, so pressing Forward again does not append a duplicate label
             // entry.
             var labelExists = _labelRegistry.Labels.WfLabelRegistryChild.Any(x =>
-                x.Doctype == OperationTypeEnum.wfSale && x.Marked == "0");
-            // The reused child is the last one with Marked "0" regardless of its document type,
-            // which may differ from the sale child found by the Any check above.
+                x.Doctype == OperationTypeEnum.wfSale && x.Docnum == _sale.Docnum && x.Marked == "0");
+            // The reused child is the last sale child of this sale with Marked "0", the same
+            // kind of child found by the Any check above.
             var newChild = labelExists
-                ? _labelRegistry.Labels.WfLabelRegistryChild.Last(x => x.Marked == "0")
+                ? _labelRegistry.Labels.WfLabelRegistryChild.Last(x =>
+                    x.Doctype == OperationTypeEnum.wfSale && x.Docnum == _sale.Docnum && x.Marked == "0")
                 : _child.Clone();
             if (!labelExists)
             {
@@ -185,7 +190,7 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
                 newChild.IsInternal = false;
                 _labelRegistry.Labels.WfLabelRegistryChild.Add(newChild);
             }
-            foreach (var item in _child.Batch.BatchItems)
+            foreach (var item in (labelExists ? newChild : _child).Batch.BatchItems)
             {
                 if (labelExists)
                 {
