@@ -15,11 +15,11 @@ namespace lorlaria.Android.Preview
             JournalPreviewModel viewModel = new JournalPreviewModel();
 
             Journal_Accept_CuttingArea journal = GenericRepository.FirstOrDefaultIncludeRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == docNumber);
-            // Only the contract lookup is checked for null; the journal is dereferenced here and
-            // woodTicket on the next line without a check, so a missing journal or ticket fails
+            // Only the contract lookup is checked for null; the journal is dereferenced here
+            // without a check, so a missing journal fails
             // with a NullReferenceException rather than the exchange message.
             WoodTicket woodTicket = GenericRepository.FirstOrDefaultIncludeRemoved<WoodTicket>(x => x.DocNum == journal.Wood_ticket_docnum);
-            CutType cutType = GenericRepository.FirstOrDefaultIncludeRemoved<CutType>(x => x.Id == woodTicket.CutTypeId);
+            CutType cutType = woodTicket == null ? null : GenericRepository.FirstOrDefaultIncludeRemoved<CutType>(x => x.Id == woodTicket.CutTypeId);
             Field field = GenericRepository.FirstOrDefaultIncludeRemoved<Field>(x => x.Id == journal.Field_id);
 
             WorkContract workCont = GenericRepository.FirstOrDefaultIncludeRemoved<WorkContract>(x => x.DocNum == journal.Work_contract_docnum);
