@@ -53,6 +53,11 @@ namespace lorlaria.Android.Service
                 if (labelRegistryParentChild == null)
                 {
                     Log.Warning("UpdateSaleAfterPrint child is null {saleDocnum}, {labelNumber}", sale.Docnum, nomenclature.Number);
+                    // A line without a label registry record has no entry to make; only the line is stamped.
+                    if (labelRegistryParent == null)
+                    {
+                        continue;
+                    }
                     // When the entry is missing it is created and then looked up again; the lookup
                     // can still return null.
                     _labelRegistryService.CreateNewLabelRegistryChildAndSave(labelRegistryParent, ProductionStatus.Sale, sale, false);
@@ -67,8 +72,6 @@ namespace lorlaria.Android.Service
                     GenericRepository.Update(labelRegistryParent);
                 }
 
-                // Reads Parent_id from labelRegistryParent, which is not null-checked here, unlike
-                // the lookups above it.
                 var labelRegistryChild = _labelRegistryService.GetLabelRegistryById(labelRegistryParent.Parent_id);
                 var labelRegistryChildChild = labelRegistryChild?.Labels?.WfLabelRegistryChild?.FirstOrDefault(x =>
                     x.Doctype == OperationTypeEnum.wfSale && x.Docnum == sale.Docnum);
