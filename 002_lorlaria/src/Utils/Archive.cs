@@ -59,6 +59,7 @@ namespace lorlaria.Android.Utils
             var zipStream = new ZipInputStream(memStream);
             IList<XDocument> xnewDoc = new List<XDocument>();
             MemoryStream memoryStream = new MemoryStream();
+            zipStream.GetNextEntry();
             int j = zipStream.ReadByte();
             while (j != -1)
             {
@@ -66,6 +67,7 @@ namespace lorlaria.Android.Utils
                 j = zipStream.ReadByte();
             }
             zipStream.Close();
+            memoryStream.Position = 0;
             XmlSerializer dataContractSerializer = new XmlSerializer(typeof(anyType));
             var data =
                 (anyType)dataContractSerializer.Deserialize(memoryStream);
