@@ -32,7 +32,7 @@ namespace lorlaria.Android.Utils
                                    + $"DeviceInfo {App.DeviceInfo}\r\n "
                                    + $" Time: {string.Format("{0}\r\n {1}", DateTime.Now, message)}";
                 var content = new StringContent(errorMessage, Encoding.UTF8, "text/xml");
-                await client.PostAsync("http://logs-01.loggly.com/inputs/YOUR_LOGGLY_TOKEN/tag/" + category + "/", content);
+                await client.PostAsync("https://logs-01.loggly.com/inputs/YOUR_LOGGLY_TOKEN/tag/" + category + "/", content);
 
                 var errorProperties = new Dictionary<string, string>
                 {
@@ -62,7 +62,7 @@ namespace lorlaria.Android.Utils
                                    + $"DeviceInfo {App.DeviceInfo}\r\n "
                                    + $" Time: {string.Format("{0}\r\n Notes: {1}\r\nError: Unhandled Exception\r\n{2}", DateTime.Now, notes, trace)}";
                 var content = new StringContent(errorMessage, Encoding.UTF8, "text/xml");
-                await client.PostAsync("http://logs-01.loggly.com/inputs/YOUR_LOGGLY_TOKEN/tag/" + category + "/", content);
+                await client.PostAsync("https://logs-01.loggly.com/inputs/YOUR_LOGGLY_TOKEN/tag/" + category + "/", content);
 
                 var errorProperties = new Dictionary<string, string>
                 {
