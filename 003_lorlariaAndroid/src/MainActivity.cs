@@ -106,11 +106,11 @@ public class MainActivity : MauiAppCompatActivity
         // one.
         if ((int)Build.VERSION.SdkInt >= 31)
         {
-            RegisterReceiver(scanReceiver, intentFilter1, ReceiverFlags.NotExported);
-            RegisterReceiver(scanReceiver, intentFilter2, ReceiverFlags.NotExported);
-            RegisterReceiver(scanReceiver, intentFilter3, ReceiverFlags.NotExported);
-            RegisterReceiver(scanReceiver, intentFilter4, ReceiverFlags.NotExported);
-            RegisterReceiver(scanReceiver, intentFilter5, ReceiverFlags.NotExported);
+            RegisterReceiver(scanReceiver, intentFilter1, ReceiverFlags.Exported);
+            RegisterReceiver(scanReceiver, intentFilter2, ReceiverFlags.Exported);
+            RegisterReceiver(scanReceiver, intentFilter3, ReceiverFlags.Exported);
+            RegisterReceiver(scanReceiver, intentFilter4, ReceiverFlags.Exported);
+            RegisterReceiver(scanReceiver, intentFilter5, ReceiverFlags.Exported);
         }
         else
         {
