@@ -111,7 +111,7 @@ public partial class TransportPage : BasePage
                         result.Add(RemoveNotDigitsValue(item));
                     //если последний введенная цифра, попадает на 9 номер то делаем триммер всех цифор после 8 и устанавливаем 
                     //запятую на последнюю позицию
-                    else if (item.Length == 9 && item.Last() != ',')
+                    else if (item.Length >= 9 && item.Last() != ',')
                         result.Add(item.Remove(8).Insert(8, ","));
                 }
                 else
