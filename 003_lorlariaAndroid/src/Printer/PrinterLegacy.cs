@@ -192,8 +192,10 @@ public class PrinterLegacy : IPrinterLegacy, IDisposable
         {
             _stream.Write(bytes, 0, bytes.Length);
         }
-        catch (IOException)
+        catch (IOException e)
         {
+            Log.Warning(e, "printer error");
+            throw;
         }
     }
 
@@ -305,7 +307,7 @@ public class PrinterLegacy : IPrinterLegacy, IDisposable
             for (var i = 1; i <= numberOfCopy; i++)
             {
                 // The image is sent as 512-byte packets with a 10 ms gap between them. Write
-                // errors are swallowed inside _writeBytes.
+                // errors are logged and rethrown inside _writeBytes.
                 var packets = Utils.Split(data, 512);
                 foreach (var packet in packets)
                 {
@@ -460,15 +462,15 @@ public class PrinterLegacy : IPrinterLegacy, IDisposable
             // for the caller to store.
             if (++savedCopy > 4)
             {
-                bitmap = BitmapWithWatermark(path, "КОПІЯ", false);
-                await Print(bitmap, PrinterData.Type, 1);
-                bitmap.Dispose();
+                var copyBitmap = BitmapWithWatermark(path, "КОПІЯ", false);
+                await Print(copyBitmap, PrinterData.Type, 1);
+                copyBitmap.Dispose();
             }
             else
             {
-                bitmap = BitmapWithWatermark(path, $"Екз. {savedCopy}", false);
-                await Print(bitmap, PrinterData.Type, 1);
-                bitmap.Dispose();
+                var copyBitmap = BitmapWithWatermark(path, $"Екз. {savedCopy}", false);
+                await Print(copyBitmap, PrinterData.Type, 1);
+                copyBitmap.Dispose();
             }
         }
 
