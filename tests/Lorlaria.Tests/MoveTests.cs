@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Linq;
 using lorlaria.Android;
+using lorlaria.Android.Business;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Db;
 using lorlaria.Android.Interfaces;
@@ -12,6 +13,7 @@ using lorlaria.Android.Pages.Operations.TransfersPages;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
+using lorlaria.Android.Utils;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -78,6 +80,8 @@ public sealed class MoveTests : System.IDisposable
         Assert.Equal(("1001", "wfOwnNeeds", "3"), (moveOut.Store_id, moveOut.Destination_class, moveOut.Destination_id));
         Assert.Equal(new long[] { 501, 502 }, moveOut.Nomenclature.ListMoveOutNomenclature.Select(x => x.Number));
         Assert.Equal(OperationTypeEnum.wfMoveOut, OperationsScope.Stored(501).GetLastNotRemovedChild().Doctype);
+        var sent = Archive.UnzipData("p", DataSerializer.SerializeToXmlAndZip(new anyType[] { moveOut }, "p")).Single();
+        Assert.Equal("1001", sent.Descendants("store_from_id").Single().Value);
     }
 
     [Fact]

@@ -77,7 +77,10 @@ public class MoveOut : anyType, IDocument {
     }
 
     [XmlElement(ElementName = "subdiv_from_id")]
-    public string Subdiv_from_id => Subdivision_id;
+    public string Subdiv_from_id {
+        get => Subdivision_id;
+        set { }
+    }
 
     [XmlElement(ElementName = "subdivision_id")]
     public string Subdivision_id {
@@ -104,7 +107,10 @@ public class MoveOut : anyType, IDocument {
     }
 
     [XmlElement(ElementName = "store_from_id")]
-    public string Store_from_id => Store_id;
+    public string Store_from_id {
+        get => Store_id;
+        set { }
+    }
 
     [XmlElement(ElementName = "destination_class")]
     public string Destination_class {
