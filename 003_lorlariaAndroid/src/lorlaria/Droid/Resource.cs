@@ -11,7 +11,7 @@ namespace lorlaria.Droid
 		static Resource()
 		{
 			// Refreshes identifier values so lookups match the built app's resources.
-			Android.Runtime.ResourceIdManager.UpdateIdValues();
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
 	}
 }
