@@ -129,7 +129,7 @@ namespace lorlaria.Android.Db
             // UserVersion is set only for a newly created file, so an existing file keeps whatever
             // version it already has.
             if (isExist == false)
-                db.UserVersion = 2;
+                db.UserVersion = CurrentDatabaseVersion;
 
             return db;
         }
