@@ -158,16 +158,16 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
         }
 
 
-        private bool _sEnableSaveButton;
+        private bool _isEnableSaveButton;
 
         public bool IsEnableSaveButton
         {
-            get => _sEnableSaveButton;
+            get => _isEnableSaveButton;
             set
             {
-                if (_sEnableSaveButton != value)
+                if (_isEnableSaveButton != value)
                 {
-                    _sEnableSaveButton = value;
+                    _isEnableSaveButton = value;
                     OnPropertyChanged(nameof(IsEnableSaveButton));
                 }
             }
@@ -314,16 +314,16 @@ namespace lorlaria.Android.Pages.Operations.CorrectionPages
             }
         }
 
-        private HeightClass _heightClassId;
+        private HeightClass _heightClass;
 
         public HeightClass HeightClass
         {
-            get => _heightClassId;
+            get => _heightClass;
             set
             {
-                if (_heightClassId != value)
+                if (_heightClass != value)
                 {
-                    _heightClassId = value;
+                    _heightClass = value;
                     CountVolume();
                     OnPropertyChanged(nameof(HeightClass));
                 }
