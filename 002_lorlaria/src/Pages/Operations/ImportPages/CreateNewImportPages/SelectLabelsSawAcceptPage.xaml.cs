@@ -160,12 +160,12 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                     return;
                 }
 
-                var (item1, labelsNumber) = await CheckLabelForAccept(number);
-                if (item1 != "Ok")
+                var (checkResult, labelsNumber) = await CheckLabelForAccept(number);
+                if (checkResult != "Ok")
                 {
                     // An empty result means the user refused the download, so no alert is shown.
-                    if (item1 != "")
-                        await DisplayAlert("", item1, "Ok");
+                    if (checkResult != "")
+                        await DisplayAlert("", checkResult, "Ok");
                     _downloadTagButton.IsEnabled = true;
                     return;
                 }
@@ -210,8 +210,8 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                         if (lastLabelChild == null) continue;
                         var checkStatusItem = _labelRegistryService.CheckStatus(lastLabelChild);
                         if (checkStatusItem != "Ok") continue;
-                        var (item1Item, _) = await CheckLabelForAccept(item);
-                        if (item1Item != "Ok") continue;
+                        var (itemCheckResult, _) = await CheckLabelForAccept(item);
+                        if (itemCheckResult != "Ok") continue;
                         AddInCollection(label, lastLabelChild, ref countLoadMessage, ref countLoadVolumeMessage);
                     }
                 }
@@ -493,8 +493,8 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                     // After a successful load the check runs again on the fresh data. If the
                     // server still gives no operation, the user is asked again, so this can repeat
                     // for as long as the user says yes.
-                    var (item1, _) = await CheckLabelForAccept(labelNumber);
-                    return item1;
+                    var (checkResult, _) = await CheckLabelForAccept(labelNumber);
+                    return checkResult;
                 }
 
                 BlockBackButton = false;
