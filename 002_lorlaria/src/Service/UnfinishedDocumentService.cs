@@ -183,13 +183,13 @@ namespace lorlaria.Android.Service
         
         public bool UnfinishedDocsExists()
         {
-            bool isClosedAccepts = GenericRepository.Exist<Accept>(x => x.IsClosed == false);
-            bool isClosedMoves = GenericRepository.Exist<Move>(x => x.IsClosed == false);
-            bool isClosedMoveOuts = GenericRepository.Exist<MoveOut>(x => x.IsClosed == false);
-            bool isClosedSales = GenericRepository.Exist<Sale>(x => x.IsClosed == false);
-            bool isClosedInvents = GenericRepository.Exist<Invent>(x => x.IsClosed == false);
+            bool hasOpenAccepts = GenericRepository.Exist<Accept>(x => x.IsClosed == false);
+            bool hasOpenMoves = GenericRepository.Exist<Move>(x => x.IsClosed == false);
+            bool hasOpenMoveOuts = GenericRepository.Exist<MoveOut>(x => x.IsClosed == false);
+            bool hasOpenSales = GenericRepository.Exist<Sale>(x => x.IsClosed == false);
+            bool hasOpenInvents = GenericRepository.Exist<Invent>(x => x.IsClosed == false);
 
-            return isClosedAccepts || isClosedMoves || isClosedMoveOuts || isClosedSales || isClosedInvents;
+            return hasOpenAccepts || hasOpenMoves || hasOpenMoveOuts || hasOpenSales || hasOpenInvents;
         }
         
         
