@@ -294,49 +294,49 @@ namespace lorlaria.Android.Service
 
         public void RemoveDocument(UnfinishedOperationsVm doc)
         {
-            List<long> labelsAmount;
+            List<long> labelNumbers;
             switch (doc.Type)
             {
                 case OperationTypeEnum.wfAccept:
                     var accept = _documentService.GetAcceptByDocNumber(doc.DocNum);
                     ServiceHelper.GetService<IJournalService>().RemoveAcceptFromJournal(accept.Journal_num, accept.Docnum);
-                    labelsAmount = accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number).ToList();
-                    _labelRegistryService.RemoveCurrentChild(labelsAmount, accept);
+                    labelNumbers = accept.Nomenclature.WfAcceptNomenclature.Select(x => x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelNumbers, accept);
                     GenericRepository.Delete<Accept>(x => x.Docnum == doc.DocNum);
                     GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfAccept");
                     break;
                 case OperationTypeEnum.wfMove:
                     var move = _documentService.GetMoveByDocNum(doc.DocNum);
-                    labelsAmount = move.Nomenclature.ListMoveOutNomenclature.Select(x=>x.Number).ToList();
-                    _labelRegistryService.RemoveCurrentChild(labelsAmount, move);
+                    labelNumbers = move.Nomenclature.ListMoveOutNomenclature.Select(x=>x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelNumbers, move);
                     GenericRepository.Delete<Ttn>(x => x.Docnum == move.Ttn_doc_num);
                     GenericRepository.Delete<Move>(x => x.Docnum == doc.DocNum);
                     GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfMove");
                     break;
                 case OperationTypeEnum.wfMoveOut:
                     var moveOut = _documentService.GetMoveOutByDocNum(doc.DocNum);
-                    labelsAmount = moveOut.Nomenclature?.ListMoveOutNomenclature?.Select(x=>x.Number).ToList();
-                    _labelRegistryService.RemoveCurrentChild(labelsAmount, moveOut);
+                    labelNumbers = moveOut.Nomenclature?.ListMoveOutNomenclature?.Select(x=>x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelNumbers, moveOut);
                     GenericRepository.Delete<Ttn>(x => x.Docnum == moveOut.Ttn_doc_num);
                     GenericRepository.Delete<MoveOut>(x => x.Docnum == doc.DocNum);
                     GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfMoveOut");
                     break;
                 case OperationTypeEnum.wfSale:
                     var sale = _documentService.GetSaleByDocNum(doc.DocNum);
-                    labelsAmount = sale.Nomenclature?.WfSaleNomenclature?.Select(x => x.Number).ToList();
-                    if (sale.IsStrictContract && labelsAmount != null)
+                    labelNumbers = sale.Nomenclature?.WfSaleNomenclature?.Select(x => x.Number).ToList();
+                    if (sale.IsStrictContract && labelNumbers != null)
                     {
                         var contract = GenericRepository.FirstOrDefaultNotRemoved<Contract>(x => x.Id == sale.Contract_id);
                         if (contract != null)
                         {
-                            foreach (var label in labelsAmount)
+                            foreach (var label in labelNumbers)
                             {
                                 contract.RemoveFromSold(label);   
                             }
                             GenericRepository.Update(contract);
                         }
                     }
-                    _labelRegistryService.RemoveCurrentChild(labelsAmount, sale);
+                    _labelRegistryService.RemoveCurrentChild(labelNumbers, sale);
                     GenericRepository.Delete<Ttn>(x => x.Docnum == sale.Ttn_doc_num);
                     GenericRepository.Delete<Sale>(x => x.Docnum == doc.DocNum);
                     GenericRepository.Delete<Specification>(x => x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfSale");
@@ -348,8 +348,8 @@ namespace lorlaria.Android.Service
                         var oldNumbersLabels = invent.Nomenclature.WfInventNomenclature.Select(x => x.Old_number).ToList();
                         _labelRegistryService.RemoveCurrentChild(oldNumbersLabels, invent);
                     }
-                    labelsAmount = invent.Nomenclature.WfInventNomenclature.Select(x => x.Number).ToList();
-                    _labelRegistryService.RemoveCurrentChild(labelsAmount, invent);
+                    labelNumbers = invent.Nomenclature.WfInventNomenclature.Select(x => x.Number).ToList();
+                    _labelRegistryService.RemoveCurrentChild(labelNumbers, invent);
                     GenericRepository.Delete<Invent>(x => x.Docnum == doc.DocNum);
                     GenericRepository.Delete<Specification>(x =>
                         x.Base_doc_num == doc.DocNum && x.Base_doc_type == "wfInvent");
