@@ -55,23 +55,23 @@ namespace lorlaria.Android.Service
                 {
                     if (accept != null)
                     {
-                        string tip = "";
+                        string acceptTypeName = "";
                         switch (accept.Type_id)
                         {
                             case AcceptType.CuttingArea:
-                                tip = AppResources.OnCuttingArea;
+                                acceptTypeName = AppResources.OnCuttingArea;
                                 break;
                             case AcceptType.StockRoom:
-                                tip = AppResources.OnStockRoom;
+                                acceptTypeName = AppResources.OnStockRoom;
                                 break;
                             case AcceptType.Saw:
-                                tip = AppResources.FromSaw;
+                                acceptTypeName = AppResources.FromSaw;
                                 break;
                             case AcceptType.Violator:
-                                tip = AppResources.FromViolators;
+                                acceptTypeName = AppResources.FromViolators;
                                 break;
                             case AcceptType.Other:
-                                tip = AppResources.OtherAccepts;
+                                acceptTypeName = AppResources.OtherAccepts;
                                 break;
                         }
                         result.Add(new UnfinishedOperationsVm
@@ -79,11 +79,11 @@ namespace lorlaria.Android.Service
                             DocDate = accept.Docdate.DateToShortFormat(), 
                             DocNum = accept.Docnum, 
                             DocTypeDisplay = AppResources.Accept, 
-                            TtnNum = tip, 
+                            TtnNum = acceptTypeName, 
                             Type = OperationTypeEnum.wfAccept,
                             AcceptType = accept.Type_id,
                             TitleView = accept.Docnum + " - " + accept.Docdate.DateToShortFormat(),
-                            DetailView = AppResources.Accept + " " + tip
+                            DetailView = AppResources.Accept + " " + acceptTypeName
                         });
                     }
                 }
