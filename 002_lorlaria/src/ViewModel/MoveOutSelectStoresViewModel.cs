@@ -99,12 +99,12 @@ namespace lorlaria.Android.PageModels.Operations.ExportPageModels
 
 		public List<SubDivision> SubDivTolist
 		{
-			get { return _subDivTlist; }
+			get { return _subDivToList; }
 			set
 			{
-				if (Equals(_subDivTlist, value))
+				if (Equals(_subDivToList, value))
 					return;
-				_subDivTlist = value;
+				_subDivToList = value;
 				OnPropertyChanged(nameof(SubDivTolist));
 			}
 		}
@@ -413,7 +413,7 @@ namespace lorlaria.Android.PageModels.Operations.ExportPageModels
 		private INavigation _navigation;
 		
 		private List<Store> _storeFromList;
-		private List<SubDivision> _subDivTlist;
+		private List<SubDivision> _subDivToList;
 		private List<Store> _storeToList;
 		private List<OwnNeeds> _ownNeedsList;
 
