@@ -17,9 +17,9 @@ namespace lorlaria.Android.Utils
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            if (long.TryParse((string)value, out long resutl))
+            if (long.TryParse((string)value, out long result))
             {
-                if (resutl == 0)
+                if (result == 0)
                     return string.Empty;
             }
 
