@@ -39,11 +39,11 @@ namespace lorlaria.Android.Pages.Sync
                     return;
                 }
 
-                ILorlariaProxy _lorlariaProxy = ServiceHelper.GetService<ILorlariaProxy>();
+                ILorlariaProxy lorlariaProxy = ServiceHelper.GetService<ILorlariaProxy>();
                 PDA pda = CommonService.GetCurrentPda();
                 string phoneNumber = pda.Serial;
                 string imei = pda.Imei;
-                AuthResponse auth = await _lorlariaProxy.AuthAsync( imei, phoneNumber);
+                AuthResponse auth = await lorlariaProxy.AuthAsync( imei, phoneNumber);
 
                 // Codes "0" and "8" are both accepted as a successful sign-in.
                 if (auth.ResultCode != "0" && auth.ResultCode != "8")
@@ -57,7 +57,7 @@ namespace lorlaria.Android.Pages.Sync
                 // it from the same session.
                 string pass = HashUtils.Md5Hash(auth.SessionId);
                 byte[] zipForSend = DataSerializer.SerializeToXmlAndZip(dataforSend.Item1, pass);
-                PutDataResponseModel response = await _lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, true);
+                PutDataResponseModel response = await lorlariaProxy.SendDataAsync( auth.SessionId, zipForSend, "1", 1, true);
 
                 if (response.ResultCode == "0")
                 {
@@ -65,7 +65,7 @@ namespace lorlaria.Android.Pages.Sync
                     // 15 seconds apart, about 7.5 minutes.
                     for (int i = 0; i < 30; i++)
                     {
-                        response = await _lorlariaProxy.SendDataAsync( auth.SessionId, new byte[] { }, "1", 0, true);
+                        response = await lorlariaProxy.SendDataAsync( auth.SessionId, new byte[] { }, "1", 0, true);
 
                         if (response.ResultCode != "2")
                         {
