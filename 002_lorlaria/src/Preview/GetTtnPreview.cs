@@ -17,10 +17,10 @@ namespace lorlaria.Android.Preview
     {
         /// <summary>
         /// Draws the road consignment note followed by its appendix that lists timber by tag
-        /// numbers. When code is true, the PDF417 strings are drawn at the end. A fresh GUID names
+        /// numbers. When print2DCode is true, the PDF417 strings are drawn at the end. A fresh GUID names
         /// the bitmap, so repeated previews of the same note do not share a file.
         /// </summary>
-        internal static string TtnContent(TtnPreviewModel ttnPreviewModel, bool code)
+        internal static string TtnContent(TtnPreviewModel ttnPreviewModel, bool print2DCode)
         {
             var tempFileName = Guid.NewGuid().ToString();
 
@@ -602,7 +602,7 @@ namespace lorlaria.Android.Preview
             }
 
 
-            if (code)
+            if (print2DCode)
             {
                 drawingCommands.MultiLineTextFontA($"Двовимірний штрих-код документа:", TextAlign.Center, true);
                 drawingCommands.PositionY += 27;
