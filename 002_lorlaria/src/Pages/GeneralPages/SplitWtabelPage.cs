@@ -163,7 +163,7 @@ namespace lorlaria.Android.Pages.GeneralPages
 
             // Padding and spacing of 1 on a black background leave 1-unit black gaps between the
             // white MyLabel cells, which draws the table lines.
-            Grid grid1x1 = new Grid
+            Grid baseStackGrid = new Grid
             {
                 Padding = 1,
                 BackgroundColor = Colors.Black,
@@ -183,24 +183,24 @@ namespace lorlaria.Android.Pages.GeneralPages
                 }
             };
             // Row 0 holds the headers and row 1 the values. The column order H, L, W, K is
-            // repeated in grid2x1 so the original and new values line up.
-            grid1x1.Add(new MyLabel {Text = AppResources.Hm}, 0, 0);
-            grid1x1.Add(H_base, 0, 1);
-            grid1x1.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
-            grid1x1.Add(L_base, 1, 1);
-            grid1x1.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
-            grid1x1.Add(W_base, 2, 1);
-            grid1x1.Add(new MyLabel{Text = AppResources.K}, 3, 0);
-            grid1x1.Add(K_base, 3, 1);
+            // repeated in newStackGrid so the original and new values line up.
+            baseStackGrid.Add(new MyLabel {Text = AppResources.Hm}, 0, 0);
+            baseStackGrid.Add(H_base, 0, 1);
+            baseStackGrid.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
+            baseStackGrid.Add(L_base, 1, 1);
+            baseStackGrid.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
+            baseStackGrid.Add(W_base, 2, 1);
+            baseStackGrid.Add(new MyLabel{Text = AppResources.K}, 3, 0);
+            baseStackGrid.Add(K_base, 3, 1);
             
-            StackLayout label1x1 = new StackLayout
+            StackLayout newLabelRow = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal
             };
-            label1x1.Children.Add(new MyLabel { Text = AppResources.NewLabel + ": " });
-            label1x1.Children.Add(_newLabelNumber);
+            newLabelRow.Children.Add(new MyLabel { Text = AppResources.NewLabel + ": " });
+            newLabelRow.Children.Add(_newLabelNumber);
 
-            Grid grid2x1 = new Grid
+            Grid newStackGrid = new Grid
             {
                 Padding = 1,
                 BackgroundColor = Colors.Black,
@@ -219,14 +219,14 @@ namespace lorlaria.Android.Pages.GeneralPages
                     new ColumnDefinition {Width = new GridLength(1, GridUnitType.Star)}
                 }
             };
-            grid2x1.Add(new MyLabel { Text = AppResources.Hm }, 0, 0);
-            grid2x1.Add(H_new, 0, 1);
-            grid2x1.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
-            grid2x1.Add(L_new, 1, 1);
-            grid2x1.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
-            grid2x1.Add(W_new, 2, 1);
-            grid2x1.Add(new MyLabel { Text = AppResources.K }, 3, 0);
-            grid2x1.Add(K_new, 3, 1);
+            newStackGrid.Add(new MyLabel { Text = AppResources.Hm }, 0, 0);
+            newStackGrid.Add(H_new, 0, 1);
+            newStackGrid.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
+            newStackGrid.Add(L_new, 1, 1);
+            newStackGrid.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
+            newStackGrid.Add(W_new, 2, 1);
+            newStackGrid.Add(new MyLabel { Text = AppResources.K }, 3, 0);
+            newStackGrid.Add(K_new, 3, 1);
 
             // The command comes from the view model created in this same call, so it is wired up
             // again on each appearance.
@@ -248,14 +248,14 @@ namespace lorlaria.Android.Pages.GeneralPages
                                 Orientation = StackOrientation.Horizontal,
                                 Children = { new MyLabel {Text = AppResources.BaseLabel + ": "}, _baseLabelNumber}
                             },
-                            grid1x1,
+                            baseStackGrid,
                             new StackLayout
                             {
                                 Orientation = StackOrientation.Horizontal,
                                 Children = { new MyLabel {Text = $"{AppResources.Volume},{AppResources.CubicMeters}: "}, _baseVolumeLabel}
                             },
-                            label1x1,
-                            grid2x1,
+                            newLabelRow,
+                            newStackGrid,
                             new StackLayout
                             {
                                 Orientation = StackOrientation.Horizontal,
