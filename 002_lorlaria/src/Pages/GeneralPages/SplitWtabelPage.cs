@@ -124,12 +124,12 @@ namespace lorlaria.Android.Pages.GeneralPages
                                                                               // taken; anything else is ignored. The text is
                                                                               // written back in normalised form, so "00123"
                                                                               // becomes "123" and "+5" becomes "5".
-                                                                              if (!string.IsNullOrEmpty(data.Value) && long.TryParse(data.Value, out long long_data))
+                                                                              if (!string.IsNullOrEmpty(data.Value) && long.TryParse(data.Value, out long scannedNumber))
                                                                               {
                                                                                   // Setting Text passes the value to NewLabelNumber
                                                                                   // through the TwoWay binding, so a scan and typing
                                                                                   // by hand reach the view model the same way.
-                                                                                  _newLabelNumber.Text = long_data.ToString();
+                                                                                  _newLabelNumber.Text = scannedNumber.ToString();
                                                                               }
                                                                           });
 
