@@ -17,7 +17,7 @@ namespace lorlaria.Android.Pages
   {
     private bool _inProgress = false;
     protected Label infoNumberLabel;
-    protected StackLayout bmd;
+    protected StackLayout busyOverlay;
 
     public bool BlockBackButton
     {
@@ -46,7 +46,7 @@ namespace lorlaria.Android.Pages
         VerticalTextAlignment = TextAlignment.Center
       };
 
-      bmd = new StackLayout 
+      busyOverlay = new StackLayout 
       { 
         BackgroundColor = Color.FromArgb("#66000000"), 
         IsVisible = false,

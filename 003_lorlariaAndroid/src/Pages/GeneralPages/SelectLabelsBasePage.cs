@@ -90,7 +90,7 @@ public abstract class SelectLabelsBasePage : BasePage
         layout.Add(_tagsListView, 0, 1);
         layout.Add(_countInfoLabel, 0, 2);
         layout.Add(buttonsGrid, 0, 3);
-        layout.Add(bmd, 0, 1);
+        layout.Add(busyOverlay, 0, 1);
         Content = layout;
     }
 

@@ -113,18 +113,18 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                         // server request runs; both are reset on each path, but not if
                         // LoadLabelFromServer throws.
                         BlockBackButton = true;
-                        bmd.IsVisible = true;
+                        busyOverlay.IsVisible = true;
                         var resultLoad = await _labelRegistryService.LoadLabelFromServer(number);
                         if (resultLoad.Check)
                         {
                             BlockBackButton = false;
-                            bmd.IsVisible = false;
+                            busyOverlay.IsVisible = false;
                             searchLabel = resultLoad.LabelRegistry;
                         }
                         else
                         {
                             BlockBackButton = false;
-                            bmd.IsVisible = false;
+                            busyOverlay.IsVisible = false;
                             _downloadTagButton.IsEnabled = true;
                             await DisplayAlert(null, resultLoad.Message, "Ok");
                             return;
@@ -484,12 +484,12 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                 AppResources.Yes, AppResources.No))
             {
                 BlockBackButton = true;
-                bmd.IsVisible = true;
+                busyOverlay.IsVisible = true;
                 var resultLoad = await _labelRegistryService.LoadLabelFromServer(labelNumber);
                 if (resultLoad.Check)
                 {
                     BlockBackButton = false;
-                    bmd.IsVisible = false;
+                    busyOverlay.IsVisible = false;
                     // After a successful load the check runs again on the fresh data. If the
                     // server still gives no operation, the user is asked again, so this can repeat
                     // for as long as the user says yes.
@@ -498,7 +498,7 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                 }
 
                 BlockBackButton = false;
-                bmd.IsVisible = false;
+                busyOverlay.IsVisible = false;
                 return resultLoad.Message;
             }
 
