@@ -134,16 +134,14 @@ namespace lorlaria.Android.Business
         {
             int sign = d > 0 ? 1 : -1; 
             decimal factor = (decimal)Math.Pow(10, decimals) * sign;
-           var temp = Math.Floor(d * factor + (decimal)0.5) / factor;
-            return temp;
+            return Math.Floor(d * factor + (decimal)0.5) / factor;
         }
 
         public static double Round(double d, int decimals)
         {
             int sign = d > 0 ? 1 : -1;
             double factor = Math.Pow(10, decimals) * sign;
-            var temp = Math.Floor(d * factor + 0.5) / factor;
-            return temp;
+            return Math.Floor(d * factor + 0.5) / factor;
         }
     }
 }

@@ -58,8 +58,7 @@ namespace lorlaria.Android.Utils
                 out var d))
                 d = default(decimal);
 
-            var result = CalculateData.Round(d, decimals);
-            return result;
+            return CalculateData.Round(d, decimals);
         }
 
         /// <summary>
