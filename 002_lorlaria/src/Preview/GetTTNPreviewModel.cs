@@ -216,15 +216,15 @@ namespace lorlaria.Android.Preview
 
                 // Picks the registry child written by this document on this date. Its accounting
                 // type chooses the print section, and its volume is used for cost.
-                var ef = labelRegistry.ChildByDocNumAndDocTypeAndDate(docNumber, modifier, AcceptType.StockRoom, docdate);
+                var childItem = labelRegistry.ChildByDocNumAndDocTypeAndDate(docNumber, modifier, AcceptType.StockRoom, docdate);
 
                 var wfSaleNomenclature = sale?.Nomenclature?.WfSaleNomenclature?.FirstOrDefault(q => q.Number == label.Key);
 
-                switch (ef?.AccountingTypeEnum)
+                switch (childItem?.AccountingTypeEnum)
                 {
                     case AccountingTypeEnum.Сортимент:
-                        var temp =
-                            HelperMethods.GetSortimentLabel(ef, labelRegistry.Name);
+                        var sortiment =
+                            HelperMethods.GetSortimentLabel(childItem, labelRegistry.Name);
 
                         if (modifier == OperationTypeEnum.wfSale && wfSaleNomenclature != null)
                         {
@@ -232,45 +232,45 @@ namespace lorlaria.Android.Preview
                             // and a volume of 2.5 give 3001.25. This stack rounds the cost, but
                             // sortiment and hlust lines keep it unrounded.
                             var price = wfSaleNomenclature.Price.ToDecimal();
-                            temp.Price = CalculateData.Round(price);
-                            var costPrice = price * ef.Volume;
-                            temp.CostPrice = costPrice;
+                            sortiment.Price = CalculateData.Round(price);
+                            var costPrice = price * childItem.Volume;
+                            sortiment.CostPrice = costPrice;
                         }
 
-                        ttnPreviewModel.SortimentAcceptLabels.Add(temp);
+                        ttnPreviewModel.SortimentAcceptLabels.Add(sortiment);
                         break;
                     case AccountingTypeEnum.Партия:
-                        var temp2 = HelperMethods.GetBatchLabel(ef, labelRegistry.Name);
+                        var batch = HelperMethods.GetBatchLabel(childItem, labelRegistry.Name);
                         if (modifier == OperationTypeEnum.wfSale && wfSaleNomenclature != null)
                         {
                             // Batch cost is the sum of the batch line totals, not the sale price
                             // times volume. The sale line only gates whether a cost is shown.
-                            temp2.CostPrice = temp2.Batches.Sum(x => x.TotalCost);
+                            batch.CostPrice = batch.Batches.Sum(x => x.TotalCost);
                         }
 
-                        ttnPreviewModel.BatchAcceptLabels.Add(temp2);
+                        ttnPreviewModel.BatchAcceptLabels.Add(batch);
                         break;
                     case AccountingTypeEnum.Штабель:
-                        var temp3 = HelperMethods.GetWtabelLabel(ef, labelRegistry.Name);
+                        var wtabel = HelperMethods.GetWtabelLabel(childItem, labelRegistry.Name);
                         if (modifier == OperationTypeEnum.wfSale && wfSaleNomenclature != null)
                         {
                             var price = wfSaleNomenclature.Price.ToDecimal();
-                            temp3.Price = (CalculateData.Round(price));
-                            var costPrice = price * ef.Volume;
-                            temp3.CostPrice = (CalculateData.Round(costPrice));
+                            wtabel.Price = (CalculateData.Round(price));
+                            var costPrice = price * childItem.Volume;
+                            wtabel.CostPrice = (CalculateData.Round(costPrice));
                         }
-                        ttnPreviewModel.WtabelAcceptLabels.Add(temp3);
+                        ttnPreviewModel.WtabelAcceptLabels.Add(wtabel);
                         break;
                     case AccountingTypeEnum.Хлист:
-                        var temp4 = HelperMethods.GetHlustLabel(ef, labelRegistry.Name);
+                        var hlust = HelperMethods.GetHlustLabel(childItem, labelRegistry.Name);
                         if (modifier == OperationTypeEnum.wfSale && wfSaleNomenclature != null)
                         {
                             var price = wfSaleNomenclature.Price.ToDecimal();
-                            temp4.Price = (CalculateData.Round(price));
-                            var costPrice = price * ef.Volume;
-                            temp4.CostPrice = costPrice;
+                            hlust.Price = (CalculateData.Round(price));
+                            var costPrice = price * childItem.Volume;
+                            hlust.CostPrice = costPrice;
                         }
-                        ttnPreviewModel.HlustAcceptLabels.Add(temp4);
+                        ttnPreviewModel.HlustAcceptLabels.Add(hlust);
                         break;
                 }
             }
