@@ -34,7 +34,7 @@ namespace lorlaria.Android.Preview
 
             // Collects every record that goes into the 2D barcode payload: first the source
             // document, then the TTN, then one label registry per lot, in that order.
-            var arreyForZip = new List<ExportModel.anyType>();
+            var arrayForZip = new List<ExportModel.anyType>();
 
             ExportModel.Sale sale = null;
 
@@ -44,7 +44,7 @@ namespace lorlaria.Android.Preview
                     var move = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.Move>(x => x.Docnum == docNumber);
                     store = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Store>(x => x.Id == move.Store_id);
                     _ttnDocNum = move.Ttn_doc_num;
-                    arreyForZip.Add(move);
+                    arrayForZip.Add(move);
                     ttnPreviewModel.DestinationStoreId = move.Destination_store_id;
                     // ToDictionary throws on a duplicate Number, so each nomenclature line must
                     // carry a distinct label id.
@@ -54,7 +54,7 @@ namespace lorlaria.Android.Preview
                 case OperationTypeEnum.wfMoveOut:
                     var moveOut = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.MoveOut>(x => x.Docnum == docNumber);
                     store = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Store>(x => x.Id == moveOut.Store_id);
-                    arreyForZip.Add(moveOut);
+                    arrayForZip.Add(moveOut);
                     _ttnDocNum = moveOut.Ttn_doc_num;
                     ttnPreviewModel.DestinationStoreId = moveOut.Destination_id;
                     _labels = moveOut.Nomenclature.ListMoveOutNomenclature.ToDictionary(x => x.Number, x => x.Reg_datetime);
@@ -63,7 +63,7 @@ namespace lorlaria.Android.Preview
                 case OperationTypeEnum.wfSale:
                     sale = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.Sale>(x => x.Docnum == docNumber);
                     store = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Store>(x => x.Id == sale.Store_id);
-                    arreyForZip.Add(sale);
+                    arrayForZip.Add(sale);
                     _ttnDocNum = sale.Ttn_doc_num;
                     // The keys become label registry ids in the loop below, and the same Number is
                     // later used to find the sale line and its price.
@@ -91,7 +91,7 @@ namespace lorlaria.Android.Preview
             // because its fields are read without null checks.
             var ttn = Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.Ttn>(x => x.Docnum == _ttnDocNum);
 
-            arreyForZip.Add(ttn);
+            arrayForZip.Add(ttn);
 
             Proxy.SubDivision subDivisionForOwn = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.SubDivision>(x => x.Id == ttn.SubdivisionId);
             Proxy.Person authorizedPerson = Db.GenericRepository.FirstOrDefaultIncludeRemoved<Proxy.Person>(x => x.Id == ttn.PersonId);
@@ -176,8 +176,8 @@ namespace lorlaria.Android.Preview
             ttnPreviewModel.Railway_bill = ttn.RailwayBill;
 
             var fields = new List<string>();
-            var cutTypLlist = new List<string>();
-            HashSet<string> ticetNums = new HashSet<string>();
+            var cutTypeList = new List<string>();
+            HashSet<string> ticketNums = new HashSet<string>();
 
             // For each lot, this collects source fields, cut types and wood ticket numbers for the
             // header and adds the lot to the section for its accounting type. A lot whose child
@@ -187,7 +187,7 @@ namespace lorlaria.Android.Preview
             {
                 var labelRegistry =
                     Db.GenericRepository.FirstOrDefaultIncludeRemoved<ExportModel.LabelRegistry>(x => x.Id == label.Key);
-                arreyForZip.Add(labelRegistry);
+                arrayForZip.Add(labelRegistry);
                 
                 // labelRegistry is dereferenced here, so every label id must have a registry
                 // record.
@@ -196,7 +196,7 @@ namespace lorlaria.Android.Preview
                 {
                     // A HashSet keeps each ticket number once, even when several lots come from
                     // the same ticket.
-                    ticetNums.Add(wtTicket.TicketNum);
+                    ticketNums.Add(wtTicket.TicketNum);
                 }
 
                 if (wtTicket?.CutTypeId != null)
@@ -204,7 +204,7 @@ namespace lorlaria.Android.Preview
                     var cutType = CommonService.GetCutTypeById(wtTicket.CutTypeId);
                     if (cutType != null)
                     {
-                        cutTypLlist.Add(cutType.Name);
+                        cutTypeList.Add(cutType.Name);
                     }
                 }
 
@@ -278,10 +278,10 @@ namespace lorlaria.Android.Preview
             // Fields and cut types are de-duplicated and joined with ", ". When no lot yields a
             // value, the model keeps its default.
             if (fields.Any()) { ttnPreviewModel.Fields = fields.Distinct().ToList(); }
-            if (cutTypLlist.Any()) { ttnPreviewModel.CutTypeName = String.Join(", ", cutTypLlist.Distinct()); }
-            if (ticetNums.Any())
+            if (cutTypeList.Any()) { ttnPreviewModel.CutTypeName = String.Join(", ", cutTypeList.Distinct()); }
+            if (ticketNums.Any())
             {
-                ttnPreviewModel.WoodTicketNum = String.Join(", ", ticetNums.Distinct());
+                ttnPreviewModel.WoodTicketNum = String.Join(", ", ticketNums.Distinct());
             }
 
             // The source document is loaded again so the specification is built from a fresh copy.
@@ -310,7 +310,7 @@ namespace lorlaria.Android.Preview
 
                 if (specification != null)
                 {
-                    ttnPreviewModel.StringForPDF417 = Create2DStrings(arreyForZip, specification);
+                    ttnPreviewModel.StringForPDF417 = Create2DStrings(arrayForZip, specification);
                 }
             }
 
