@@ -108,15 +108,15 @@ namespace lorlaria.Pages.Operations.ExportPages
             infoNumberLabel.SetBinding(Label.TextProperty, "InfoNumber");
             infoNumberLabel.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
 
-            var isForCaddImage = new Image();
-            isForCaddImage.SetBinding(Image.SourceProperty, "FromImageSource");
+            var storeFromImage = new Image();
+            storeFromImage.SetBinding(Image.SourceProperty, "FromImageSource");
 
-            var isNoForCaddImage = new Image();
-            isNoForCaddImage.SetBinding(Image.SourceProperty, "ToImageSource");
+            var storeToImage = new Image();
+            storeToImage.SetBinding(Image.SourceProperty, "ToImageSource");
 
             // Three equal columns hold the source image, an arrow and the destination image,
             // giving one row that reads from left to right.
-            var isForCaddGrid = new Grid
+            var fromToGrid = new Grid
             {
                 RowDefinitions =
                 {
@@ -130,7 +130,7 @@ namespace lorlaria.Pages.Operations.ExportPages
                 },
                 Children =
                 {
-                    {isForCaddImage, 0, 0},
+                    {storeFromImage, 0, 0},
                     {
                         new Label
                         {
@@ -145,7 +145,7 @@ namespace lorlaria.Pages.Operations.ExportPages
                         },
                         1, 0
                     },
-                    {isNoForCaddImage, 2, 0}
+                    {storeToImage, 2, 0}
                 }
             };
 
@@ -163,7 +163,7 @@ namespace lorlaria.Pages.Operations.ExportPages
                     pickerStoreTo,
                     ownNeedStackLayout,
                     pickerOwnNeed,
-                    isForCaddGrid,
+                    fromToGrid,
                     new StackLayout
                     {
                         VerticalOptions = LayoutOptions.EndAndExpand,
