@@ -23,7 +23,7 @@ namespace lorlaria.Pages.ArhivePages
             Title = Resource.DocArhive;
             // Each entry's column and row place its button in the grid; six rows of two cells hold
             // twelve entries, so a new entry needs a seventh RowDefinition below.
-            var newPersonList = new ObservableCollection<ItemsForPage>
+            var itemsForPage = new ObservableCollection<ItemsForPage>
             {
                 new ItemsForPage { Name = Resource.OnCuttingArea,           ColumnNum = 0, RowNum = 0},
                 new ItemsForPage { Name = Resource.OnStockRoom,             ColumnNum = 1, RowNum = 0},
@@ -59,7 +59,7 @@ namespace lorlaria.Pages.ArhivePages
 
             // Button text is the only link between a button and its target page, so the Name here
             // must match a Resource string tested in Button_Clicked.
-            foreach (var item in newPersonList)
+            foreach (var item in itemsForPage)
             {
                 var button = new LorlariaButton
                 {
