@@ -24,11 +24,11 @@ namespace lorlaria.Pages.ArhivePages.DocumentsPages
 
             // The search text binds two-way by default, so every keystroke reaches SearchText and
             // reruns the search in the view model.
-            var gridSearch = new CustomEntry
+            var searchEntry = new CustomEntry
             {
                 Placeholder = Resource.SearchForNumberAndDate
             };
-            gridSearch.SetBinding(Entry.TextProperty, new Binding(nameof(arhiveAcceptPageViewModel.SearchText)));
+            searchEntry.SetBinding(Entry.TextProperty, new Binding(nameof(arhiveAcceptPageViewModel.SearchText)));
 
             var searchButton = new Button
             {
@@ -43,10 +43,10 @@ namespace lorlaria.Pages.ArhivePages.DocumentsPages
             searchButton.SetBinding(VisualElement.IsVisibleProperty,
                 new Binding(nameof(arhiveAcceptPageViewModel.SearchButtonIsVisible), BindingMode.TwoWay));
 
-            // This layout is never placed on the page; gridSearch is added to stackLayout below
+            // This layout is never placed on the page; searchEntry is added to stackLayout below
             // instead.
-            var grd = new StackLayout { Orientation = StackOrientation.Horizontal };
-            grd.Children.Add(gridSearch);
+            var searchRow = new StackLayout { Orientation = StackOrientation.Horizontal };
+            searchRow.Children.Add(searchEntry);
 
             var listView = new ListView
             {
@@ -55,30 +55,30 @@ namespace lorlaria.Pages.ArhivePages.DocumentsPages
             };
             listView.ItemTemplate = new DataTemplate(() => 
             {
-                var nameCel = new TextCell();
-                nameCel.SetBinding(TextCell.TextColorProperty, nameof(ArhiveViewModel.Color));
-                nameCel.SetBinding(TextCell.DetailColorProperty, nameof(ArhiveViewModel.Color));
-                nameCel.SetBinding(TextCell.TextProperty, nameof(ArhiveViewModel.DocNum));
+                var textCell = new TextCell();
+                textCell.SetBinding(TextCell.TextColorProperty, nameof(ArhiveViewModel.Color));
+                textCell.SetBinding(TextCell.DetailColorProperty, nameof(ArhiveViewModel.Color));
+                textCell.SetBinding(TextCell.TextProperty, nameof(ArhiveViewModel.DocNum));
                 var placeText = new Binding("DetailInfo")
                 {
                     StringFormat = "{0}",
                 };
-                nameCel.SetBinding(TextCell.DetailProperty, placeText);
+                textCell.SetBinding(TextCell.DetailProperty, placeText);
                 var del = new MenuItem { Text = Resource.Cancel, IsDestructive = true };
                 // The command receives the row's ArhiveViewModel through the "." binding.
                 var sendToExchange = new MenuItem { Text = Resource.SendTo1C };
                 sendToExchange.Command = arhiveAcceptPageViewModel.AddForExchangeCommand;
                 sendToExchange.SetBinding(MenuItem.CommandParameterProperty, new Binding("."));
-                nameCel.ContextActions.Add(sendToExchange);
-                nameCel.ContextActions.Add(del);
-                return nameCel;
+                textCell.ContextActions.Add(sendToExchange);
+                textCell.ContextActions.Add(del);
+                return textCell;
             });
             listView.SetBinding(ListView.ItemsSourceProperty, nameof(arhiveAcceptPageViewModel.ListAcceptForView));
             listView.SetBinding(ListView.SelectedItemProperty,
                 new Binding(nameof(arhiveAcceptPageViewModel.SelectedItem), BindingMode.TwoWay));
 
             var stackLayout = new StackLayout();
-            stackLayout.Children.Add(gridSearch);
+            stackLayout.Children.Add(searchEntry);
             stackLayout.Children.Add(listView);
 
             var pageContainer = new AbsoluteLayout();

@@ -21,11 +21,11 @@ namespace lorlaria.Pages.ArhivePages.DocumentsPages
             BindingContext = arhiveTtnViewModel; 
             Title = title;
             //--------------------------------------------------------
-            var serchEntry = new CustomEntry
+            var searchEntry = new CustomEntry
             {
                 Placeholder = Resource.SearcForDocTtnDate
             };
-            serchEntry.SetBinding(Entry.TextProperty, "SearchText");
+            searchEntry.SetBinding(Entry.TextProperty, "SearchText");
             //--------------------------------------------------------
 
             var button = new Button
@@ -41,12 +41,12 @@ namespace lorlaria.Pages.ArhivePages.DocumentsPages
             // whether the "More" button shows.
             button.SetBinding(Button.IsVisibleProperty, $"{nameof(arhiveTtnViewModel.SearchButtonIsVisible)}", BindingMode.OneWay);
 
-            var save = new StackLayout
+            var searchRow = new StackLayout
             {
                 Orientation = StackOrientation.Horizontal,
             };
 
-            save.Children.Add(serchEntry);
+            searchRow.Children.Add(searchEntry);
 
             //--------------------------------------------------------
             var listView = new ListView
@@ -84,7 +84,7 @@ namespace lorlaria.Pages.ArhivePages.DocumentsPages
             {
                 Children =
                 {
-                    serchEntry,
+                    searchEntry,
                     listView,
                 }
             };
