@@ -35,10 +35,10 @@ namespace lorlaria.Android.Service
             // has already recorded locally.
             DateTime? lastExchangedDate = null;
             // The exchange record is looked up by the fixed Id 1, including removed records.
-            var regParam = GenericRepository.FirstOrDefaultIncludeRemoved<ExchangeModel>(x => x.Id == 1);
-            if (regParam?.ExchangedOn != null)
+            var exchangeRecord = GenericRepository.FirstOrDefaultIncludeRemoved<ExchangeModel>(x => x.Id == 1);
+            if (exchangeRecord?.ExchangedOn != null)
             {
-                lastExchangedDate = regParam?.ExchangedOn;
+                lastExchangedDate = exchangeRecord?.ExchangedOn;
             }
             
             var lastSpecification = GenericRepository.Db.GetCollection<Specification>().Query()
