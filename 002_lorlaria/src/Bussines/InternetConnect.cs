@@ -22,10 +22,10 @@ namespace lorlaria.Android.Business
 			}
 
 			var settingsProvider = new LorlariaServiceSettingsProvider();
-			var connectAlias = new Uri(settingsProvider.GetSettings().Url);
+			var serverUri = new Uri(settingsProvider.GetSettings().Url);
 
 			// The host and port of the configured server URL are probed with a 5000 ms timeout.
-			var isConnect = await CrossConnectivity.Current.IsRemoteReachable(connectAlias.Host, connectAlias.Port, 5000);
+			var isConnect = await CrossConnectivity.Current.IsRemoteReachable(serverUri.Host, serverUri.Port, 5000);
 
 			if (!isConnect)
 			{
