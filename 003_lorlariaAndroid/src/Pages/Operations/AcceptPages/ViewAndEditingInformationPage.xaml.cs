@@ -6,7 +6,6 @@ using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
 using System.Diagnostics.CodeAnalysis;
-using VerticalAlignment = Microsoft.Maui.Controls.LayoutOptions;
 
 namespace lorlaria.Android.Pages.Operations.AcceptPages
 {
@@ -154,7 +153,7 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
                     Grid buttonsGrid = new Grid
                     {
                         ColumnSpacing = 5,
-                        VerticalOptions = VerticalAlignment.End,
+                        VerticalOptions = LayoutOptions.End,
                         ColumnDefinitions =
                             {
                                 new ColumnDefinition { Width = new GridLength(4, GridUnitType.Star) },
@@ -268,7 +267,7 @@ namespace lorlaria.Android.Pages.Operations.AcceptPages
 
             Grid actionsGrid = new Grid
             {
-                VerticalOptions = VerticalAlignment.End,
+                VerticalOptions = LayoutOptions.End,
                 ColumnSpacing = 5,
                 ColumnDefinitions =
                 {
