@@ -3,17 +3,17 @@ using Serilog;
 namespace lorlaria.Android.Pages;
 
 /// <summary>
-/// Base of every screen, the ones shown before sign-in too: the busy overlay (cbt), the info line
-/// (cbs) and the error alert.
+/// Base of every screen, the ones shown before sign-in too: the busy overlay, the info line and the
+/// error alert.
 /// </summary>
 public class UnregistredBasePage : BaseContentPage
 {
-    protected readonly StackLayout cbt;
-    protected readonly Label cbs;
+    protected readonly StackLayout busyOverlay;
+    protected readonly Label infoLine;
 
     public UnregistredBasePage()
     {
-        cbt = new StackLayout
+        busyOverlay = new StackLayout
         {
             BackgroundColor = Color.FromArgb("#66000000"),
             IsVisible = false,
@@ -23,7 +23,7 @@ public class UnregistredBasePage : BaseContentPage
             }
         };
 
-        cbs = new Label
+        infoLine = new Label
         {
             TextColor = Colors.Black,
             HorizontalTextAlignment = TextAlignment.Center,

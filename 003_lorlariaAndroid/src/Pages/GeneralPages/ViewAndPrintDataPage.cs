@@ -205,11 +205,11 @@ public class ViewAndPrintDataPage : BasePage
 
         absolute.Children.Add(layoutToScrollView);
 
-        // cbt is stretched over the whole page and added last so it sits above the content while
+        // busyOverlay is stretched over the whole page and added last so it sits above the content while
         // it is visible.
-        AbsoluteLayout.SetLayoutFlags(cbt, AbsoluteLayoutFlags.All);
-        AbsoluteLayout.SetLayoutBounds(cbt, new Rect(0, 0, 1, 1));
-        absolute.Children.Add(cbt);
+        AbsoluteLayout.SetLayoutFlags(busyOverlay, AbsoluteLayoutFlags.All);
+        AbsoluteLayout.SetLayoutBounds(busyOverlay, new Rect(0, 0, 1, 1));
+        absolute.Children.Add(busyOverlay);
 
         Content = absolute;
 
@@ -227,7 +227,7 @@ public class ViewAndPrintDataPage : BasePage
 
         // The overlay and the back-button block stay on for the whole run. Every exit path clears
         // them in finally.
-        cbt.IsVisible = true;
+        busyOverlay.IsVisible = true;
         BlockBackButton = true;
 
         bool isTest = button?.ClassId != "workprint";
@@ -386,7 +386,7 @@ public class ViewAndPrintDataPage : BasePage
         }
         finally
         {
-            cbt.IsVisible = false;
+            busyOverlay.IsVisible = false;
             BlockBackButton = false;
         }
     }

@@ -49,10 +49,10 @@ namespace lorlaria.Android.Pages.Operations
             l_storePicker.Picker.ItemDisplayBinding = new Binding("Name");
 
 
-            // cbs comes from BasePage; its text and visibility follow InfoNumber and
+            // infoLine comes from BasePage; its text and visibility follow InfoNumber and
             // InfoNumberVisible on whichever view model is the binding context.
-            cbs.SetBinding(Label.TextProperty, "InfoNumber");
-            cbs.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
+            infoLine.SetBinding(Label.TextProperty, "InfoNumber");
+            infoLine.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
 
             Title = AppResources.Correction;
 
@@ -84,7 +84,7 @@ namespace lorlaria.Android.Pages.Operations
             {
                 Children =
                 {
-                    cbs,
+                    infoLine,
                     new LorlariaLabel{Text = App.SubDivision.Name , FontSize=16 },
                     l_storePicker,
                     l_personPicker,

@@ -40,15 +40,15 @@ public class DatabasePage : UnregistredBasePage
         AbsoluteLayout.SetLayoutFlags(layout, AbsoluteLayoutFlags.All);
         AbsoluteLayout.SetLayoutBounds(layout, new Rect(0, 0, 1, 1));
         absolute.Children.Add(layout);
-        AbsoluteLayout.SetLayoutFlags(cbt, AbsoluteLayoutFlags.All);
-        AbsoluteLayout.SetLayoutBounds(cbt, new Rect(0, 0, 1, 1));
-        absolute.Children.Add(cbt);
+        AbsoluteLayout.SetLayoutFlags(busyOverlay, AbsoluteLayoutFlags.All);
+        AbsoluteLayout.SetLayoutBounds(busyOverlay, new Rect(0, 0, 1, 1));
+        absolute.Children.Add(busyOverlay);
         Content = absolute;
     }
 
     private async Task Run(Func<Task> action)
     {
-        cbt.IsVisible = true;
+        busyOverlay.IsVisible = true;
         try
         {
             await action();
@@ -59,7 +59,7 @@ public class DatabasePage : UnregistredBasePage
         }
         finally
         {
-            cbt.IsVisible = false;
+            busyOverlay.IsVisible = false;
         }
     }
 }

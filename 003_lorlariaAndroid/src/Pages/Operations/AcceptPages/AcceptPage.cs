@@ -509,9 +509,9 @@ public class AcceptPage : BasePage
         countGrid.Add(countLabel, 1, 0);
         mainGrid.Add(countGrid, 0, 11);
 
-        // cbt is added last to absoluteLayout with full bounds, so it draws over the buttons and
+        // busyOverlay is added last to absoluteLayout with full bounds, so it draws over the buttons and
         // the scroll view while VisibleIndicator is true.
-        cbt.SetBinding(IsVisibleProperty, "VisibleIndicator");
+        busyOverlay.SetBinding(IsVisibleProperty, "VisibleIndicator");
 
         var scrollView = new ScrollView
         {
@@ -532,9 +532,9 @@ public class AcceptPage : BasePage
         AbsoluteLayout.SetLayoutBounds(scrollView, new Rect(0, 1, 1, 0.9));
         absoluteLayout.Children.Add(scrollView);
 
-        AbsoluteLayout.SetLayoutFlags(cbt, AbsoluteLayoutFlags.All);
-        AbsoluteLayout.SetLayoutBounds(cbt, new Rect(0, 0, 1, 1));
-        absoluteLayout.Children.Add(cbt);
+        AbsoluteLayout.SetLayoutFlags(busyOverlay, AbsoluteLayoutFlags.All);
+        AbsoluteLayout.SetLayoutBounds(busyOverlay, new Rect(0, 0, 1, 1));
+        absoluteLayout.Children.Add(busyOverlay);
 
         Content = absoluteLayout;
 

@@ -59,10 +59,10 @@ public class SelectAcceptTypePage : BasePage
         AbsoluteLayout.SetLayoutBounds(grid, new Rect(0, 0, 1, 1));
         absoluteLayout.Children.Add(grid);
 
-        // cbt is added after the grid with the same full-page bounds, so it is stacked above it.
-        AbsoluteLayout.SetLayoutFlags(cbt, AbsoluteLayoutFlags.All);
-        AbsoluteLayout.SetLayoutBounds(cbt, new Rect(0, 0, 1, 1));
-        absoluteLayout.Children.Add(cbt);
+        // busyOverlay is added after the grid with the same full-page bounds, so it is stacked above it.
+        AbsoluteLayout.SetLayoutFlags(busyOverlay, AbsoluteLayoutFlags.All);
+        AbsoluteLayout.SetLayoutBounds(busyOverlay, new Rect(0, 0, 1, 1));
+        absoluteLayout.Children.Add(busyOverlay);
 
         Content = absoluteLayout;
     }

@@ -83,10 +83,10 @@ public class CreateMoveOutPage : BasePage
         ownNeedsStackLayout.Children.Add(new LorlariaLabel() { Text = AppResources.OwnNeeds });
         ownNeedsStackLayout.Children.Add(ownNeedsSwitch);
 
-        // cbs is not declared in this constructor; its text and visibility come from InfoNumber
+        // infoLine is not declared in this constructor; its text and visibility come from InfoNumber
         // and InfoNumberVisible on the view model.
-        cbs.SetBinding(Label.TextProperty,nameof(_moveOutSelectStoresViewModel.InfoNumber));
-        cbs.SetBinding(VisualElement.IsVisibleProperty, nameof(_moveOutSelectStoresViewModel.InfoNumberVisible));
+        infoLine.SetBinding(Label.TextProperty,nameof(_moveOutSelectStoresViewModel.InfoNumber));
+        infoLine.SetBinding(VisualElement.IsVisibleProperty, nameof(_moveOutSelectStoresViewModel.InfoNumberVisible));
         
         var storeFromLabel = new Image();
         storeFromLabel.SetBinding(Image.SourceProperty, nameof(_moveOutSelectStoresViewModel.FromImageSource));
@@ -129,7 +129,7 @@ public class CreateMoveOutPage : BasePage
         // Children are added in display order, top to bottom; the own-needs picker sits directly
         // under its switch row.
         var enterDetailsStackLayout = new StackLayout();
-        enterDetailsStackLayout.Children.Add(cbs);
+        enterDetailsStackLayout.Children.Add(infoLine);
         enterDetailsStackLayout.Children.Add(subDivNameLabel);
         enterDetailsStackLayout.Children.Add(shopFromPicker);
         enterDetailsStackLayout.Children.Add(itemOfExportLabel);

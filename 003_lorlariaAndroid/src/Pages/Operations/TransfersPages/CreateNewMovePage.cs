@@ -45,8 +45,8 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
             // Grid.IsVisibleProperty is the same VisualElement property, so this hides the whole
             // label-and-switch row.
             toggleStackLayout.SetBinding(Grid.IsVisibleProperty, new Binding("RecyclingVisible"));
-            cbs.SetBinding(Label.TextProperty, "InfoNumber");
-            cbs.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
+            infoLine.SetBinding(Label.TextProperty, "InfoNumber");
+            infoLine.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
             Image fromImage = new Image();
             fromImage.SetBinding(Image.SourceProperty, "FromImageSource");
 
@@ -94,7 +94,7 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
             {
                 Children =
                 {
-                    cbs,
+                    infoLine,
                     unloadLabel,
                     storeFromPicker,
                     loadLabel,
