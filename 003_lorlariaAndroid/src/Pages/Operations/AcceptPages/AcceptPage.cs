@@ -18,7 +18,7 @@ public class AcceptPage : BasePage
     /// Holds exactly one of sortimentGrid, wtabelGrid or hlustGrid at a time. It starts with
     /// wtabelGrid, and the picker handler replaces it.
     /// </summary>
-    readonly Grid grid3;
+    readonly Grid dimensionsGrid;
     Grid sortimentGrid;
     Grid wtabelGrid;
     Grid hlustGrid;
@@ -60,7 +60,7 @@ public class AcceptPage : BasePage
     
     public AcceptPage(Accept accept)
     {
-        grid3 = new Grid
+        dimensionsGrid = new Grid
         {
             RowDefinitions =
             {
@@ -418,10 +418,10 @@ public class AcceptPage : BasePage
         hlustGrid.Add(D_hl, 2, 1);
 
         // The initial content matches the Штабель layout until the picker selects a type.
-        grid3.Add(wtabelGrid);
-        mainGrid.Add(grid3, 0, 3);
-        // The dimension grids have two rows, so grid3 spans rows 3 and 4.
-        Grid.SetRowSpan(grid3, 2);
+        dimensionsGrid.Add(wtabelGrid);
+        mainGrid.Add(dimensionsGrid, 0, 3);
+        // The dimension grids have two rows, so dimensionsGrid spans rows 3 and 4.
+        Grid.SetRowSpan(dimensionsGrid, 2);
 
         var breedGrid = new Grid
         {
@@ -625,8 +625,8 @@ public class AcceptPage : BasePage
 
         if (typeEnum == AccountingTypeEnum.Штабель)
         {
-            grid3.Children.Clear();
-            grid3.Children.Add(wtabelGrid);
+            dimensionsGrid.Children.Clear();
+            dimensionsGrid.Children.Add(wtabelGrid);
 
             // The header label is re-added after clearing, so it stays in column 0 in every mode.
             _volumegrid.Clear();
@@ -636,8 +636,8 @@ public class AcceptPage : BasePage
         }
         else if (typeEnum == AccountingTypeEnum.Хлист)
         {
-            grid3.Children.Clear();
-            grid3.Children.Add(hlustGrid);
+            dimensionsGrid.Children.Clear();
+            dimensionsGrid.Children.Add(hlustGrid);
 
             _volumegrid.Clear();
 
@@ -646,8 +646,8 @@ public class AcceptPage : BasePage
         }
         else
         {
-            grid3.Children.Clear();
-            grid3.Children.Add(sortimentGrid);
+            dimensionsGrid.Children.Clear();
+            dimensionsGrid.Children.Add(sortimentGrid);
 
             _volumegrid.Children.Clear();
             

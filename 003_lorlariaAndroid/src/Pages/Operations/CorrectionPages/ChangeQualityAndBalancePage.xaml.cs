@@ -12,7 +12,7 @@ using Microsoft.Maui.Graphics;
 namespace lorlaria.Android.Pages.Operations.CorrectionPages;
 
 /// <summary>
-/// Page for correcting one labelled lot. The middle block (grid3) and the volume row are rebuilt
+/// Page for correcting one labelled lot. The middle block (dimensionsGrid) and the volume row are rebuilt
 /// whenever the accounting type changes, so the stack, whole-stem and log layouts are never shown
 /// together.
 /// </summary>
@@ -28,7 +28,7 @@ public class ChangeQualityAndBalancePage: BasePage
     /// Single-cell host that holds exactly one of wtabelGrid, hlustGrid or sortimentGrid at a time.
     /// It starts with wtabelGrid until the accounting type is applied.
     /// </summary>
-    private readonly Grid grid3 = new Grid
+    private readonly Grid dimensionsGrid = new Grid
     {
         RowDefinitions = { new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) } },
         ColumnDefinitions = { new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) } }
@@ -184,7 +184,7 @@ public class ChangeQualityAndBalancePage: BasePage
         wtabelGrid.Add(koefEntry, 3, 1);
         // Initial content matches the stack layout. The handler replaces it once a type is
         // selected.
-        grid3.Add(wtabelGrid);
+        dimensionsGrid.Add(wtabelGrid);
         hlustGrid.Add(new MyLabel { Text = AppResources.HeightLevel }, 0, 0);
         hlustGrid.Add(heightClassPicker, 0, 1);
         hlustGrid.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
@@ -221,7 +221,7 @@ public class ChangeQualityAndBalancePage: BasePage
                         VerticalOptions = LayoutOptions.FillAndExpand,
                         Children = {
                             labelGrid,
-                            grid3,
+                            dimensionsGrid,
                             quantityGrid,
                             quantityGrid2,
                             _volumegrid
@@ -249,11 +249,11 @@ public class ChangeQualityAndBalancePage: BasePage
         AccountingTypeEnum selectedType = (AccountingTypeEnum)_accountingTypePicker.Picker.SelectedItem;
         if (selectedType == AccountingTypeEnum.Штабель)
         {
-            // Clear first: grid3 has one cell, and adding without clearing would stack layouts on
+            // Clear first: dimensionsGrid has one cell, and adding without clearing would stack layouts on
             // top of each other. It also detaches the previous child, so that child can be added
             // again later.
-            grid3.Clear();
-            grid3.Add(wtabelGrid);
+            dimensionsGrid.Clear();
+            dimensionsGrid.Add(wtabelGrid);
             // Clear removes the caption as well, so the caption is recreated on every switch. The
             // volume view is chosen afresh because stack and log use the read-only label and whole
             // stems use the entry.
@@ -263,9 +263,9 @@ public class ChangeQualityAndBalancePage: BasePage
         }
         else if (selectedType == AccountingTypeEnum.Хлист)
         {
-            grid3.Clear();
+            dimensionsGrid.Clear();
             // Whole-stem lots get the layout with height class, length and diameter.
-            grid3.Add(hlustGrid);
+            dimensionsGrid.Add(hlustGrid);
             _volumegrid.Clear();
             _volumegrid.Add(new LorlariaLabel { Text = AppResources.Volume + ", " + AppResources.CubicMeters + ": ", HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
             // Only this branch makes the volume editable.
@@ -273,8 +273,8 @@ public class ChangeQualityAndBalancePage: BasePage
         }
         else
         {
-            grid3.Clear();
-            grid3.Add(sortimentGrid);
+            dimensionsGrid.Clear();
+            dimensionsGrid.Add(sortimentGrid);
             _volumegrid.Clear();
             _volumegrid.Add(new LorlariaLabel { Text = AppResources.Volume + ", " + AppResources.CubicMeters + ": ", HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
             _volumegrid.Add(_volumeLabel, 1, 0);
