@@ -127,21 +127,21 @@ public class ChangeQualityAndBalancePage: BasePage
         // The log grid and the whole-stem grid each need their own entry. Both entries in a pair
         // bind to the same property, so a value typed in one layout is kept when the type changes.
         Entry sortimentDiameterEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
-        Entry sortimentDiameterEntry2 = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
+        Entry hlustDiameterEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
+        Entry hlustLengthEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
         Entry sortimentLengthEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
-        Entry sortimentLengthEntry2 = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
         Entry heightEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
-        Entry lengthEntry1 = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
+        Entry lengthEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
         Entry widthEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
         Entry koefEntry = new CustomEntry { HorizontalTextAlignment = TextAlignment.Center, Keyboard = Keyboard.Numeric };
 
         sortimentDiameterEntry.SetBinding(Entry.TextProperty, "Diameter", BindingMode.TwoWay);
-        sortimentDiameterEntry2.SetBinding(Entry.TextProperty, "Diameter", BindingMode.TwoWay);
+        hlustDiameterEntry.SetBinding(Entry.TextProperty, "Diameter", BindingMode.TwoWay);
+        hlustLengthEntry.SetBinding(Entry.TextProperty, "Length", BindingMode.TwoWay);
         sortimentLengthEntry.SetBinding(Entry.TextProperty, "Length", BindingMode.TwoWay);
-        sortimentLengthEntry2.SetBinding(Entry.TextProperty, "Length", BindingMode.TwoWay);
         // No mode is given, so the Entry.Text default applies.
         heightEntry.SetBinding(Entry.TextProperty, "Height");
-        lengthEntry1.SetBinding(Entry.TextProperty, "Length", BindingMode.TwoWay);
+        lengthEntry.SetBinding(Entry.TextProperty, "Length", BindingMode.TwoWay);
         widthEntry.SetBinding(Entry.TextProperty, "Width", BindingMode.TwoWay);
         koefEntry.SetBinding(Entry.TextProperty, "Koef", BindingMode.TwoWay);
         _labelEntry.SetBinding(Entry.TextProperty, "LabelNumber", BindingMode.TwoWay);
@@ -171,13 +171,13 @@ public class ChangeQualityAndBalancePage: BasePage
         labelGrid.Add(new MyLabel { Text = AppResources.TypeOfAccounting }, 0, 1);
         labelGrid.Add(_accountingTypePicker, 1, 1);
         sortimentGrid.Add(new MyLabel { Text = "L,м" }, 0, 0);
-        sortimentGrid.Add(sortimentLengthEntry2, 0, 1);
+        sortimentGrid.Add(sortimentLengthEntry, 0, 1);
         sortimentGrid.Add(new MyLabel { Text = "D,см" }, 1, 0);
         sortimentGrid.Add(sortimentDiameterEntry, 1, 1);
         wtabelGrid.Add(new MyLabel { Text = AppResources.Hm }, 0, 0);
         wtabelGrid.Add(heightEntry, 0, 1);
         wtabelGrid.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
-        wtabelGrid.Add(lengthEntry1, 1, 1);
+        wtabelGrid.Add(lengthEntry, 1, 1);
         wtabelGrid.Add(new MyLabel { Text = AppResources.Wm }, 2, 0);
         wtabelGrid.Add(widthEntry, 2, 1);
         wtabelGrid.Add(new MyLabel { Text = AppResources.K }, 3, 0);
@@ -188,27 +188,27 @@ public class ChangeQualityAndBalancePage: BasePage
         hlustGrid.Add(new MyLabel { Text = AppResources.HeightLevel }, 0, 0);
         hlustGrid.Add(heightClassPicker, 0, 1);
         hlustGrid.Add(new MyLabel { Text = AppResources.Lm }, 1, 0);
-        hlustGrid.Add(sortimentLengthEntry, 1, 1);
+        hlustGrid.Add(hlustLengthEntry, 1, 1);
         hlustGrid.Add(new MyLabel { Text = AppResources.Dsm }, 2, 0);
-        hlustGrid.Add(sortimentDiameterEntry2, 2, 1);
-        var quantityGrid = new Grid
+        hlustGrid.Add(hlustDiameterEntry, 2, 1);
+        var breedGrid = new Grid
         {
             RowDefinitions = { new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) } },
             ColumnDefinitions = { new ColumnDefinition { Width = new GridLength(2, GridUnitType.Star) }, new ColumnDefinition { Width = new GridLength(3, GridUnitType.Star) } }
         };
-        quantityGrid.Add(new LorlariaLabel { Text = AppResources.Group, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
-        quantityGrid.Add(new LorlariaLabel { Text = AppResources.Breed, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 1, 0);
-        quantityGrid.Add(rootBreedListPicker, 0, 1);
-        quantityGrid.Add(breedListPicker, 1, 1);
-        var quantityGrid2 = new Grid
+        breedGrid.Add(new LorlariaLabel { Text = AppResources.Group, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
+        breedGrid.Add(new LorlariaLabel { Text = AppResources.Breed, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 1, 0);
+        breedGrid.Add(rootBreedListPicker, 0, 1);
+        breedGrid.Add(breedListPicker, 1, 1);
+        var productionGrid = new Grid
         {
             RowDefinitions = { new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) }, new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) } },
             ColumnDefinitions = { new ColumnDefinition { Width = new GridLength(3, GridUnitType.Star) }, new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) } }
         };
-        quantityGrid2.Add(new LorlariaLabel { Text = AppResources.Production, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
-        quantityGrid2.Add(new LorlariaLabel { Text = AppResources.Sort, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 1, 0);
-        quantityGrid2.Add(productListPicker, 0, 1);
-        quantityGrid2.Add(sortPicker, 1, 1);
+        productionGrid.Add(new LorlariaLabel { Text = AppResources.Production, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
+        productionGrid.Add(new LorlariaLabel { Text = AppResources.Sort, HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 1, 0);
+        productionGrid.Add(productListPicker, 0, 1);
+        productionGrid.Add(sortPicker, 1, 1);
         _volumegrid.Add(new LorlariaLabel { Text = AppResources.Volume + ", " + AppResources.CubicMeters + ": ", HorizontalTextAlignment = TextAlignment.Center, FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Label)) }, 0, 0);
         _volumegrid.Add(_volumeLabel, 1, 0);
         // The top stack fills the space above, which keeps the save button at the bottom.
@@ -222,8 +222,8 @@ public class ChangeQualityAndBalancePage: BasePage
                         Children = {
                             labelGrid,
                             dimensionsGrid,
-                            quantityGrid,
-                            quantityGrid2,
+                            breedGrid,
+                            productionGrid,
                             _volumegrid
 
                         },
