@@ -176,40 +176,40 @@ public class AcceptPage : BasePage
         #region Dictionaries Bindings
 
         //Группа пород
-        var rootBreedCounter = new MyPicker();
-        rootBreedCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "RootBreedList");
-        rootBreedCounter.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedRootBreed");
-        rootBreedCounter.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
+        var rootBreedPicker = new MyPicker();
+        rootBreedPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "RootBreedList");
+        rootBreedPicker.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedRootBreed");
+        rootBreedPicker.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
 
         //Порода
-        var breedCounter = new MyPicker();
-        breedCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "BreedList");
-        breedCounter.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedBreed");
-        breedCounter.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
+        var breedPicker = new MyPicker();
+        breedPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "BreedList");
+        breedPicker.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedBreed");
+        breedPicker.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
 
         //Сорт
-        var sortCounter = new MyPicker();
-        sortCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "SortList");
-        sortCounter.Picker.SetBinding(Picker.SelectedItemProperty, "Sort");
-        sortCounter.Picker.ItemDisplayBinding = new Binding(nameof(Sort.Name));
+        var sortPicker = new MyPicker();
+        sortPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "SortList");
+        sortPicker.Picker.SetBinding(Picker.SelectedItemProperty, "Sort");
+        sortPicker.Picker.ItemDisplayBinding = new Binding(nameof(Sort.Name));
 
         //Продукция
-        var productionCounter = new MyPicker();
-        productionCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "ProductionList");
-        productionCounter.Picker.SetBinding(Picker.SelectedItemProperty, "Production");
-        productionCounter.Picker.ItemDisplayBinding = new Binding(nameof(Production.Name));
+        var productionPicker = new MyPicker();
+        productionPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "ProductionList");
+        productionPicker.Picker.SetBinding(Picker.SelectedItemProperty, "Production");
+        productionPicker.Picker.ItemDisplayBinding = new Binding(nameof(Production.Name));
 
         //Ярус
-        var heightClasseCounter = new MyPicker();
-        heightClasseCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "HeightClasseList");
-        heightClasseCounter.Picker.SetBinding(Picker.SelectedItemProperty, "HeightClass");
-        heightClasseCounter.Picker.ItemDisplayBinding = new Binding(nameof(HeightClass.Name));
+        var heightClassPicker = new MyPicker();
+        heightClassPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "HeightClasseList");
+        heightClassPicker.Picker.SetBinding(Picker.SelectedItemProperty, "HeightClass");
+        heightClassPicker.Picker.ItemDisplayBinding = new Binding(nameof(HeightClass.Name));
 
         //Количество
-        var countCounter = new MyPicker();
-        countCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "CountProductList");
-        // Quantity is bound here, but countCounter is never placed in mainGrid.
-        countCounter.Picker.SetBinding(Picker.SelectedItemProperty, nameof(LabelRegistryViewModel.Quantity));
+        var quantityPicker = new MyPicker();
+        quantityPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "CountProductList");
+        // Quantity is bound here, but quantityPicker is never placed in mainGrid.
+        quantityPicker.Picker.SetBinding(Picker.SelectedItemProperty, nameof(LabelRegistryViewModel.Quantity));
 
         #endregion
 
@@ -411,7 +411,7 @@ public class AcceptPage : BasePage
 
         //Хлыст грид
         hlustGrid.Add(new MyLabel {Text = AppResources.HeightLevelAbbr}, 0, 0);
-        hlustGrid.Add(heightClasseCounter, 0, 1);
+        hlustGrid.Add(heightClassPicker, 0, 1);
         hlustGrid.Add(new MyLabel {Text = AppResources.Lm}, 1, 0);
         hlustGrid.Add(L_hl, 1, 1);
         hlustGrid.Add(new MyLabel {Text = AppResources.Dsm}, 2, 0);
@@ -438,8 +438,8 @@ public class AcceptPage : BasePage
         };
         breedGrid.Add(new MyLabel {Text = AppResources.Group}, 0, 0);
         breedGrid.Add(new MyLabel {Text = AppResources.Breed}, 1, 0);
-        breedGrid.Add(rootBreedCounter, 0, 1);
-        breedGrid.Add(breedCounter, 1, 1);
+        breedGrid.Add(rootBreedPicker, 0, 1);
+        breedGrid.Add(breedPicker, 1, 1);
         mainGrid.Add(breedGrid, 0, 5);
         Grid.SetRowSpan(breedGrid, 2);
 
@@ -458,8 +458,8 @@ public class AcceptPage : BasePage
         };
         productionGrid.Add(new MyLabel {Text = AppResources.Production}, 0, 0);
         productionGrid.Add(new MyLabel {Text = AppResources.Sort}, 1, 0);
-        productionGrid.Add(productionCounter, 0, 1);
-        productionGrid.Add(sortCounter, 1, 1);
+        productionGrid.Add(productionPicker, 0, 1);
+        productionGrid.Add(sortPicker, 1, 1);
         mainGrid.Add(productionGrid, 0, 7);
         Grid.SetRowSpan(productionGrid, 2);
 
