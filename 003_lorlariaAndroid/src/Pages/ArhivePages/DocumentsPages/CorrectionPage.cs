@@ -33,19 +33,19 @@ public class CorrectionPage : BasePage
         // to the unfiltered list.
         addItemsButton.SetBinding(Button.IsVisibleProperty, nameof(CorrectionPageViewModel.SearchButtonIsVisible), mode: BindingMode.TwoWay);
 
-        var entrySeach = new CustomEntry
+        var searchEntry = new CustomEntry
         {
             Placeholder = AppResources.SearchForNumberAndDate
         };
-        entrySeach.SetBinding(Entry.TextProperty, path: nameof(CorrectionPageViewModel.SearchText));
+        searchEntry.SetBinding(Entry.TextProperty, path: nameof(CorrectionPageViewModel.SearchText));
 
         var head = new StackLayout
         {
             Orientation = StackOrientation.Horizontal
         };
-        // The entry is added to head here and then to listView below. A view can have only one
+        // The entry is added to head here and then to mainLayout below. A view can have only one
         // parent, and head is never placed on the page.
-        head.Children.Add(entrySeach);
+        head.Children.Add(searchEntry);
 
         var lv = new ListView
         {
@@ -73,21 +73,21 @@ public class CorrectionPage : BasePage
         lv.SetBinding(ListView.ItemsSourceProperty, "ListInventForView");
         lv.SetBinding(ListView.SelectedItemProperty, path: nameof(CorrectionPageViewModel.SelectedItem), mode: BindingMode.TwoWay);
 
-        var listView = new StackLayout();
-        listView.Children.Add(entrySeach);
-        listView.Children.Add(lv);
+        var mainLayout = new StackLayout();
+        mainLayout.Children.Add(searchEntry);
+        mainLayout.Children.Add(lv);
 
-        var flexLayout = new AbsoluteLayout();
-        AbsoluteLayout.SetLayoutFlags(listView, AbsoluteLayoutFlags.All);
-        AbsoluteLayout.SetLayoutBounds(listView, new Rect(0, 0, 1, 1));
-        flexLayout.Children.Add(listView);
+        var absoluteLayout = new AbsoluteLayout();
+        AbsoluteLayout.SetLayoutFlags(mainLayout, AbsoluteLayoutFlags.All);
+        AbsoluteLayout.SetLayoutBounds(mainLayout, new Rect(0, 0, 1, 1));
+        absoluteLayout.Children.Add(mainLayout);
 
         AbsoluteLayout.SetLayoutFlags(addItemsButton, AbsoluteLayoutFlags.All);
         // Proportional bounds: the button sits near the bottom-right corner and takes 20% of the
         // width and 10% of the height.
         AbsoluteLayout.SetLayoutBounds(addItemsButton, new Rect(0.9, 0.95, 0.2, 0.1));
-        flexLayout.Children.Add(addItemsButton);
+        absoluteLayout.Children.Add(addItemsButton);
 
-        Content = flexLayout;
+        Content = absoluteLayout;
     }
 }
