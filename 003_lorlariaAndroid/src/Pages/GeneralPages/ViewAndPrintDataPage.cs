@@ -158,14 +158,14 @@ public class ViewAndPrintDataPage : BasePage
             DisplayError(exception, details);
         }
 
-        Image htmlWebViewSource = new Image
+        Image documentImage = new Image
         {
             Source = ImageSource.FromFile(_imagePath)
         };
 
-        ScrollView webView = new ScrollView
+        ScrollView imageScrollView = new ScrollView
         {
-            Content = htmlWebViewSource,
+            Content = documentImage,
             VerticalOptions = LayoutOptions.FillAndExpand,
             HorizontalOptions = LayoutOptions.Fill
         };
@@ -196,7 +196,7 @@ public class ViewAndPrintDataPage : BasePage
 
         var layoutToScrollView = new StackLayout();
 
-        layoutToScrollView.Children.Add(webView);
+        layoutToScrollView.Children.Add(imageScrollView);
         layoutToScrollView.Children.Add(tools);
 
         var absolute = new AbsoluteLayout();
