@@ -32,7 +32,7 @@ public class CreateMoveOutPage : BasePage
         var ownNeedsSwitch = new Switch { Margin = new Thickness(5,0) };
         // The button runs CreateCommand, so whether it is enabled depends on that command's
         // CanExecute.
-        var enterDocButtonNh = new LorlariaButton {
+        var createDocumentButton = new LorlariaButton {
             Text = AppResources.CreateNewDocument,
             Command = _moveOutSelectStoresViewModel.CreateCommand
         };
@@ -88,11 +88,11 @@ public class CreateMoveOutPage : BasePage
         infoLine.SetBinding(Label.TextProperty,nameof(_moveOutSelectStoresViewModel.InfoNumber));
         infoLine.SetBinding(VisualElement.IsVisibleProperty, nameof(_moveOutSelectStoresViewModel.InfoNumberVisible));
         
-        var storeFromLabel = new Image();
-        storeFromLabel.SetBinding(Image.SourceProperty, nameof(_moveOutSelectStoresViewModel.FromImageSource));
+        var storeFromImage = new Image();
+        storeFromImage.SetBinding(Image.SourceProperty, nameof(_moveOutSelectStoresViewModel.FromImageSource));
 
-        var storeToLabel = new Image();
-        storeToLabel.SetBinding(Image.SourceProperty, nameof(_moveOutSelectStoresViewModel.ToImageSource));
+        var storeToImage = new Image();
+        storeToImage.SetBinding(Image.SourceProperty, nameof(_moveOutSelectStoresViewModel.ToImageSource));
         
         var arrow1 = new Image { Source = "MoveOut.png" };
 
@@ -109,7 +109,7 @@ public class CreateMoveOutPage : BasePage
             }
         };
 
-        FromToGrid.Add(storeFromLabel, 0, 0);
+        FromToGrid.Add(storeFromImage, 0, 0);
 
         var arrowLabel = new Label
         {
@@ -124,7 +124,7 @@ public class CreateMoveOutPage : BasePage
         };
         FromToGrid.Add(arrowLabel, 1, 0);
 
-        FromToGrid.Add(storeToLabel, 2, 0);
+        FromToGrid.Add(storeToImage, 2, 0);
 
         // Children are added in display order, top to bottom; the own-needs picker sits directly
         // under its switch row.
@@ -141,7 +141,7 @@ public class CreateMoveOutPage : BasePage
         // EndAndExpand pushes the create button to the bottom of the page beneath all the pickers.
         enterDetailsStackLayout.Children.Add(new StackLayout {
             VerticalOptions = LayoutOptions.EndAndExpand,
-            Children = {enterDocButtonNh}
+            Children = {createDocumentButton}
         });
 
         Content = enterDetailsStackLayout;

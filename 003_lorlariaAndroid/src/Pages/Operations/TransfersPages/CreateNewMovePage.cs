@@ -85,10 +85,10 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
             Images.Add(arrow, 1, 0);
             Images.Add(toImage, 2, 0);
 
-            Button channgeActButton = new LorlariaButton { Text = AppResources.CreateNewDocument };
+            Button createDocumentButton = new LorlariaButton { Text = AppResources.CreateNewDocument };
             // The button only forwards to CreateCommand; any check that both stores are chosen
             // happens in the view model.
-            channgeActButton.Command = createNewMoveViewModel.CreateCommand;
+            createDocumentButton.Command = createNewMoveViewModel.CreateCommand;
 
             Content = new StackLayout
             {
@@ -104,7 +104,7 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
                     
                         new StackLayout {
                             VerticalOptions = LayoutOptions.EndAndExpand,
-                            Children =  {channgeActButton}
+                            Children =  {createDocumentButton}
                             }
                 }
             };
