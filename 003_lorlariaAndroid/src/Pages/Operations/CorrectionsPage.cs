@@ -23,8 +23,8 @@ namespace lorlaria.Android.Pages.Operations
             // ClassId doubles as the command parameter, so "2" and "3" are what CreateCommand
             // receives to tell the two actions apart; changing them changes which correction
             // starts.
-            var MakeInventButton = new LorlariaImageButton(AppResources.ReplaceLabel, "label_exchange.png") { ClassId = "2" };
-            var CreateOperationButton = new LorlariaImageButton(AppResources.ChangeQuality, "quality_change.png") { ClassId = "3" };
+            var replaceLabelButton = new LorlariaImageButton(AppResources.ReplaceLabel, "label_exchange.png") { ClassId = "2" };
+            var changeQualityButton = new LorlariaImageButton(AppResources.ChangeQuality, "quality_change.png") { ClassId = "3" };
 
             Entry l_commissionHead = new CustomEntry();
             // TwoWay so typed text flows back into CommissionHead before a command reads it.
@@ -58,10 +58,10 @@ namespace lorlaria.Android.Pages.Operations
 
             // Both buttons share one command; only the parameter set on the next line
             // distinguishes them.
-            MakeInventButton.TapGestureRecognizer.Command = vm.CreateCommand;
-            MakeInventButton.TapGestureRecognizer.CommandParameter = MakeInventButton.ClassId;
-            CreateOperationButton.TapGestureRecognizer.Command = vm.CreateCommand;
-            CreateOperationButton.TapGestureRecognizer.CommandParameter = CreateOperationButton.ClassId;
+            replaceLabelButton.TapGestureRecognizer.Command = vm.CreateCommand;
+            replaceLabelButton.TapGestureRecognizer.CommandParameter = replaceLabelButton.ClassId;
+            changeQualityButton.TapGestureRecognizer.Command = vm.CreateCommand;
+            changeQualityButton.TapGestureRecognizer.CommandParameter = changeQualityButton.ClassId;
             Grid l_grid = new Grid
             {
                 RowSpacing = 5,
@@ -77,8 +77,8 @@ namespace lorlaria.Android.Pages.Operations
 
             };
 
-            l_grid.Add(MakeInventButton, 0, 0);
-            l_grid.Add(CreateOperationButton, 0, 1);
+            l_grid.Add(replaceLabelButton, 0, 0);
+            l_grid.Add(changeQualityButton, 0, 1);
 
             Content = new StackLayout
             {
