@@ -24,7 +24,7 @@ namespace lorlaria.Android.Preview
                 // row still prints its name; a missing row gives null, and the fields built from
                 // it then print empty.
                 var production = GenericRepository.FirstOrDefaultIncludeRemoved<Production>(x => x.Id == wfLabelRegistryChild.Production_id);
-                var breend = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
+                var breed = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
                 var sort = GenericRepository.FirstOrDefaultIncludeRemoved<Sort>(x => x.Id == wfLabelRegistryChild.Sort_id);
 
                 // Numeric fields are formatted with the invariant culture so the printed decimal
@@ -45,7 +45,7 @@ namespace lorlaria.Android.Preview
                 // Three breed ids print a fixed two-language caption instead of the stored name;
                 // any other id, or a missing breed, falls through to the name and short Latin
                 // name.
-                switch (breend?.Id)
+                switch (breed?.Id)
                 {
                     case 22:
                         wtabelLabel.BreedName = "МЛ (SOFT)";
@@ -60,7 +60,7 @@ namespace lorlaria.Android.Preview
                         // When the breed is missing both parts are null, and string concatenation
                         // treats null as empty, so the result is just "()" rather than an
                         // exception.
-                        wtabelLabel.BreedName = breend?.Name + "(" + breend?.LatShortName + ")";
+                        wtabelLabel.BreedName = breed?.Name + "(" + breed?.LatShortName + ")";
                         break;
                 }
                 return wtabelLabel;
@@ -79,7 +79,7 @@ namespace lorlaria.Android.Preview
             if (wfLabelRegistryChild != null)
             {
                 var production = GenericRepository.FirstOrDefaultIncludeRemoved<Production>(x => x.Id == wfLabelRegistryChild.Production_id);
-                var breend = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
+                var breed = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
                 var sort = GenericRepository.FirstOrDefaultIncludeRemoved<Sort>(x => x.Id == wfLabelRegistryChild.Sort_id);
                 // The quantity is stored as text; an unparsable, empty or zero value prints as 1,
                 // so a label always counts at least one piece. For example "0" or "abc" both give
@@ -94,7 +94,7 @@ namespace lorlaria.Android.Preview
                     Quantity = isParsed && quantity != 0 ? quantity : 1,
                     Volume = wfLabelRegistryChild.Volume,
                     Length = wfLabelRegistryChild.Length.ToString(CultureInfo.InvariantCulture),
-                    BreedName = breend?.Name + "(" + breend?.LatShortName + ")",
+                    BreedName = breed?.Name + "(" + breed?.LatShortName + ")",
                     ProductionName = production?.NamePrint ?? production?.Name,
                     Status = wfLabelRegistryChild.Status_id,
                 };
@@ -125,7 +125,7 @@ namespace lorlaria.Android.Preview
             }
 
             var production = GenericRepository.FirstOrDefaultIncludeRemoved<Production>(x => x.Id == wfLabelRegistryChild.Production_id);
-            var breend = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
+            var breed = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
             var sort = GenericRepository.FirstOrDefaultIncludeRemoved<Sort>(x => x.Id == wfLabelRegistryChild.Sort_id);
             // The same rule applies here: quantity falls back to 1 when parsing fails or the value
             // is zero.
@@ -133,14 +133,14 @@ namespace lorlaria.Android.Preview
 
             // Unlike the other label builders, this one uses the plain production Name and leaves
             // volume unrounded.
-            var sortimentLabel = new BatchHelperModel
+            var batchLabel = new BatchHelperModel
             {
                 LabelNumber = labelnum,
                 Sort = sort?.Name,
                 Quantity = isParsed && quantity != 0 ? quantity : 1,
                 Volume = wfLabelRegistryChild.Volume,
                 Length = wfLabelRegistryChild.Length.ToString(CultureInfo.InvariantCulture),
-                BreedName = breend?.Name + "(" + breend?.LatShortName + ")",
+                BreedName = breed?.Name + "(" + breed?.LatShortName + ")",
                 ProductionName = production?.Name,
                 Status = wfLabelRegistryChild.Status_id,
                 Batches = wfLabelRegistryChild.Batch.BatchItems.Select(x =>
@@ -159,7 +159,7 @@ namespace lorlaria.Android.Preview
                 }).ToList()
             };
 
-            return sortimentLabel;
+            return batchLabel;
         }
 
         /// <summary>
@@ -174,21 +174,21 @@ namespace lorlaria.Android.Preview
                 // Whole stems have no sort, so only the production and breed are looked up; the
                 // height class is resolved inline and may be null.
                 var production = GenericRepository.FirstOrDefaultIncludeRemoved<Production>(x => x.Id == wfLabelRegistryChild.Production_id);
-                var breend = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
+                var breed = GenericRepository.FirstOrDefaultIncludeRemoved<Breed>(x => x.Id == wfLabelRegistryChild.Breed_id);
 
-                var wtabelLabel = new HlustHelperModel()
+                var hlustLabel = new HlustHelperModel()
                 {
                     Diameter = wfLabelRegistryChild.Diameter.ToString(CultureInfo.InvariantCulture),
                     LabelNumber = labelnum,
                     Volume = Business.CalculateData.Round(wfLabelRegistryChild.Volume, 4),
                     Length = wfLabelRegistryChild.Length.ToString(CultureInfo.InvariantCulture),
-                    BreedName = breend?.Name + "(" + breend?.LatShortName + ")",
+                    BreedName = breed?.Name + "(" + breed?.LatShortName + ")",
                     ProductionName = production?.NamePrint ?? production?.Name,
                     HeightClassName = GenericRepository.FirstOrDefaultIncludeRemoved<HeightClass>(x => x.Id == wfLabelRegistryChild.Height_class_id)?.Name,
                     Status = wfLabelRegistryChild.Status_id
                 };
 
-                return wtabelLabel;
+                return hlustLabel;
             }
             return null;
         }
