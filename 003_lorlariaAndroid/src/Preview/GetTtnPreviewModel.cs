@@ -238,16 +238,16 @@ public static class GetTtnPreviewModel
                 AcceptType.StockRoom, docdate);
             // The sale line for this label supplies the price; for non-sale operations this is
             // always null.
-            var sptr = sale?.Nomenclature?.WfSaleNomenclature?.FirstOrDefault(q => q.Number == label.Key);
+            var saleLine = sale?.Nomenclature?.WfSaleNomenclature?.FirstOrDefault(q => q.Number == label.Key);
             switch (childItem?.AccountingTypeEnum)
             {
                 case AccountingTypeEnum.Сортимент:
                     var sortiment = HelperMethods.GetSortimentLabel(childItem, labelRegistry.Name);
-                    if (modifier == OperationTypeEnum.wfSale && sptr != null)
+                    if (modifier == OperationTypeEnum.wfSale && saleLine != null)
                     {
                         // The displayed price is rounded to two places, but cost is computed from
                         // the unrounded price, e.g. 12.345 × 2 m³ = 24.69.
-                        var price = sptr.Price.ToDecimal();
+                        var price = saleLine.Price.ToDecimal();
                         sortiment.Price = CalculateData.Round(price, 2);
                         // Unlike the stack branch, this cost is left unrounded.
                         var costPrice = price * childItem.Volume;
@@ -257,7 +257,7 @@ public static class GetTtnPreviewModel
                     break;
                 case AccountingTypeEnum.Партия:
                     var batch = HelperMethods.GetBatchLabel(childItem, labelRegistry.Name);
-                    if (modifier == OperationTypeEnum.wfSale && sptr != null)
+                    if (modifier == OperationTypeEnum.wfSale && saleLine != null)
                     {
                         // Batch cost is the sum of the per-batch totals rather than price times
                         // volume.
@@ -267,9 +267,9 @@ public static class GetTtnPreviewModel
                     break;
                 case AccountingTypeEnum.Штабель:
                     var wtabel = HelperMethods.GetWtabelLabel(childItem, labelRegistry.Name);
-                    if (modifier == OperationTypeEnum.wfSale && sptr != null)
+                    if (modifier == OperationTypeEnum.wfSale && saleLine != null)
                     {
-                        var price = sptr.Price.ToDecimal();
+                        var price = saleLine.Price.ToDecimal();
                         wtabel.Price = CalculateData.Round(price, 2);
                         var costPrice = price * childItem.Volume;
                         // Stack cost is rounded to two places.
@@ -279,9 +279,9 @@ public static class GetTtnPreviewModel
                     break;
                 case AccountingTypeEnum.Хлист:
                     var hlust = HelperMethods.GetHlustLabel(childItem, labelRegistry.Name);
-                    if (modifier == OperationTypeEnum.wfSale && sptr != null)
+                    if (modifier == OperationTypeEnum.wfSale && saleLine != null)
                     {
-                        var price = sptr.Price.ToDecimal();
+                        var price = saleLine.Price.ToDecimal();
                         hlust.Price = CalculateData.Round(price, 2);
                         var costPrice = price * childItem.Volume;
                         hlust.CostPrice = costPrice;
