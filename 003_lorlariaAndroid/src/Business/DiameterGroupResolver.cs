@@ -26,8 +26,8 @@ namespace lorlaria.Android.Business
             var productionService = ServiceHelper.GetService<IProductionService>();
             var production = productionService.GetProductionById(productionId);
             var calcDiameter = CalculateData.GetDiameterEN(diameter, length, production, breed);
-            DiameterGroupTable oneParentBreed = null;
-            DiameterGroupTable twoParentBreed = null;
+            DiameterGroupTable parentBreedMatch = null;
+            DiameterGroupTable parentProductionMatch = null;
             string diameterGroupId = "";
             // Both bounds are inclusive, so a diameter equal to one group's D_max and the next
             // group's D_min can match either group, in the order Find returns them.
@@ -43,25 +43,25 @@ namespace lorlaria.Android.Business
                     return diameterGroupId;
                 }
                 //Eyni Breed-7x ve Pr id tapilir
-                oneParentBreed = diameterGroup.DiameterGroupTables.FirstOrDefault(x => x.BreedId == breed.ParentId && x.ProductionId == production.Id);
-                if (oneParentBreed != null)
+                parentBreedMatch = diameterGroup.DiameterGroupTables.FirstOrDefault(x => x.BreedId == breed.ParentId && x.ProductionId == production.Id);
+                if (parentBreedMatch != null)
                 {
                     diameterGroupId = diameterGroup.Id;
                     break;
                 }
                 //Eyni Breed ve Pr-7x id tapilir
-                if (oneParentBreed == null)
+                if (parentBreedMatch == null)
                 {
                     // Tries the breed's own id with the production's ParentId.
-                    twoParentBreed = diameterGroup.DiameterGroupTables.FirstOrDefault(u => u.BreedId == breed.Id && u.ProductionId == production.ParentId);
-                    if (twoParentBreed != null)
+                    parentProductionMatch = diameterGroup.DiameterGroupTables.FirstOrDefault(u => u.BreedId == breed.Id && u.ProductionId == production.ParentId);
+                    if (parentProductionMatch != null)
                     {
                         diameterGroupId = diameterGroup.Id;
                         break;
                     }
                 }
                 //Breed-7x ve Pr-7x id tapilir
-                if (oneParentBreed == null && twoParentBreed == null)
+                if (parentBreedMatch == null && parentProductionMatch == null)
                 {
                     // Last resort for this group: both parent ids.
                     if (diameterGroup.DiameterGroupTables.FirstOrDefault(u => u.BreedId == breed.ParentId && u.ProductionId == production.ParentId) != null)
