@@ -108,20 +108,20 @@ namespace lorlaria.Android.Business
         {
             byte[] originalB = SerializeToStream(array);
             var splitSize = 512;
-            var l = 0;
+            var chunkCount = 0;
             var bytesList = new List<byte[]>();
             for (var c = 0; c < originalB.Count(); c += splitSize)
             {
                 bytesList.Add(originalB.Skip(c).Take(splitSize).ToArray());
-                l += 1;
+                chunkCount += 1;
             }
             var result = new List<string>();
-            for (var c = 0; c < l; c++)
+            for (var c = 0; c < chunkCount; c++)
             {
                 var indexStr = c.ToString("00");//2d
                 // The "00" format widens past two digits at 100 chunks or more, which shifts where
                 // the base64 text starts.
-                var lengthOfSplitList = l.ToString("00");// 2d
+                var lengthOfSplitList = chunkCount.ToString("00");// 2d
                 var base64Str = $"A{indexStr}{lengthOfSplitList}" + Convert.ToBase64String(bytesList[c]);
                 result.Add(base64Str);
             }
