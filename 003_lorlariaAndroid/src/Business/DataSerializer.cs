@@ -96,8 +96,7 @@ namespace lorlaria.Android.Business
             var bytes = memoryStream.ToArray();
             streamWriter.Dispose();
             memoryStream.Dispose();
-            var compressedData = BytesHelper.Compress(bytes, CompressionLevel.Optimal);
-            return compressedData;
+            return BytesHelper.Compress(bytes, CompressionLevel.Optimal);
         }
         /// <summary>
         /// Each chunk is "A", a two-digit zero-based index, a two-digit total count, then base64 of
@@ -132,8 +131,7 @@ namespace lorlaria.Android.Business
             // Serialize array 
             var xml = SerializeToXmlString(array);
             // Packing to zip
-            var zipXml = PackingToZip(pass, xml);
-            return zipXml;
+            return PackingToZip(pass, xml);
         }
     }
 }

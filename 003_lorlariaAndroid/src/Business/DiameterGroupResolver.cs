@@ -39,8 +39,7 @@ namespace lorlaria.Android.Business
                 {
                     // An exact breed and production match returns at once. Any fallback match ends
                     // the loop, so a later group with an exact match is never reached.
-                    diameterGroupId = diameterGroup.Id;
-                    return diameterGroupId;
+                    return diameterGroup.Id;
                 }
                 //Eyni Breed-7x ve Pr id tapilir
                 parentBreedMatch = diameterGroup.DiameterGroupTables.FirstOrDefault(x => x.BreedId == breed.ParentId && x.ProductionId == production.Id);
