@@ -69,17 +69,17 @@ public class LabelRegistry : anyType
     /// </summary>
     public string GetExternalRegDateTime()
     {
-        var d = this.Labels?.WfLabelRegistryChild?.LastOrDefault(x => !x.IsInternal && x.Marked != "1")
+        var regDateTime = this.Labels?.WfLabelRegistryChild?.LastOrDefault(x => !x.IsInternal && x.Marked != "1")
             ?.Reg_datetime;
-        if (d == null)
+        if (regDateTime == null)
         {
             var child = GetLastNotRemovedChild();
             if (child == null)
                 return null;
-            d = child.Reg_datetime;
+            regDateTime = child.Reg_datetime;
         }
 
-        return d;
+        return regDateTime;
     }
 
     internal WfLabelRegistryChild? GetLastNotRemovedChild()

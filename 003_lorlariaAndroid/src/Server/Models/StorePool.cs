@@ -110,12 +110,12 @@ public class StorePool: anyType
     {
         get
         {
-            var chields = this.Storage_pool?.WfStoragePoolChild;
-            if (chields?.Any() != true)
+            var children = this.Storage_pool?.WfStoragePoolChild;
+            if (children?.Any() != true)
                 return DateTime.MinValue;
             // MaxBy compares the raw strings, so the maximum is only the latest time when the
             // dates share a sortable format; an unparseable result gives MinValue.
-            var latestRegDateTime = chields.MaxBy(x => x.Reg_datetime).Reg_datetime;
+            var latestRegDateTime = children.MaxBy(x => x.Reg_datetime).Reg_datetime;
             if (DateTime.TryParse(latestRegDateTime, out var result))
                 return result;
             return DateTime.MinValue;
