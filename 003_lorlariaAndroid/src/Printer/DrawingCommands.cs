@@ -128,7 +128,7 @@ namespace lorlaria.Android.Printer
         /// Draws the lines under y_startDraw from x_startDraw; with width set, lines are broken to fit
         /// between x and the right margin. The cursor moves to the last line only with scrollYPos.
         /// </summary>
-        public void MultiLineTextFontB(string text, bool width, int y_startDraw = 15, int x_startDraw = 5, TextAlign textAlign = TextAlign.Left, bool scrollYPos = false)
+        public void MultiLineTextFontB(string text, bool width, int y_startDraw = 15, int x_startDraw = Margin, TextAlign textAlign = TextAlign.Left, bool scrollYPos = false)
         {
             using (var paint = TextPaint(FontBSize, false))
             {
@@ -153,7 +153,7 @@ namespace lorlaria.Android.Printer
         /// <summary>
         /// Lines broken to fit from positionX.
         /// </summary>
-        public void MultiLineTextFontA(string text, TextAlign textAlign = TextAlign.Left, bool bold = false, int positionX = 5)
+        public void MultiLineTextFontA(string text, TextAlign textAlign = TextAlign.Left, bool bold = false, int positionX = Margin)
         {
             using (var paint = TextPaint(FontASize, bold))
             {
