@@ -96,8 +96,7 @@ namespace lorlaria.Android.Business
             var bytes = memoryStream.ToArray();
             streamWriter.Dispose();
             memoryStream.Dispose();
-            var compressedData = BytesHelper.Compress(bytes, CompressionLevel.Optimal);
-            return compressedData;
+            return BytesHelper.Compress(bytes, CompressionLevel.Optimal);
         }
         /// <summary>
         /// Each chunk is "A", a two-digit zero-based index, a two-digit total count, then base64 of
@@ -108,20 +107,20 @@ namespace lorlaria.Android.Business
         {
             byte[] originalB = SerializeToStream(array);
             var splitSize = 512;
-            var l = 0;
+            var chunkCount = 0;
             var bytesList = new List<byte[]>();
             for (var c = 0; c < originalB.Count(); c += splitSize)
             {
                 bytesList.Add(originalB.Skip(c).Take(splitSize).ToArray());
-                l += 1;
+                chunkCount += 1;
             }
             var result = new List<string>();
-            for (var c = 0; c < l; c++)
+            for (var c = 0; c < chunkCount; c++)
             {
                 var indexStr = c.ToString("00");//2d
                 // The "00" format widens past two digits at 100 chunks or more, which shifts where
                 // the base64 text starts.
-                var lengthOfSplitList = l.ToString("00");// 2d
+                var lengthOfSplitList = chunkCount.ToString("00");// 2d
                 var base64Str = $"A{indexStr}{lengthOfSplitList}" + Convert.ToBase64String(bytesList[c]);
                 result.Add(base64Str);
             }
@@ -132,8 +131,7 @@ namespace lorlaria.Android.Business
             // Serialize array 
             var xml = SerializeToXmlString(array);
             // Packing to zip
-            var zipXml = PackingToZip(pass, xml);
-            return zipXml;
+            return PackingToZip(pass, xml);
         }
     }
 }

@@ -18,7 +18,7 @@ public class AcceptPage : BasePage
     /// Holds exactly one of sortimentGrid, wtabelGrid or hlustGrid at a time. It starts with
     /// wtabelGrid, and the picker handler replaces it.
     /// </summary>
-    readonly Grid grid3;
+    readonly Grid dimensionsGrid;
     Grid sortimentGrid;
     Grid wtabelGrid;
     Grid hlustGrid;
@@ -60,7 +60,7 @@ public class AcceptPage : BasePage
     
     public AcceptPage(Accept accept)
     {
-        grid3 = new Grid
+        dimensionsGrid = new Grid
         {
             RowDefinitions =
             {
@@ -176,40 +176,40 @@ public class AcceptPage : BasePage
         #region Dictionaries Bindings
 
         //Группа пород
-        var rootBreedCounter = new MyPicker();
-        rootBreedCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "RootBreedList");
-        rootBreedCounter.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedRootBreed");
-        rootBreedCounter.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
+        var rootBreedPicker = new MyPicker();
+        rootBreedPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "RootBreedList");
+        rootBreedPicker.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedRootBreed");
+        rootBreedPicker.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
 
         //Порода
-        var breedCounter = new MyPicker();
-        breedCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "BreedList");
-        breedCounter.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedBreed");
-        breedCounter.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
+        var breedPicker = new MyPicker();
+        breedPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "BreedList");
+        breedPicker.Picker.SetBinding(Picker.SelectedItemProperty, "SelectedBreed");
+        breedPicker.Picker.ItemDisplayBinding = new Binding(nameof(Breed.Name));
 
         //Сорт
-        var sortCounter = new MyPicker();
-        sortCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "SortList");
-        sortCounter.Picker.SetBinding(Picker.SelectedItemProperty, "Sort");
-        sortCounter.Picker.ItemDisplayBinding = new Binding(nameof(Sort.Name));
+        var sortPicker = new MyPicker();
+        sortPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "SortList");
+        sortPicker.Picker.SetBinding(Picker.SelectedItemProperty, "Sort");
+        sortPicker.Picker.ItemDisplayBinding = new Binding(nameof(Sort.Name));
 
         //Продукция
-        var productionCounter = new MyPicker();
-        productionCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "ProductionList");
-        productionCounter.Picker.SetBinding(Picker.SelectedItemProperty, "Production");
-        productionCounter.Picker.ItemDisplayBinding = new Binding(nameof(Production.Name));
+        var productionPicker = new MyPicker();
+        productionPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "ProductionList");
+        productionPicker.Picker.SetBinding(Picker.SelectedItemProperty, "Production");
+        productionPicker.Picker.ItemDisplayBinding = new Binding(nameof(Production.Name));
 
         //Ярус
-        var heightClasseCounter = new MyPicker();
-        heightClasseCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "HeightClasseList");
-        heightClasseCounter.Picker.SetBinding(Picker.SelectedItemProperty, "HeightClass");
-        heightClasseCounter.Picker.ItemDisplayBinding = new Binding(nameof(HeightClass.Name));
+        var heightClassPicker = new MyPicker();
+        heightClassPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "HeightClasseList");
+        heightClassPicker.Picker.SetBinding(Picker.SelectedItemProperty, "HeightClass");
+        heightClassPicker.Picker.ItemDisplayBinding = new Binding(nameof(HeightClass.Name));
 
         //Количество
-        var countCounter = new MyPicker();
-        countCounter.Picker.SetBinding(Picker.ItemsSourceProperty, "CountProductList");
-        // Quantity is bound here, but countCounter is never placed in mainGrid.
-        countCounter.Picker.SetBinding(Picker.SelectedItemProperty, nameof(LabelRegistryViewModel.Quantity));
+        var quantityPicker = new MyPicker();
+        quantityPicker.Picker.SetBinding(Picker.ItemsSourceProperty, "CountProductList");
+        // Quantity is bound here, but quantityPicker is never placed in mainGrid.
+        quantityPicker.Picker.SetBinding(Picker.SelectedItemProperty, nameof(LabelRegistryViewModel.Quantity));
 
         #endregion
 
@@ -411,17 +411,17 @@ public class AcceptPage : BasePage
 
         //Хлыст грид
         hlustGrid.Add(new MyLabel {Text = AppResources.HeightLevelAbbr}, 0, 0);
-        hlustGrid.Add(heightClasseCounter, 0, 1);
+        hlustGrid.Add(heightClassPicker, 0, 1);
         hlustGrid.Add(new MyLabel {Text = AppResources.Lm}, 1, 0);
         hlustGrid.Add(L_hl, 1, 1);
         hlustGrid.Add(new MyLabel {Text = AppResources.Dsm}, 2, 0);
         hlustGrid.Add(D_hl, 2, 1);
 
         // The initial content matches the Штабель layout until the picker selects a type.
-        grid3.Add(wtabelGrid);
-        mainGrid.Add(grid3, 0, 3);
-        // The dimension grids have two rows, so grid3 spans rows 3 and 4.
-        Grid.SetRowSpan(grid3, 2);
+        dimensionsGrid.Add(wtabelGrid);
+        mainGrid.Add(dimensionsGrid, 0, 3);
+        // The dimension grids have two rows, so dimensionsGrid spans rows 3 and 4.
+        Grid.SetRowSpan(dimensionsGrid, 2);
 
         var breedGrid = new Grid
         {
@@ -438,8 +438,8 @@ public class AcceptPage : BasePage
         };
         breedGrid.Add(new MyLabel {Text = AppResources.Group}, 0, 0);
         breedGrid.Add(new MyLabel {Text = AppResources.Breed}, 1, 0);
-        breedGrid.Add(rootBreedCounter, 0, 1);
-        breedGrid.Add(breedCounter, 1, 1);
+        breedGrid.Add(rootBreedPicker, 0, 1);
+        breedGrid.Add(breedPicker, 1, 1);
         mainGrid.Add(breedGrid, 0, 5);
         Grid.SetRowSpan(breedGrid, 2);
 
@@ -458,8 +458,8 @@ public class AcceptPage : BasePage
         };
         productionGrid.Add(new MyLabel {Text = AppResources.Production}, 0, 0);
         productionGrid.Add(new MyLabel {Text = AppResources.Sort}, 1, 0);
-        productionGrid.Add(productionCounter, 0, 1);
-        productionGrid.Add(sortCounter, 1, 1);
+        productionGrid.Add(productionPicker, 0, 1);
+        productionGrid.Add(sortPicker, 1, 1);
         mainGrid.Add(productionGrid, 0, 7);
         Grid.SetRowSpan(productionGrid, 2);
 
@@ -509,9 +509,9 @@ public class AcceptPage : BasePage
         countGrid.Add(countLabel, 1, 0);
         mainGrid.Add(countGrid, 0, 11);
 
-        // cbt is added last to absoluteLayout with full bounds, so it draws over the buttons and
+        // busyOverlay is added last to absoluteLayout with full bounds, so it draws over the buttons and
         // the scroll view while VisibleIndicator is true.
-        cbt.SetBinding(IsVisibleProperty, "VisibleIndicator");
+        busyOverlay.SetBinding(IsVisibleProperty, "VisibleIndicator");
 
         var scrollView = new ScrollView
         {
@@ -532,9 +532,9 @@ public class AcceptPage : BasePage
         AbsoluteLayout.SetLayoutBounds(scrollView, new Rect(0, 1, 1, 0.9));
         absoluteLayout.Children.Add(scrollView);
 
-        AbsoluteLayout.SetLayoutFlags(cbt, AbsoluteLayoutFlags.All);
-        AbsoluteLayout.SetLayoutBounds(cbt, new Rect(0, 0, 1, 1));
-        absoluteLayout.Children.Add(cbt);
+        AbsoluteLayout.SetLayoutFlags(busyOverlay, AbsoluteLayoutFlags.All);
+        AbsoluteLayout.SetLayoutBounds(busyOverlay, new Rect(0, 0, 1, 1));
+        absoluteLayout.Children.Add(busyOverlay);
 
         Content = absoluteLayout;
 
@@ -625,8 +625,8 @@ public class AcceptPage : BasePage
 
         if (typeEnum == AccountingTypeEnum.Штабель)
         {
-            grid3.Children.Clear();
-            grid3.Children.Add(wtabelGrid);
+            dimensionsGrid.Children.Clear();
+            dimensionsGrid.Children.Add(wtabelGrid);
 
             // The header label is re-added after clearing, so it stays in column 0 in every mode.
             _volumegrid.Clear();
@@ -636,8 +636,8 @@ public class AcceptPage : BasePage
         }
         else if (typeEnum == AccountingTypeEnum.Хлист)
         {
-            grid3.Children.Clear();
-            grid3.Children.Add(hlustGrid);
+            dimensionsGrid.Children.Clear();
+            dimensionsGrid.Children.Add(hlustGrid);
 
             _volumegrid.Clear();
 
@@ -646,8 +646,8 @@ public class AcceptPage : BasePage
         }
         else
         {
-            grid3.Children.Clear();
-            grid3.Children.Add(sortimentGrid);
+            dimensionsGrid.Children.Clear();
+            dimensionsGrid.Children.Add(sortimentGrid);
 
             _volumegrid.Children.Clear();
             

@@ -45,8 +45,8 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
             // Grid.IsVisibleProperty is the same VisualElement property, so this hides the whole
             // label-and-switch row.
             toggleStackLayout.SetBinding(Grid.IsVisibleProperty, new Binding("RecyclingVisible"));
-            cbs.SetBinding(Label.TextProperty, "InfoNumber");
-            cbs.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
+            infoLine.SetBinding(Label.TextProperty, "InfoNumber");
+            infoLine.SetBinding(VisualElement.IsVisibleProperty, "InfoNumberVisible");
             Image fromImage = new Image();
             fromImage.SetBinding(Image.SourceProperty, "FromImageSource");
 
@@ -85,16 +85,16 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
             Images.Add(arrow, 1, 0);
             Images.Add(toImage, 2, 0);
 
-            Button channgeActButton = new LorlariaButton { Text = AppResources.CreateNewDocument };
+            Button createDocumentButton = new LorlariaButton { Text = AppResources.CreateNewDocument };
             // The button only forwards to CreateCommand; any check that both stores are chosen
             // happens in the view model.
-            channgeActButton.Command = createNewMoveViewModel.CreateCommand;
+            createDocumentButton.Command = createNewMoveViewModel.CreateCommand;
 
             Content = new StackLayout
             {
                 Children =
                 {
-                    cbs,
+                    infoLine,
                     unloadLabel,
                     storeFromPicker,
                     loadLabel,
@@ -104,7 +104,7 @@ namespace lorlaria.Android.Pages.Operations.TransfersPages
                     
                         new StackLayout {
                             VerticalOptions = LayoutOptions.EndAndExpand,
-                            Children =  {channgeActButton}
+                            Children =  {createDocumentButton}
                             }
                 }
             };
