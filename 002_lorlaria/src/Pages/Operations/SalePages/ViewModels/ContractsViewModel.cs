@@ -48,8 +48,8 @@ namespace lorlaria.Android.Pages.Operations.SalePages.ViewModels
 		    _sale = sale;
 		    ItemSelectedCommand = new Command(ItemSelected);
 
-		    // Both ends are inclusive: a contract ending today is still listed. The filter does
-		    // not check removed flags, unlike the lookups below.
+		    // Both ends are inclusive: a contract ending today is still listed. Find leaves removed
+		    // contracts out, as the lookups below do.
 		    var contractsList = GenericRepository.Find<Contract>(x => x.OwnerId == _sale.Partner_id && 
 			                                                                 x.DateToDateTime >= DateTime.Today &&
 			                                                                 x.DateFromDateTime <= DateTime.Today);
