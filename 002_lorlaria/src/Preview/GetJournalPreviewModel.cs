@@ -15,9 +15,9 @@ namespace lorlaria.Android.Preview
             JournalPreviewModel viewModel = new JournalPreviewModel();
 
             Journal_Accept_CuttingArea journal = GenericRepository.FirstOrDefaultIncludeRemoved<Journal_Accept_CuttingArea>(x => x.Docnum == docNumber);
-            // Only the contract lookup is checked for null; the journal is dereferenced here
-            // without a check, so a missing journal fails
-            // with a NullReferenceException rather than the exchange message.
+            // The journal is dereferenced here without a check, so a missing journal fails with a
+            // NullReferenceException rather than the exchange message; a missing wood ticket leaves
+            // its fields and the cut type empty.
             WoodTicket woodTicket = GenericRepository.FirstOrDefaultIncludeRemoved<WoodTicket>(x => x.DocNum == journal.Wood_ticket_docnum);
             CutType cutType = woodTicket == null ? null : GenericRepository.FirstOrDefaultIncludeRemoved<CutType>(x => x.Id == woodTicket.CutTypeId);
             Field field = GenericRepository.FirstOrDefaultIncludeRemoved<Field>(x => x.Id == journal.Field_id);
