@@ -58,6 +58,7 @@ namespace lorlaria.Android.Business
             var zipStream = new ZipOutputStream(ostream);
 
             zipStream.SetLevel(9);
+            zipStream.Password = password;
             var dataStream = new MemoryStream();
             var dataWriter = new StreamWriter(dataStream, Encoding.UTF8);
             dataWriter.Write(xml);
@@ -76,9 +77,6 @@ namespace lorlaria.Android.Business
             zipStream.CloseEntry();
             zipStream.IsStreamOwner = false;
             zipStream.Close();
-            // The password is set after the stream is closed, so the entries written above are not
-            // encrypted with it.
-            zipStream.Password = password;
             ostream.Position = 0;
 
 	        byte[] compressed_bytes = ostream.ToArray();
