@@ -212,6 +212,18 @@ public sealed class ArchiveTests : IDisposable
         Assert.True(GenericRepository.Exist<Accept>(x => x.Docnum == "7-0001"));
     }
 
+    [Fact]
+    public void ASearchMatchingNothingEmptiesTheUnfinishedListWithAMoveOutWithoutAWaybill()
+    {
+        ServiceHelper.GetService<IDocumentService>().Upsert(new MoveOut { Docnum = "MO-7-1", Subdivision_id = "100", Store_id = "1001", Closed = "0" });
+        var page = new UnFinishedPage();
+        var list = Shown<ListView>(page);
+
+        Shown<Entry>(page).Text = "zz";
+
+        Assert.Empty(list.ItemsSource.Cast<UnfinishedOperationsVm>());
+    }
+
     static void ClosedMove(string docnum)
     {
         GenericRepository.Upsert(new Ttn { Docnum = "ТТН-" + docnum });

@@ -216,10 +216,10 @@ namespace lorlaria.Android.Pages.ArhivePages.DocumentsPages
             // type text match anywhere. All matching is case-sensitive and ordinal.
             var filteredItems = AllList
                     .Where(x =>
-                        x.DocNum.EndsWith(SearchText)
+                        x.DocNum?.EndsWith(SearchText) == true
                         || x.DocDate.Contains(SearchText)
                         || x.DocTypeDisplay.Contains(SearchText)
-                        || x.TtnNum.EndsWith(SearchText));
+                        || x.TtnNum?.EndsWith(SearchText) == true);
 
             if (filteredItems != null)
             {
