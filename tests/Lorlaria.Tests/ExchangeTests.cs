@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 using lorlaria.Android.Business;
 using lorlaria.Android.Db;
 using lorlaria.Android.Interfaces;
@@ -100,5 +101,23 @@ public class ExchangeTests : ExchangeServerTestBase
         await ServiceHelper.GetService<IFileService>().SendDb(lorlaria.Android.App.DatabaseFileName);
 
         Assert.True(File.Exists(Path.Combine(store, "files", "databases", Imei, "lorlaria.db")));
+    }
+
+    [Fact]
+    public async Task AForestPlotKeepsAllItsQuartersAndSections()
+    {
+        var xml = XDocument.Parse("""
+            <ArrayOfAnyType xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance">
+              <anyType xsi:type="wfField"><id>7</id>
+                <quarters><wfQuarter><quarter_id>Q1</quarter_id></wfQuarter><wfQuarter><quarter_id>Q2</quarter_id></wfQuarter></quarters>
+                <sections><wfSection><section_id>S1</section_id></wfSection><wfSection><section_id>S2</section_id></wfSection></sections>
+              </anyType>
+            </ArrayOfAnyType>
+            """);
+
+        await new Parser().InsertData(new[] { xml }, true);
+
+        var stored = GenericRepository.Db.GetCollection("Field").FindById(7).ToString();
+        Assert.All(new[] { "Q1", "Q2", "S1", "S2" }, id => Assert.Contains($"\"{id}\"", stored));
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Xml.Serialization;
 using lorlaria.Android.Server.Models;
 
@@ -31,14 +32,13 @@ namespace lorlaria.Android.Server.Models
         public string UsedArea { get; set; }
         
         /// <summary>
-        /// Holds a single wfQuarter: the XML serializer keeps one child, and further wfQuarter
-        /// elements replace it.
+        /// Holds every wfQuarter of the plot.
         /// </summary>
         [XmlElement(ElementName="quarters")]
         public Quarters Quarters { get; set; }
         
         /// <summary>
-        /// Likewise holds only one wfSection.
+        /// Likewise holds every wfSection.
         /// </summary>
         [XmlElement(ElementName="sections")]
         public Sections Sections { get; set; }
@@ -58,7 +58,7 @@ namespace lorlaria.Android.Server.Models
     public class Quarters {
 	
         [XmlElement(ElementName="wfQuarter")]
-        public WfQuarter WfQuarter { get; set; }
+        public List<WfQuarter> WfQuarter { get; set; }
     }
     
     /// <summary>
@@ -74,6 +74,6 @@ namespace lorlaria.Android.Server.Models
     [XmlRoot(ElementName="sections")]
     public class Sections {
         [XmlElement(ElementName="wfSection")]
-        public WfSection WfSection { get; set; }
+        public List<WfSection> WfSection { get; set; }
     }
 }

@@ -34,13 +34,13 @@ public class Field : anyType
 
     
     /// <summary>
-    /// Holds a single wfQuarter; if the XML carries several, the serializer keeps only one.
+    /// Holds every wfQuarter of the plot.
     /// </summary>
     [XmlElement(ElementName = "quarters")]
     public Quarters Quarters { get; set; }
     
     /// <summary>
-    /// Same single-item shape as Quarters, for sections.
+    /// Same shape as Quarters, for sections.
     /// </summary>
     [XmlElement(ElementName = "sections")]
     public Sections Sections { get; set; }
@@ -57,7 +57,7 @@ public class WfQuarter
 public class Quarters
 {
     [XmlElement(ElementName = "wfQuarter")]
-    public WfQuarter WfQuarter { get; set; }
+    public List<WfQuarter> WfQuarter { get; set; }
 }
 
 [XmlRoot(ElementName = "wfSection")]
@@ -71,7 +71,7 @@ public class WfSection
 public class Sections
 {
     [XmlElement(ElementName = "wfSection")]
-    public WfSection WfSection { get; set; }
+    public List<WfSection> WfSection { get; set; }
 }
 
 /// <summary>
