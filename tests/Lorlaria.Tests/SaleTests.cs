@@ -4,18 +4,23 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using lorlaria.Android.Db;
 using lorlaria.Android.Domain.Models;
 using lorlaria.Android.Interfaces;
+using lorlaria.Android.Models;
 using lorlaria.Android.Pages.GeneralPages;
 using lorlaria.Android.Pages.Operations.SalePages;
 using lorlaria.Android.Pages.Operations.SalePages.ViewModels;
 using lorlaria.Android.Resources;
 using lorlaria.Android.Server.Models;
 using lorlaria.Android.Service;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Platform;
 using Xunit;
 
 namespace Lorlaria.Tests;
@@ -216,5 +221,63 @@ public sealed class SaleTests : IDisposable
         var line = new SelectLabelsPage(sale)._contractProductionService.GetProduction(LogBatch());
 
         Assert.Equal("20", line.Diameter_group_id);
+    }
+
+    /// <summary>
+    /// The phone's screen with a GPS fix: the page on a window, whose alerts are kept and answered No.
+    /// </summary>
+    sealed class Screen : IServiceProvider, IKeyedServiceProvider, ILocationService
+    {
+        readonly IServiceProvider services = ServiceHelper.Current;
+        public readonly List<string> Alerts = new();
+
+        public Screen(Page page)
+        {
+            ServiceHelper.Initialize(this);
+            var context = new MauiContext(this);
+            var window = (Window)((IApplication)new Application { MainPage = new NavigationPage(page) }).CreateWindow(new ActivationState(context));
+            var handler = new ActivityWindowHandler(new global::Android.App.Activity());
+            handler.SetMauiContext(context);
+            window.Handler = handler;
+        }
+
+        public object GetService(Type type) => type == typeof(ILocationService) ? this
+            : type == typeof(IDocumentFinalizer) ? new DocumentFinalizer(services.GetService<ILabelRegistryService>(), new lorlaria.Android.Services.ImageService())
+            : services.GetService(type);
+
+        public object GetKeyedService(Type type, object key) => key is "Microsoft.Maui.Controls.DisplayAlert"
+            ? new Func<Page, AlertArguments, Task<bool>>((p, a) => { lock (Alerts) Alerts.Add(a.Message); return Task.FromResult(false); })
+            : null;
+
+        public object GetRequiredKeyedService(Type type, object key) => GetKeyedService(type, key);
+
+        public Task<PermissionStatus> CheckAndRequestLocationPermission() => Task.FromResult(PermissionStatus.Granted);
+
+        public Task<LocationModel> GetLocationAsync() => Task.FromResult(new LocationModel { AccessLocationAvailable = true, CoordOrMessage = "50.45,30.52" });
+
+        public Task<bool> LocationEnabled() => Task.FromResult(true);
+    }
+
+    [Fact]
+    public void AnOpenSalePrintedFromItsPreviewIsClosedWithItsPlace()
+    {
+        scope.Label(501, OperationsScope.Stack("A-9-1", OperationTypeEnum.wfAccept, 6.3m));
+        new ContractViewModel(NewSale()) { Navigation = navigation }.ForwardCommand.Execute(null);
+        TypeLabels(501);
+        var open = GenericRepository.Find<Sale>().Single();
+        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
+            ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());
+        transport.Initialize(open, 6.3m);
+        transport.CarNumber = "АА1234ВВ";
+        transport.Driver = "Petrenko";
+        transport.ForwardCommand.Execute(null);
+        var preview = new ViewAndPrintDataPage(OperationTypeEnum.wfSale, open.Docnum, true);
+        var screen = new Screen(preview);
+
+        ((IButtonController)((IVisualTreeElement)preview).GetVisualTreeDescendants().OfType<Button>().First(x => x.ClassId == "workprint")).SendClicked();
+        SpinWait.SpinUntil(() => { lock (screen.Alerts) return screen.Alerts.Contains(AppResources.PrintDocumentQuestion); }, 10000);
+
+        var sale = GenericRepository.FirstOrDefaultNotRemoved<Sale>(x => x.Docnum == open.Docnum);
+        Assert.Equal((true, "50.45,30.52"), (sale.IsClosed, sale.Coord));
     }
 }

@@ -261,13 +261,16 @@ public class ViewAndPrintDataPage : BasePage
                     return;
                 }
 
-                // Only an intake gets the coordinates. Operation types not listed, such as wfSale,
-                // fall through with nothing saved, yet still show the saved message.
+                // Only an intake and a sale get the coordinates.
                 switch (_modifier)
                 {
                     case wfAccept:
                         var accept = GenericRepository.FirstOrDefaultNotRemoved<Accept>(x => x.Docnum == _docNumber);
                         documentFinalizer.Finalize(accept, location.CoordOrMessage);
+                        break;
+                    case wfSale:
+                        var sale = GenericRepository.FirstOrDefaultNotRemoved<Sale>(x => x.Docnum == _docNumber);
+                        await documentFinalizer.Finalize(sale, location.CoordOrMessage);
                         break;
                     case wfMoveOut:
                         var moveOut = GenericRepository.FirstOrDefaultNotRemoved<MoveOut>(x => x.Docnum == _docNumber);
