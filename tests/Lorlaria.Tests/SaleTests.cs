@@ -60,6 +60,17 @@ public sealed class SaleTests : IDisposable
 
     void TypeLabels(params long[] numbers) => OperationsScope.TypeLabels(navigation.NavigationStack.Last(), numbers);
 
+    /// <summary>The transport page's step: the sale's waybill with a car and a driver.</summary>
+    void WriteWaybill(Sale sale, decimal volume)
+    {
+        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
+            ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());
+        transport.Initialize(sale, volume);
+        transport.CarNumber = "АА1234ВВ";
+        transport.Driver = "Petrenko";
+        transport.ForwardCommand.Execute(null);
+    }
+
     [Fact]
     public void LabelsAreSoldUnderTheContractSubject()
     {
@@ -182,12 +193,7 @@ public sealed class SaleTests : IDisposable
         var sale = NewSale();
         sale.Docnum = "S-7-1";
         GenericRepository.Upsert(sale);
-        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
-            ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());
-        transport.Initialize(sale, 1m);
-        transport.CarNumber = "АА1234ВВ";
-        transport.Driver = "Petrenko";
-        transport.ForwardCommand.Execute(null);
+        WriteWaybill(sale, 1m);
 
         var waybill = GenericRepository.FirstOrDefaultIncludeRemoved<Ttn>(x => x.Docnum == sale.Ttn_doc_num);
         Assert.Equal(("Buyer Ltd", "12345678"), (waybill.CargoRecipient, waybill.CargoRecipientOKPO));
@@ -265,12 +271,7 @@ public sealed class SaleTests : IDisposable
         new ContractViewModel(NewSale()) { Navigation = navigation }.ForwardCommand.Execute(null);
         TypeLabels(501);
         var open = GenericRepository.Find<Sale>().Single();
-        var transport = new TransportViewModel(ServiceHelper.GetService<IDocumentService>(), null,
-            ServiceHelper.GetService<IDocumentNumberManager>(), navigation, ServiceHelper.GetService<IMessage>());
-        transport.Initialize(open, 6.3m);
-        transport.CarNumber = "АА1234ВВ";
-        transport.Driver = "Petrenko";
-        transport.ForwardCommand.Execute(null);
+        WriteWaybill(open, 6.3m);
         var preview = new ViewAndPrintDataPage(OperationTypeEnum.wfSale, open.Docnum, true);
         var screen = new Screen(preview);
 
